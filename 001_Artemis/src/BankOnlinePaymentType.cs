@@ -1,0 +1,12 @@
+using Tools.ConvertObjects;
+
+namespace Artemis
+{
+    /// <summary>
+    /// Only None is defined.
+    /// </summary>
+    public enum BankOnlinePaymentType
+    {
+        None = 0,
+    }
+}

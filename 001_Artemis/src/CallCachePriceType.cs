@@ -1,0 +1,18 @@
+namespace Artemis
+{
+    /// <summary>
+    /// Values are fixed numbers with gaps, so new levels can go in the free ranges. NotSet sits far
+    /// outside them.
+    /// </summary>
+    public enum CallCachePriceType
+    {
+        Default = 0,
+        PriceLevel1 = 1,
+        PriceLevel2 = 2,
+        PriceLevel3 = 3,
+        DeliverySystem = 80,
+        RebateRuleOnAccount = 1001,
+
+        NotSet = 99999,
+    }
+}

@@ -1,0 +1,93 @@
+using System.Linq;
+using Artemis.App.Helpers;
+using Artemis.Data;
+using Artemis.Services;
+using Artemis.Shared.Services;
+using Quartz;
+
+///   quartz.job
+namespace Artemis.App.Jobs;
+
+/// <summary>
+/// Static abstract members let registration code read each job's metadata without creating an
+/// instance.
+/// </summary>
+public interface IJobSyncBaseProperty
+{
+    /// <summary>
+    /// Number job will act on tag from request queue
+    /// </summary>
+    /// <param name="jobTag">Queue tag</param>
+    /// <returns>True if job can work with this tag</returns>
+    static abstract bool SubscribeJobTag( string? jobTag);
+
+    /// <summary>
+    /// For jobs that need Internet
+    /// </summary>
+    static abstract bool JobIsInternetRequired {get;}
+
+    static abstract string JobDescription {get;}
+    static abstract bool JobUseStoreDurably{ get; }
+}
+
+/// <summary>
+/// Abstract base class for a job. All concrete jobs inherit from it.
+/// </summary>
+[DisallowConcurrentExecution]
+abstract class JobSyncBase<TJob> : IJob where TJob : IJob, IJobSyncBaseProperty
+{
+    /// <summary>
+    /// Key for Job MergedJobDataMap, queue request progress ID
+    /// </summary>
+    private const string ProgressIdKey = "progress_id";
+    protected readonly ISaleInitialService SyncDataServerService;
+    protected readonly ILogger<TJob> Logger;
+  
+    protected readonly ProgressSink? ProgressSink;
+
+    protected JobSyncBase( ILogger<TJob> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) 
+    {
+        this.Logger = logger;
+        SyncDataServerService = saleInitialService;
+        // ProgressSink is optional; without it jobs run with no progress reporting.
+        ProgressSink = serviceProvider.GetService<ProgressSink>();
+    }
+
+    /// <summary>
+    /// Independed job code
+    /// </summary>
+    /// <param name="token">Job cancelation token</param>
+    /// <param name="progress">Job progress</param>
+    /// <returns>Work task</returns>
+    protected abstract Func<CancellationToken, IProgress<ProgressInfo>?, Task> JobWork { get; }
+
+  /// <summary>
+  /// Run job
+  /// </summary>
+  /// <param name="ctx">Job execution context</param>
+  /// <returns>Work task</returns>
+  public async Task Execute(IJobExecutionContext ctx)
+  {
+    try
+    {
+      // A missing progress id becomes null, so the sink lookup below finds no progress and the
+      // work gets null.
+      if(!ctx.MergedJobDataMap.TryGetString(ProgressIdKey,out var progressIdText))
+        progressIdText=null;
+      var progressId = progressIdText.ParseGuid();
+      IProgress<ProgressInfo>? progress = null;
+      ProgressSink?.TryGet(progressId, out progress);
+      Logger.LogInformation("{Job} started {Key}", typeof(TJob).Name,ctx.JobDetail.Key);
+      await JobWork(ctx.CancellationToken,progress).ConfigureAwait(false);
+      Logger.LogInformation("{Job} finished {Key}", typeof(TJob).Name,ctx.JobDetail.Key);
+    }
+    catch (Exception ex)
+    {
+        Logger.LogError(ex, "{Job} error {Key}", typeof(TJob).Name,ctx.JobDetail.Key);
+        // The exception is rethrown as JobExecutionException with refire set to false, so
+        // listeners see the failure and Quartz does not retry it immediately.
+        throw new JobExecutionException(ex.Message, ex,false);
+    }
+  }
+
+}

@@ -1,0 +1,34 @@
+using Artemis.Data;
+using Artemis.Services;
+using Quartz;
+
+namespace Artemis.App.Jobs
+{
+    /// <summary>
+    /// Job that reloads kind settings from the server. It is stored durably and needs internet; the
+    /// progress reporter is not passed on to the reload call.
+    /// </summary>
+    internal class ReloadKindsSettings : JobSyncBase<ReloadKindsSettings>, IJobSyncBaseProperty
+    {
+        /// <summary>
+        /// Group "sync" is shared with the other reload jobs, and the name comes from nameof, so
+        /// renaming the class changes the key.
+        /// </summary>
+        public static JobKey JobKey { get; } = new(nameof(ReloadKindsSettings), "sync");
+
+        public static new bool SubscribeJobTag(string jobTag) => false;
+
+        public static bool JobIsInternetRequired => true;
+
+        public static bool JobUseStoreDurably => true;
+
+        public static string JobDescription => Properties.AppResources.JobReloadKindsDesc;
+
+        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => SyncDataServerService.ReloadKindsFromServer(cancellationToken: token);
+
+        public ReloadKindsSettings(ILogger<ReloadKindsSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider)
+        {
+        }
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace Artemis.App.Services.Messages;
+
+using CommunityToolkit.Mvvm.Messaging.Messages;
+
+/// <summary>
+/// Three strings for script run in a tab; their order is agreed by sender and receiver.
+/// </summary>
+public class WebExecuteJSInTab(Tuple<string, string, string> value) : ValueChangedMessage<Tuple<string, string, string>>(value)
+{
+}

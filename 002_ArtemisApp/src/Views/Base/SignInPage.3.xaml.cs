@@ -1,0 +1,5 @@
+namespace Artemis.App.Views.Base;
+
+public partial class SignInPage : BaseContentPage
+{
+}

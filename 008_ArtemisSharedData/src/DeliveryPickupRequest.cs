@@ -1,0 +1,8 @@
+namespace Artemis.Shared.Data;
+
+/// <summary>
+/// Request pro zaznamenání/zrušení odchodu.
+/// </summary>
+public class DeliveryPickupRequest : OrderSyncRequest
+{
+}
