@@ -15,9 +15,9 @@ public sealed record EnsureCredentialsResult(
     /// <summary>
     /// True pokud operace skončila úspěšně (cached/refreshed/validOffline).
     /// </summary>
-    public bool IsSuccess => Status is EnsureCredentialsStatus.Cached
+    public bool IsSuccess => Status is EnsureCredentialsStatus.AlreadyActive
         or EnsureCredentialsStatus.Refreshed
-        or EnsureCredentialsStatus.ValidOffline;
+        or EnsureCredentialsStatus.LoadedFromPreferences;
 
     /// <summary>
     /// True pokud výsledek nese neprázdný access token.

@@ -46,4 +46,8 @@ public enum EnsureCredentialsStatus
   AppIdentMismatch,
   RefreshFailed,
   Error,
+  /// <summary>
+  /// The stored token is no longer valid and the device has to register (sign in) again.
+  /// </summary>
+  RegistrationRequired,
 }
