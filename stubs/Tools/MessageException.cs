@@ -1,4 +1,4 @@
-// Stand-in for the maker's Tools library: MessageException, the exception that carries a message meant for the user.
+// Stand-in for the maker's Tools library: MessageException and LocalizedException, exceptions that carry a message meant for the user (namespace Tools).
 using System.Diagnostics;
 
 namespace Tools;
@@ -78,5 +78,16 @@ public class MessageException : System.Exception
         if (CustomLogData.Length == 0)
             return text;
         return text + Environment.NewLine + string.Join(Environment.NewLine, CustomLogData.Select(x => x?.ToString()));
+    }
+}
+
+/// <summary>
+/// An exception whose message is already localised for the user.
+/// </summary>
+[Serializable]
+public class LocalizedException : MessageException
+{
+    public LocalizedException(string localizedMessage) : base(localizedMessage)
+    {
     }
 }

@@ -1,0 +1,53 @@
+// Stand-in for the maker's Tools library: extensions on collections and values in lists (namespace Tools).
+namespace Tools;
+
+/// <summary>
+/// Null-tolerant helpers for lists and sequences.
+/// </summary>
+public static class CollectionExtensions
+{
+    /// <summary>
+    /// Whether the sequence exists and holds at least one item.
+    /// </summary>
+    public static bool HasAny<T>(this IEnumerable<T>? source) => source != null && source.Any();
+
+    /// <summary>
+    /// Whether the sequence exists and holds an item that matches <paramref name="predicate"/>.
+    /// </summary>
+    public static bool HasAny<T>(this IEnumerable<T>? source, Func<T, bool> predicate) => source != null && source.Any(predicate);
+
+    /// <summary>
+    /// Whether the value equals one of <paramref name="list"/>.
+    /// </summary>
+    public static bool InList<T>(this T value, params T[] list) => list != null && list.Contains(value);
+
+    /// <summary>
+    /// Appends the items to the list and returns it; a null list gives a new list holding the
+    /// items, and null items leave the list as it is.
+    /// </summary>
+    public static List<T>? AddRangeItem<T>(this List<T>? list, IEnumerable<T>? items)
+    {
+        if (items == null)
+            return list;
+        if (list == null)
+            return items.ToList();
+        list.AddRange(items);
+        return list;
+    }
+
+    /// <summary>
+    /// Runs <paramref name="action"/> on each item; a null sequence does nothing.
+    /// </summary>
+    public static void Iter<T>(this IEnumerable<T>? source, Action<T> action)
+    {
+        if (source == null)
+            return;
+        foreach (var item in source)
+            action(item);
+    }
+
+    /// <summary>
+    /// Whether the value lies between <paramref name="min"/> and <paramref name="max"/>, both included.
+    /// </summary>
+    public static bool IsBetweenOrEqual<T>(this T value, T min, T max) where T : IComparable<T> => value.CompareTo(min) >= 0 && value.CompareTo(max) <= 0;
+}
