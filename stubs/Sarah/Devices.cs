@@ -48,7 +48,9 @@ namespace Sarah
             if (hasDocument)
             {
                 output.Append(BillTextRenderer.Render(bill));
-                answers.Add(DocumentAnswer(bill, deviceCode, file));
+                // The document's answer comes first: callers read the bill number and eKasa data
+                // from the first answer.
+                answers.Insert(0, DocumentAnswer(bill, deviceCode, file));
             }
             foreach (CommandDef command in commands.Where(c => !c.BeforeSale))
             {
@@ -112,7 +114,7 @@ namespace Sarah
                 case Command.Scale:
                     answer.ScaleData = RunScale(command.ScaleData, folder, output);
                     answer.EventType = answer.ScaleData.ErrorType;
-                    answer.Message = answer.ScaleData.ErrorMessage;
+                    answer.Message = answer.ScaleData.ErrorMessage ?? "Scale " + deviceCode + ": " + Amount(answer.ScaleData.vaha ?? 0m) + " " + answer.ScaleData.mj;
                     break;
                 case Command.PrintDisplayInfo:
                     if (command.ScreenData?.DisplayBill != null)
