@@ -62,13 +62,11 @@ namespace Sarah.Comm.mDNS
     public class mDNSService : IDisposable
     {
         private readonly Func<string> _appIdent;
-        private readonly Func<object> _platformContext;
 
         public mDNSService(string instanceId, Func<string> appIdent, Func<object> platformContext, MdnsProviderType providerType)
         {
             InstanceId = instanceId;
             _appIdent = appIdent;
-            _platformContext = platformContext;
             ProviderType = providerType;
         }
 
