@@ -1,0 +1,131 @@
+// Stand-in for MAUI's Windows host (Microsoft.Maui.MauiWinUIApplication and MauiWinUIWindow): builds the MAUI app, creates its window through the app and sends the window's lifecycle, headless.
+using System.Reflection;
+using Microsoft.Maui.Handlers;
+using Microsoft.Maui.Hosting;
+using Microsoft.UI.Xaml;
+using WindowsAppSDK;
+
+namespace Microsoft.Maui;
+
+/// <summary>
+/// The WinUI application object that hosts a MAUI app. Its constructor plugs in the platform
+/// parts of Essentials (see <see cref="HeadlessPlatform"/>); OnLaunched builds the app from
+/// <see cref="CreateMauiApp"/>, gives the MAUI Application its handler (Quit ends the program),
+/// creates the window through Application.CreateWindow, and sends the window Created and
+/// Activated; closing the window (on Exit) sends Destroying.
+/// </summary>
+public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPlatformApplication
+{
+    protected MauiWinUIApplication()
+    {
+        HeadlessPlatform.Initialize();
+    }
+
+    public static new MauiWinUIApplication Current => (MauiWinUIApplication)Microsoft.UI.Xaml.Application.Current;
+
+    public IServiceProvider Services { get; protected set; } = null!;
+
+    public IApplication Application { get; protected set; } = null!;
+
+    protected abstract MauiApp CreateMauiApp();
+
+    /// <summary>
+    /// What the WinUI XAML compiler generates for App.xaml; that file declares only the class, so
+    /// there is nothing to load.
+    /// </summary>
+    protected void InitializeComponent()
+    {
+    }
+
+    protected override void OnLaunched(LaunchActivatedEventArgs args)
+    {
+        IPlatformApplication.Current = this;
+
+        var mauiApp = CreateMauiApp();
+        var applicationContext = new MauiContext(mauiApp.Services);
+        InitializeScopedServices(applicationContext.Services);
+        Services = applicationContext.Services;
+
+        Application = Services.GetRequiredService<IApplication>();
+        var applicationHandler = new HeadlessApplicationHandler(this);
+        applicationHandler.SetMauiContext(applicationContext);
+        Application.Handler = applicationHandler;
+
+        CreatePlatformWindow(args);
+    }
+
+    private void CreatePlatformWindow(LaunchActivatedEventArgs args)
+    {
+        var platformWindow = new MauiWinUIWindow();
+        var windowScope = Services.CreateScope();
+        var windowContext = new MauiContext(windowScope.ServiceProvider);
+        InitializeScopedServices(windowContext.Services);
+
+        var window = Application.CreateWindow(new ActivationState(windowContext));
+        var windowHandler = new HeadlessWindowHandler(platformWindow);
+        windowHandler.SetMauiContext(windowContext);
+        window.Handler = windowHandler;
+
+        platformWindow.Activated += (s, e) => window.Activated();
+        platformWindow.Closed += (s, e) =>
+        {
+            window.Destroying();
+            windowScope.Dispose();
+        };
+
+        window.Created();
+        platformWindow.Activate();
+    }
+
+    private static void InitializeScopedServices(IServiceProvider services)
+    {
+        foreach (var service in services.GetServices<IMauiInitializeScopedService>())
+            service.Initialize(services);
+    }
+
+    /// <summary>
+    /// The MAUI Application's handler; its platform view is this WinUI application, and the
+    /// Terminate command (Application.Quit) exits it.
+    /// </summary>
+    private sealed class HeadlessApplicationHandler : ApplicationHandler
+    {
+        private static readonly string TerminateCommandKey =
+            typeof(ApplicationHandler).GetField("TerminateCommandKey", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null) as string
+            ?? "Terminate";
+
+        private readonly MauiWinUIApplication _platformApplication;
+
+        public HeadlessApplicationHandler(MauiWinUIApplication platformApplication)
+            : base(Mapper, new CommandMapper<IApplication, ApplicationHandler>(CommandMapper)
+            {
+                [TerminateCommandKey] = (handler, application, args) => ((MauiWinUIApplication)handler.PlatformView).Exit(),
+            })
+        {
+            _platformApplication = platformApplication;
+        }
+
+        protected override object CreatePlatformElement() => _platformApplication;
+    }
+
+    /// <summary>
+    /// The MAUI Window's handler; its platform view is the WinUI window.
+    /// </summary>
+    private sealed class HeadlessWindowHandler : WindowHandler
+    {
+        private readonly MauiWinUIWindow _platformWindow;
+
+        public HeadlessWindowHandler(MauiWinUIWindow platformWindow)
+        {
+            _platformWindow = platformWindow;
+        }
+
+        protected override object CreatePlatformElement() => _platformWindow;
+    }
+}
+
+/// <summary>
+/// The WinUI window that shows a MAUI window.
+/// </summary>
+public class MauiWinUIWindow : Microsoft.UI.Xaml.Window
+{
+}
