@@ -1,6 +1,7 @@
-// Stand-in for the Windows host's platform side of MAUI Essentials: the parts that throw on plain net10.0 (files, preferences, main thread and dispatcher, app, device, display and network info, file picker, browser), backed by this machine.
+// Stand-in for the Windows host's platform side of MAUI Essentials: the parts that throw on plain net10.0 (files, preferences, main thread and dispatcher, app, device, display and network info, file picker, browser, share), backed by this machine.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.Networking;
@@ -71,6 +72,7 @@ public static class HeadlessPlatform
             SetEssential(typeof(Connectivity), "SetCurrent", new HeadlessConnectivity());
             SetEssential(typeof(FilePicker), "SetDefault", new HeadlessFilePicker());
             SetEssential(typeof(Browser), "SetDefault", new HeadlessBrowser());
+            SetEssential(typeof(Share), "SetDefault", new HeadlessShare());
 
             if (_mainQueue == null)
             {

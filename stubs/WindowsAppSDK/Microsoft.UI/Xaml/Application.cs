@@ -42,10 +42,17 @@ public class Application
     }
 
     /// <summary>
-    /// Closes the open windows and ends the message loop, so Start returns.
+    /// Closes the open windows and ends the message loop, so Start returns; called from another
+    /// thread, it does so on the UI thread.
     /// </summary>
     public void Exit()
     {
+        if (_dispatcherQueue is { HasThreadAccess: false })
+        {
+            _dispatcherQueue.TryEnqueue(Exit);
+            return;
+        }
+
         foreach (var window in Window.OpenWindows)
             window.Close();
         _dispatcherQueue?.Shutdown();

@@ -1,5 +1,6 @@
-// Stand-in for the Windows host's MAUI FilePicker and Browser, with no screen: the file "picked" is the one named by the environment variable ARTEMIS_PICK_FILE; an address to open is written to the console.
+// Stand-in for the Windows host's MAUI FilePicker, Browser and Share, with no screen: the file "picked" is the one named by the environment variable ARTEMIS_PICK_FILE; an address to open or a file to share is written to the console.
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Storage;
 
 namespace WindowsAppSDK;
@@ -41,5 +42,30 @@ internal sealed class HeadlessBrowser : IBrowser
     {
         Console.WriteLine("[browser] no browser to open: " + uri);
         return Task.FromResult(false);
+    }
+}
+
+/// <summary>
+/// There is no share sheet; what would be offered (text, or the paths of the files, which stay
+/// where the caller wrote them) is written to the console.
+/// </summary>
+internal sealed class HeadlessShare : IShare
+{
+    public Task RequestAsync(ShareTextRequest request)
+    {
+        Console.WriteLine($"[share] {request.Title}: {request.Text} {request.Uri}");
+        return Task.CompletedTask;
+    }
+
+    public Task RequestAsync(ShareFileRequest request)
+    {
+        Console.WriteLine($"[share] {request.Title}: {request.File?.FullPath}");
+        return Task.CompletedTask;
+    }
+
+    public Task RequestAsync(ShareMultipleFilesRequest request)
+    {
+        Console.WriteLine($"[share] {request.Title}: {string.Join(", ", request.Files?.Select(f => f.FullPath) ?? Enumerable.Empty<string>())}");
+        return Task.CompletedTask;
     }
 }
