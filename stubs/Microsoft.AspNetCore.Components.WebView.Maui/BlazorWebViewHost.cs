@@ -7,8 +7,10 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.StaticWebAssets;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Extensions;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.FileProviders;
 using Microsoft.Extensions.Hosting;
@@ -31,6 +33,8 @@ internal static class BlazorWebViewHost
     private static readonly List<WeakReference<BlazorWebView>> Views = new();
     private static BlazorWebView? current;
     private static Task<string?>? address;
+    private static string? logged;
+    private static readonly List<IFileProvider> LibraryAssets = new();
 
     /// <summary>The app's registrations, kept by AddMauiBlazorWebView.</summary>
     internal static IServiceCollection? AppServiceCollection;
@@ -67,6 +71,8 @@ internal static class BlazorWebViewHost
             return;
 
         var url = root.TrimEnd('/') + "/" + (view.StartPath ?? "").TrimStart('/');
+        if (Interlocked.Exchange(ref logged, url) == url)
+            return;
         Console.WriteLine($"BlazorWebView: {url}");
         view.Services?.GetService<ILoggerFactory>()?.CreateLogger<BlazorWebView>().LogInformation("BlazorWebView: {Url}", url);
     }
@@ -93,11 +99,9 @@ internal static class BlazorWebViewHost
                 ContentRootPath = AppContext.BaseDirectory,
                 WebRootPath = string.IsNullOrEmpty(webRoot) ? "." : webRoot,
             });
-            if (!builder.Environment.IsDevelopment()
-                && File.Exists(Path.Combine(AppContext.BaseDirectory, $"{builder.Environment.ApplicationName}.staticwebassets.runtime.json")))
-            {
+            var programAssets = File.Exists(Manifest(builder.Environment.ApplicationName));
+            if (programAssets && !builder.Environment.IsDevelopment())
                 builder.WebHost.UseStaticWebAssets();
-            }
 
             var port = int.TryParse(Environment.GetEnvironmentVariable("ARTEMIS_BLAZOR_PORT"), out var setting) ? setting : 0;
             builder.WebHost.ConfigureKestrel(options => options.Listen(IPAddress.Loopback, port));
@@ -107,7 +111,9 @@ internal static class BlazorWebViewHost
                 options.ValidateOnBuild = false;
             });
             builder.Logging.AddFilter("Microsoft", LogLevel.Warning);
+            builder.Logging.AddFilter("Microsoft.AspNetCore.DataProtection", LogLevel.Error);
 
+            builder.Services.AddSingleton<IHostLifetime, AppLifetime>();
             builder.Services.AddServerSideBlazor(options =>
             {
                 options.DetailedErrors = DetailedErrors;
@@ -120,6 +126,8 @@ internal static class BlazorWebViewHost
 
             var app = builder.Build();
             app.UseStaticFiles();
+            if (!programAssets)
+                UseLibraryAssets(app);
             var framework = Path.Combine(AppContext.BaseDirectory, "_framework");
             if (Directory.Exists(framework))
                 app.UseStaticFiles(new StaticFileOptions { RequestPath = "/_framework", FileProvider = new PhysicalFileProvider(framework) });
@@ -133,6 +141,28 @@ internal static class BlazorWebViewHost
         {
             Console.WriteLine($"BlazorWebView: the web host did not start: {ex}");
             return null;
+        }
+    }
+
+    private static string Manifest(string? name) => Path.Combine(AppContext.BaseDirectory, $"{name}.staticwebassets.runtime.json");
+
+    /// <summary>
+    /// A program built without the static web assets SDK has no manifest of its own, only those of
+    /// the Razor class libraries it references: each library's files are served under _content/NAME/.
+    /// </summary>
+    private static void UseLibraryAssets(WebApplication app)
+    {
+        const string suffix = ".staticwebassets.runtime.json";
+        foreach (var manifest in Directory.GetFiles(AppContext.BaseDirectory, "*" + suffix))
+        {
+            var name = Path.GetFileName(manifest)[..^suffix.Length];
+            var environment = new LibraryEnvironment { ApplicationName = name, ContentRootPath = AppContext.BaseDirectory };
+            var configuration = new ConfigurationBuilder()
+                .AddInMemoryCollection(new Dictionary<string, string?> { [WebHostDefaults.StaticWebAssetsKey] = manifest })
+                .Build();
+            StaticWebAssetsLoader.UseStaticWebAssets(environment, configuration);
+            app.UseStaticFiles(new StaticFileOptions { RequestPath = $"/_content/{name}", FileProvider = environment.WebRootFileProvider });
+            LibraryAssets.Add(environment.WebRootFileProvider);
         }
     }
 
@@ -207,6 +237,8 @@ internal static class BlazorWebViewHost
 
         var info = environment.WebRootFileProvider.GetFileInfo(Path.GetFileName(hostPage));
         if (!info.Exists)
+            info = LibraryAssets.Select(p => p.GetFileInfo(Path.GetFileName(hostPage))).FirstOrDefault(i => i.Exists);
+        if (info is null || !info.Exists)
             return null;
         using var reader = new StreamReader(info.CreateReadStream());
         return reader.ReadToEnd();
@@ -238,6 +270,26 @@ internal static class BlazorWebViewHost
         if (!html.Contains("<base ", StringComparison.OrdinalIgnoreCase))
             html = Regex.Replace(html, "<head[^>]*>", m => m.Value + "<base href=\"/\" />", RegexOptions.IgnoreCase);
         return html;
+    }
+
+    /// <summary>
+    /// The program's own start and stop (Ctrl+C included) stay the app's: the web host takes no console signals.
+    /// </summary>
+    private sealed class AppLifetime : IHostLifetime
+    {
+        public Task WaitForStartAsync(CancellationToken cancellationToken) => Task.CompletedTask;
+
+        public Task StopAsync(CancellationToken cancellationToken) => Task.CompletedTask;
+    }
+
+    private sealed class LibraryEnvironment : IWebHostEnvironment
+    {
+        public string ApplicationName { get; set; } = "";
+        public string ContentRootPath { get; set; } = "";
+        public IFileProvider ContentRootFileProvider { get; set; } = new NullFileProvider();
+        public string EnvironmentName { get; set; } = Environments.Production;
+        public string WebRootPath { get; set; } = "";
+        public IFileProvider WebRootFileProvider { get; set; } = new NullFileProvider();
     }
 
     internal sealed class Initializer : IMauiInitializeService
