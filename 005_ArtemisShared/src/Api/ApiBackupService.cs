@@ -34,7 +34,7 @@ internal class ApiBackupService : IApiBackupService
 			// shared API options so property names match the server.
 			string metadataJson = JsonSerializer.Serialize(metadata, ApiJsonExtensions.JsonOptions);
 			StreamPart metadataPart = new(
-				stream: new MemoryStream(Encoding.UTF8.GetBytes(metadataJson)),
+				value: new MemoryStream(Encoding.UTF8.GetBytes(metadataJson)),
 				fileName: "metadata.json",
 				contentType: "application/json"
 			);
@@ -44,7 +44,7 @@ internal class ApiBackupService : IApiBackupService
 			string zipName = fileName ?? metadata.Name ?? "backup.zip";
 			// The caller keeps ownership of backupStream; the stream is not disposed here.
 			StreamPart filePart = new(
-				stream: backupStream,
+				value: backupStream,
 				fileName: zipName,
 				contentType: "application/zip"
 			);

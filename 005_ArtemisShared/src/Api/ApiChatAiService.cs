@@ -117,6 +117,7 @@ internal class ApiChatAiService : IApiChatAiService
 
         using HttpResponseMessage resp = response;
         Stream? body = null;
+        ChatAiStreamEvent? bodyError = null;
         try
         {
             body = await resp.Content.ReadAsStreamAsync(token).ConfigureAwait(false);
@@ -128,7 +129,11 @@ internal class ApiChatAiService : IApiChatAiService
         catch (Exception exception)
         {
             this._logger.LogWarning(exception, "ChatAi: telo streamu sa nepodarilo otvoriť.");
-            yield return ErrorEvent("network", exception.Message);
+            bodyError = ErrorEvent("network", exception.Message);
+        }
+        if (bodyError is not null)
+        {
+            yield return bodyError;
             yield break;
         }
         if (body is null)
@@ -144,7 +149,8 @@ internal class ApiChatAiService : IApiChatAiService
         // no error event, so the sequence looks the same as a normal end without "done".
         for (int i = 0; i < MaxStreamLines; i++)
         {
-            string? line;
+            string? line = null;
+            ChatAiStreamEvent? readError = null;
             try
             {
                 line = await reader.ReadLineAsync(token).ConfigureAwait(false);
@@ -156,7 +162,11 @@ internal class ApiChatAiService : IApiChatAiService
             catch (Exception exception)
             {
                 this._logger.LogWarning(exception, "ChatAi: čítanie streamu zlyhalo.");
-                yield return ErrorEvent("network", "Prerušené spojenie.");
+                readError = ErrorEvent("network", "Prerušené spojenie.");
+            }
+            if (readError is not null)
+            {
+                yield return readError;
                 yield break;
             }
             // A null line means the server closed the body. The sequence ends without an error

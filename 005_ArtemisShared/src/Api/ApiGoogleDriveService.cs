@@ -76,12 +76,12 @@ internal class ApiGoogleDriveService : IApiGoogleDriveService
             // Ordering by createdTime with a page size of 1 picks the oldest matching folder when
             // several share the name, so repeated calls keep returning the same one.
             var list = await _api.ListFilesAsync(
-                query: query,
+                q: query,
                 orderBy: "createdTime",
                 pageSize: 1,
                 fields: "files(id,name)",
                 spaces: "drive",
-                token: token).ConfigureAwait(false);
+                cancellationToken: token).ConfigureAwait(false);
 
             if (list?.Files is { Count: > 0 } && !string.IsNullOrEmpty(list.Files[0].Id))
             {
@@ -109,7 +109,7 @@ internal class ApiGoogleDriveService : IApiGoogleDriveService
             var created = await _api.CreateFileMetadataAsync(
                 folderMeta,
                 fields: "id,name",
-                token: token).ConfigureAwait(false);
+                cancellationToken: token).ConfigureAwait(false);
 
             // Creation failure is reported as null rather than thrown, matching the lookup path,
             // so callers only need a null check.
@@ -200,7 +200,7 @@ internal class ApiGoogleDriveService : IApiGoogleDriveService
                 multipart,
                 uploadType: "multipart",
                 fields: DefaultFileFields,
-                token: token).ConfigureAwait(false);
+                cancellationToken: token).ConfigureAwait(false);
 
             // A null response is returned to the caller as-is; it is logged here only so the empty
             // result is visible.
@@ -237,12 +237,12 @@ internal class ApiGoogleDriveService : IApiGoogleDriveService
 
             // A single page is requested; skip is implemented as a secondary slice over that page.
             var list = await _api.ListFilesAsync(
-                query: query,
+                q: query,
                 orderBy: "modifiedTime desc",
                 pageSize: pageSize,
                 fields: DefaultListFields,
                 spaces: "drive",
-                token: token).ConfigureAwait(false);
+                cancellationToken: token).ConfigureAwait(false);
 
             var items = list?.Files ?? new List<GoogleDriveFileDto>();
             // Skip slices the single page already fetched: take = 10, skip = 4 returns at most 6
@@ -271,12 +271,12 @@ internal class ApiGoogleDriveService : IApiGoogleDriveService
         {
             string query = BuildBackupQuery(folderId);
             var list = await _api.ListFilesAsync(
-                query: query,
+                q: query,
                 orderBy: "modifiedTime desc",
                 pageSize: 1,
                 fields: DefaultListFields,
                 spaces: "drive",
-                token: token).ConfigureAwait(false);
+                cancellationToken: token).ConfigureAwait(false);
 
             return list?.Files is { Count: > 0 } ? list.Files[0] : null;
         }
@@ -304,14 +304,14 @@ internal class ApiGoogleDriveService : IApiGoogleDriveService
             var meta = await _api.GetFileMetadataAsync(
                 fileId,
                 fields: DefaultFileFields,
-                token: token).ConfigureAwait(false);
+                cancellationToken: token).ConfigureAwait(false);
 
             var metadataDto = MapAppPropertiesToMetadata(meta?.AppProperties);
 
             using var response = await _api.DownloadFileAsync(
                 fileId,
                 alt: "media",
-                token: token).ConfigureAwait(false);
+                cancellationToken: token).ConfigureAwait(false);
 
             // On a failed status nothing is written to the destination path.
             if (!response.IsSuccessStatusCode)
@@ -356,7 +356,7 @@ internal class ApiGoogleDriveService : IApiGoogleDriveService
 
         try
         {
-            using var response = await _api.DeleteFileAsync(fileId, token: token).ConfigureAwait(false);
+            using var response = await _api.DeleteFileAsync(fileId, cancellationToken: token).ConfigureAwait(false);
             if (response.IsSuccessStatusCode) return true;
 
             _logger.LogWarning(
