@@ -12,5 +12,7 @@ namespace Artemis
         DayReport = 1,
 
         MonthReport = 2,
+        OpenDay = 3,
+        OpenMonth = 4,
     }
 }

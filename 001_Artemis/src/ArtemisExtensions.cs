@@ -435,7 +435,7 @@ namespace Artemis
             // Own-account and card payments can always be reversed; bank payments only when their
             // online settings allow it.
             return
-                kind.SystemType.InList((int)CallKindType.IncomeOwnAccount, (int)CallKindType.OutLayOwnAccount, (int)CallKindType.AccountReceiptCard, (int)CallKindType.AccountExpenseCard)
+                kind.SystemType.InList((int)CallKindType.IncomeOwnAccount, (int)CallKindType.OutLayOwnAccount, (int)CallKindType.AccountReceiptKredit, (int)CallKindType.AccountExpenseKredit)
                 ||
                 (
                 kind.SystemType.InList((int)CallKindType.AccountReceiptBank, (int)CallKindType.AccountExpenseBank)
@@ -481,7 +481,7 @@ namespace Artemis
 
         public static bool IsPaymentCreditCard(this FiskalCashDeskPayment kind)
         {
-            return kind.SystemType.InList((int)CallKindType.AccountReceiptCard, (int)CallKindType.AccountExpenseCard);
+            return kind.SystemType.InList((int)CallKindType.AccountReceiptKredit, (int)CallKindType.AccountExpenseKredit);
         }
 
         public static bool IsStandardCashDesk(this FiskalCashDesk accountKind)
@@ -491,7 +491,7 @@ namespace Artemis
 
         public static bool IsTipCashDesk(this FiskalCashDesk accountKind)
         {
-            return (CallKindType)accountKind.SystemType == CallKindType.TipAccount;
+            return (CallKindType)accountKind.SystemType == CallKindType.TipsCashDesk;
         }
 
         public static bool IsPaymentCashDeskType(this FiskalCashDeskPayment paymentKind)

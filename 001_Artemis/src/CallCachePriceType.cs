@@ -14,5 +14,11 @@ namespace Artemis
         RebateRuleOnAccount = 1001,
 
         NotSet = 99999,
+        Gross = 100000,
+        NormalPriceList = 100001,
+        PosCash = 100002,
+        PriceListCook = 100003,
+        VAT_EET = 100004,
+        VAT_STD = 100005,
     }
 }

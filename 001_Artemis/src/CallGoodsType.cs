@@ -108,5 +108,8 @@ namespace Artemis
         [GoodsTypeKelp("OR", Ident = "vratobal")]
         [EnumColor("#E68D4A", "#E68D4A")]
         ReturnableWrapper = 102,
+        Basicitems = 103,
+        Chit = 104,
+        KitchenOrder = 105,
     }
 }

@@ -20,5 +20,6 @@ public enum CallPaperLockType
     /// <summary>
     /// Uzamčení pro lockovací (uzávěrkové) algoritmy
     /// </summary>
-    SystemLock = 30
+    SystemLock = 30,
+    Others = 35,
 }

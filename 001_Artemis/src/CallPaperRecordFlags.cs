@@ -42,5 +42,7 @@ public enum CallPaperRecordFlags
     /// Patrizuje k nadřazené položce, je zuditelná editovat, maže proto nesmí
     /// </summary>
     ChildVoucherRecord = 4096,
+    CookingRecord = 8192,
+    CookingRecordChefItem = 16384,
 
 }

@@ -17,5 +17,7 @@ public enum CallStateIntMktOrderType
     [EnumColor("#FF0000")]
     Rejeced = 4,
     [EnumColor("#000000")]
-    Deleted = 5
+    Deleted = 5,
+    AtDeliveryboy = 6,
+    CookedOut = 7,
 }

@@ -17,5 +17,6 @@ public enum CallStateIntPaymentType
     [EnumColor("#FF0000")]
     Rejeced = 4,
     [EnumColor("#000000")]
-    Deleted = 5
+    Deleted = 5,
+    PaymentCreatedInPOS = 6,
 }

@@ -65,6 +65,8 @@ public enum CallTextType
     VoucherNotificationTitle = 40,
 
     VoucherNotificationBody = 41,
+    OutText = 5105,
+    PrintText = 5106,
 }
 
 /// <summary>
@@ -182,6 +184,13 @@ public enum RecordType
 
     /// <summary> Tabulka hlavička výkazu v servisnom programe </summary>
     Art_report_header = 10001,
+    CashPayment = 10002,
+    CashReport = 10003,
+    Order = 10004,
+    PAPER = 10005,
+    PAPERTRAN = 10006,
+    PaperGenerally = 10007,
+    ReceiptGenerally = 10008,
 }
 
 /// <summary>
@@ -460,6 +469,8 @@ public enum POSFinPaperChangeDPHType
     CzLowerDPH = 2,
 
     IsDeliveryChangeVatType = 3,
+    EmployeeDph = 4,
+    VAT_AD = 5,
 }
 
 /// <summary>
@@ -494,7 +505,9 @@ public enum PersonType
 
     [Description("Anonym")]
     [EnumColor("#808080", "#808080")]
-    Anonym = 60
+    Anonym = 60,
+    Assistent = 70,
+    System = 80,
 }
 
 /// <summary>

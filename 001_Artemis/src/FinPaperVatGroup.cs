@@ -68,6 +68,20 @@ namespace Artemis
         // External document value
         ExternalSystemVat = 800,
         #endregion
+        CashBack = 900,
+        CashBackValid = 901,
+        CashBackCanceled = 902,
+        CashBackValid1 = 903,
+        CashBackCanceled1 = 904,
+        CashDeskCashInsert = 910,
+        CashDeskCashInsertValid = 911,
+        CashDeskCashInsertCanceled = 912,
+        Expense = 920,
+        ExpenseValid = 921,
+        ExpenseCanceled = 922,
+        Income = 930,
+        Purchase = 940,
+        PurchaseCanceled = 941,
     }
 
     /// <summary>
@@ -82,6 +96,8 @@ namespace Artemis
         FiskalReport = 2,
 
         MonthReport = 3,
+        ByPeriod = 4,
+        ServisDayReport = 5,
     }
 
     /// <summary>
@@ -144,5 +160,14 @@ namespace Artemis
         TerminalMixedDeviceRequestedVat = 5009,
         [OrderNo(30)]
         TerminalDeviceRequestedVat = 5010,
+        NoVat = 5011,
+        DPHBase = 5012,
+        DPHV1 = 5013,
+        DPHV2 = 5014,
+        DPHV3 = 5015,
+        DPHVBenef = 5016,
+        DPHVPREN = 5017,
+        DPHVUCT = 5018,
+        OFFLINE_SENT = 5019,
     }
 }

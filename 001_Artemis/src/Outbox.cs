@@ -12,7 +12,8 @@ public enum SyncOutboxOperationEnum
     Upsert = 1,
 
     /// <summary> Delete </summary>
-    Delete = 2
+    Delete = 2,
+    Update = Upsert,
 }
 
 /// <summary>

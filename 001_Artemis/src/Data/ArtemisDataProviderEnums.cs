@@ -25,7 +25,8 @@ public enum BillVatReportType
 {
     TableWithHeader = 0,
 
-    RowTable = 1
+    RowTable = 1,
+    RowTableVertical = 2,
 }
 
 /// <summary>

@@ -9,19 +9,6 @@ using Tools;
 
 namespace Artemis.Data
 {
-    public enum PaymentSummaryType
-    {
-        Undefined = 0,
-        Cash = 1,
-        OwnAccount = 2,
-        Credit = 3,
-        Check = 4,
-        Voucher = 5,
-        Repayment = 6,
-        Online = 7,
-        Other = 8
-    }
-
     public record PaymentsSummaryReult
     {
         private readonly CashRegisterReportKindItem _paymentValue;
@@ -31,7 +18,7 @@ namespace Artemis.Data
         private decimal? payedValueC = null;
         private int? paymentSubType;
         private string adminPersonId = string.Empty;
-        private PaymentSummaryType paymentType = PaymentSummaryType.Undefined;
+        private PaymentSummaryType paymentType = PaymentSummaryType.None;
 
         public PaymentsSummaryReult(CashRegisterReportKindItem payment, FiskalCashDeskPayment paymentKind, string userId, int vatGroup)
         {
@@ -155,7 +142,7 @@ namespace Artemis.Data
             {
                 // Undefined marks "not yet computed". Every branch assigns a defined type, so the
                 // result is worked out once and cached.
-                if (paymentType == PaymentSummaryType.Undefined)
+                if (paymentType == PaymentSummaryType.None)
                 {
                     var ptype = PaymentValue.PaperKind.SystemType;
 

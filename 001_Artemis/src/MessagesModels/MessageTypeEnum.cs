@@ -9,5 +9,6 @@ public enum MessageTypeEnum
     NoChange = 1,
     Updated = 2,
     Deleted = 3,
-    Ignore = 4
+    Ignore = 4,
+    Save = 5,
 }

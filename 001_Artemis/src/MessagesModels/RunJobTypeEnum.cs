@@ -15,4 +15,6 @@ public enum RunJobTypeEnum
     /// Spustenie joby na nastavenie syncu
     /// </summary>
     SyncSetup = 9000,
+    BonPrintJob = 2000,
+    FinPaperPrintPending = 3000,
 }

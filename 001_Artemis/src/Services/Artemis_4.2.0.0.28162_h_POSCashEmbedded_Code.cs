@@ -235,7 +235,7 @@ namespace Artemis.Services
                     // Credit account payments carrying terminal data print as a terminal payment,
                     // except item types 36 and 37; everything else prints as cash in or cash out
                     // depending on IsPaymentIncome.
-                    CallKindType outputKindType = ((payment.KindType.InList(CallKindType.AccountExpenseKredit, CallKindType.AccountReceiptKredit) && payment.TerminalInfo != null && (payment.ItemType == null || !payment.ItemType.InList(36, 37))) ? CallKindType.OutputTerminalPayment : (payment.IsPaymentIncome ? CallKindType.OutputCashIn : CallKindType.OutputCashOut));
+                    CallKindType outputKindType = ((payment.KindType.InList(CallKindType.AccountExpenseKredit, CallKindType.AccountReceiptKredit) && payment.TerminalInfo != null && (payment.ItemType == null || !payment.ItemType.InList(36, 37))) ? CallKindType.OutputTerminalPayment : (payment.IsPaymentIncome ? CallKindType.OutputCashInPaper : CallKindType.OutputCashOutPaper));
                     // Default title, replaced below by the configured output title when one
                     // exists.
                     string outputTitle = outputKindType == CallKindType.OutputTerminalPayment ? GetResourceText("POSOnlinePrintOutputTerminalPaymentDefaultTitle") : (payment.IsPaymentIncome ? GetResourceText("CashDeskReceipientPayments") : GetResourceText("CashDeskExpensePayments"));

@@ -23,7 +23,8 @@ public enum TenantVenueKind
     Store,
 
     /// <summary>Restaurace - stoly, tablet jako cislo 1.</summary>
-    Restaurant
+    Restaurant,
+    RestaurantRoomTable,
 }
 
 /// <summary>

@@ -1005,7 +1005,7 @@ namespace Artemis.Services
                                         ? recordsItemDiscountValue
                                         : null,
                                     settings.PaperRecordCode ? recordsItemCode : null,
-                                    item.GoodsItem != null ? item.GoodsItem.GoodsType : CallGoodsType.Other,
+                                    item.GoodsItem != null ? item.GoodsItem.GoodsType : CallGoodsType.None,
                                     recordsItemDescription,
                                     settings.PaperRecordPriceItem && itemQuantityVsible
                                         ? records_itemPrice

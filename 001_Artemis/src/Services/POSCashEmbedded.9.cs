@@ -50,12 +50,4 @@ public partial class POSCashEmbedded
         ContactInfo,
         BankAccount
     }
-    /// <summary>
-    /// Public, unlike the two address enums, so code outside this class can pass either layout.
-    /// </summary>
-    public enum BillVatReportType
-    {
-        TableWithHeader,
-        RowTable
-    }
 }

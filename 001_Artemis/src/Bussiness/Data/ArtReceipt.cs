@@ -602,7 +602,7 @@ namespace Artemis.Bussiness.Data
                 // The attribute lookup gets a default instance as fallback. A transport type
                 // without a mapped base type is returned as it is.
                 var attr = Tools.EnumService.GetAttribute<CallKindTransportAttribute>(trans, new CallKindTransportAttribute());
-                if (attr != null && attr.BaseTransportType != CallKindType.Empty)
+                if (attr != null && attr.BaseTransportType != CallKindType.None)
                     return attr.BaseTransportType;
                 return trans;
             }

@@ -168,8 +168,8 @@ namespace Artemis.Bussiness.Data
                                .Select(e => new { Enum = e, Attr = EnumService.GetAttribute(e, new GoodsFlagSettAttribute()) })
                                .Where(e => e.Attr != null && string.Equals(e.Attr.ExportName, goodsFlagExportName, StringComparison.CurrentCultureIgnoreCase))
                                .FirstOrDefault();
-                // GoodsFlags.Zero is never set by export name.
-                if (flag != null && flag.Enum != GoodsFlags.Zero)
+                // GoodsFlags.None is never set by export name.
+                if (flag != null && flag.Enum != GoodsFlags.None)
                     SetGoodsFlag(flag.Enum, value);
             }
         }

@@ -72,6 +72,7 @@ public enum RoundType
     /// </summary>
     [RoundTypeSett(Hide = true, IsUpToRound = true, UpToRoundValueStr = "0.25", UpToRoundMathValue = 4, UpToRoundDecimals = 2, UpToRoundIsUpToDecimals = true)]
     UpToQuarter = 5006,
+    Gold = 5007,
 }
 
 /// <summary>

@@ -357,7 +357,7 @@ namespace Artemis.Bussiness.Papers
                 // An automatic settlement is made only when settlement handling is on and
                 // PriceRound asks for rounding. The caller's countCashSettlement wins. If it is
                 // not given and the header is not a settlement owner, it is allowed.
-                if (manageCashSettlement && roundSettings != null && roundSettings.PriceRound > (int)RoundType.NoRound && ((countCashSettlement ?? (totalPrice?.PaperHeader as IPaperCashSettlementOwner)?.CountCashSettlement ?? true)))
+                if (manageCashSettlement && roundSettings != null && roundSettings.PriceRound > (int)RoundType.None && ((countCashSettlement ?? (totalPrice?.PaperHeader as IPaperCashSettlementOwner)?.CountCashSettlement ?? true)))
                 {
                     decimal? cashSettlementValue = null;
                     decimal total = tax.Sum(x => x.Total);
@@ -464,8 +464,8 @@ namespace Artemis.Bussiness.Papers
                         cashSettlement.RawUnitPriceDph = cashSettlementValue;
                     }
                 }
-                else if (manageCashSettlement && ((totalPrice?.PaperHeader as IPaperCashSettlementOwner)?.RecalculateCashSettlement == true && ((totalPrice?.PaperHeader as IPaperCashSettlementOwner)?.RecalculateCashSettlementType ?? 0) > RoundType.NoRound
-                    || (totalPrice?.CalculateCustomCashSettlement == true && totalPrice?.CustomCashSettlementRoundType > RoundType.NoRound)))
+                else if (manageCashSettlement && ((totalPrice?.PaperHeader as IPaperCashSettlementOwner)?.RecalculateCashSettlement == true && ((totalPrice?.PaperHeader as IPaperCashSettlementOwner)?.RecalculateCashSettlementType ?? 0) > RoundType.None
+                    || (totalPrice?.CalculateCustomCashSettlement == true && totalPrice?.CustomCashSettlementRoundType > RoundType.None)))
                 {
                     // A custom rounding type takes priority over the header's recalculation type.
                     // Arithmetic is the fallback.
