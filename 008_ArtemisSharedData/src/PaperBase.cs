@@ -131,8 +131,8 @@ public class OrderVatChangeInformation
 /// </summary>
 public class PaperCustomerPersonInformation : IObjectGuidOwner
 {
+    public int RecId { get; set; }
     public string Guid { get; set; } = string.Empty;
-    public string? FullName { get; set; }
     public int? PriceGroupNo { get; set; }
     public decimal? GlobalDiscount { get; set; }
 }
@@ -159,6 +159,8 @@ public class PaperCustomerCompanyInfo
 /// </summary>
 public class OrderCustomerAddressInfo
 {
+    public int AddressId { get; set; }
+    public string? Guid { get; set; }
     public string? Street { get; set; }
     public string? City { get; set; }
     public string? PSC { get; set; }
@@ -166,49 +168,100 @@ public class OrderCustomerAddressInfo
     public string? StateCode { get; set; }
     public double? Lat { get; set; }
     public double? Lng { get; set; }
+    public string? Note { get; set; }
 }
 
 /// <summary>
-/// Contact printed on a paper.
+/// Bank account parts: prefix, account and bank code, with IBAN and SWIFT.
 /// </summary>
-public class PaperContactInfo : IObjectGuidOwner
+public class BankInfoBase
 {
+    public string? BankName { get; set; }
+    public string? BankPreAccount { get; set; }
+    public string? BankAccount { get; set; }
+    public string? BankNo { get; set; }
+    public string? IBAN { get; set; }
+    public string? SWIFT { get; set; }
+}
+
+/// <summary>
+/// Contact printed on or attached to a paper: person, company, address, phones, e-mails and bank
+/// account.
+/// </summary>
+public class PaperCustomerInfo : IObjectGuidOwner
+{
+    public int ContactId { get; set; }
     public string Guid { get; set; } = string.Empty;
+    public string? PersonGuid { get; set; }
+    public string? Name { get; set; }
+    public string? Surname { get; set; }
     public string? BussinessName { get; set; }
     public PaperCustomerCompanyInfo? CompanyInformation { get; set; }
     public OrderCustomerAddressInfo? AddressInfo { get; set; }
+    public BankInfoBase? BankAccountInfo { get; set; }
     public List<string>? Phones { get; set; }
-    public List<string>? BankAccounts { get; set; }
+    public List<string>? Emails { get; set; }
+    public List<string>? CustomerCards { get; set; }
+
+    /// <summary>
+    /// Name and surname joined with a space; null when both are empty.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public string? PersonFullName
+    {
+        get
+        {
+            var fullName = string.Join(" ", new[] { Name, Surname }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s!.Trim()));
+            return fullName.Length == 0 ? null : fullName;
+        }
+    }
+
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public string? PersonFullNameOrBusinessName => PersonFullName ?? BussinessName ?? CompanyInformation?.CompanyName;
+
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public bool IsBusinessNameSameAsPersonFullName =>
+        string.Equals(PersonFullName?.Trim(), BussinessName?.Trim(), StringComparison.OrdinalIgnoreCase);
 }
 
 /// <summary>
 /// Supplier of a paper.
 /// </summary>
-public class PaperSupplierInfo : PaperContactInfo
+public class PaperSupplierInfo : PaperCustomerInfo
 {
 }
 
 /// <summary>
 /// Customer (invoice contact) of a paper.
 /// </summary>
-public class PaperInvoiceInfo : PaperContactInfo
+public class PaperInvoiceInfo : PaperCustomerInfo
 {
-    public string? PersonGuid { get; set; }
-    public string? PersonFullName { get; set; }
     public string? CustomerCardNo { get; set; }
-    public bool IsBusinessNameSameAsPersonFullName { get; set; }
 }
 
 /// <summary>
-/// Delivery address and contact of an order.
+/// Delivery contact and address of an order.
 /// </summary>
-public class PaperDeliveryInfo
+public class PaperDeliveryInfo : PaperCustomerInfo
 {
-    public string? Name { get; set; }
-    public string? Phone { get; set; }
-    public string? Email { get; set; }
-    public string? Note { get; set; }
-    public OrderCustomerAddressInfo? AddressInfo { get; set; }
+}
+
+/// <summary>
+/// Contact from the cloud with what its papers take over: price group, discount, delivery address
+/// and whether papers go to it by e-mail.
+/// </summary>
+public class ContactDetail
+{
+    public int RecId { get; set; }
+    public PaperInvoiceInfo? Contact { get; set; }
+    public OrderCustomerAddressInfo? DeliveryAddress { get; set; }
+    public bool SaleBan { get; set; }
+    public int? PriceGroupNo { get; set; }
+    public decimal? GlobalDiscount { get; set; }
+    public bool SendPapersAsEmail { get; set; }
 }
 
 /// <summary>
