@@ -23,6 +23,7 @@ public class KindCurrencyInfo : KindCurrencyInfoBase
 public class CurrencyItem : KindCurrencyInfoBase
 {
     public int Id { get; set; }
+    public int SystemType { get; set; }
     public string? Code { get; set; }
     public string? Name { get; set; }
     public bool Active { get; set; } = true;

@@ -44,6 +44,11 @@ public class GoodsTreeGroup : IGoodsTreeGroup
     public bool Active { get; set; } = true;
     public int? ItemNo { get; set; }
     public int Level { get; set; }
+    /// <summary>
+    /// Left and right values of the node in the nested set of the tree.
+    /// </summary>
+    public int? Wlft { get; set; }
+    public int? Wrgt { get; set; }
     public bool HideInSale { get; set; }
     public bool IsRoot { get; set; }
     public int ChildsToShow { get; set; }
@@ -56,4 +61,23 @@ public class GoodsTreeGroup : IGoodsTreeGroup
 public class GoodsTreeGroupChilds : GoodsTreeGroup
 {
     public List<GoodsTreeGroup> ChildGroups { get; set; } = new();
+}
+
+/// <summary>
+/// Goods placed in a goods group at ItemNo.
+/// </summary>
+public class GroupJoinGoodsItem : IOrderGoodsInfo
+{
+    public virtual int ItemNo { get; set; }
+    public virtual int GoodsId { get; set; }
+    public virtual string Guid { get; set; } = string.Empty;
+}
+
+/// <summary>
+/// Goods group (Guid) with the goods placed in it.
+/// </summary>
+public class GroupGoodsJoinedGoods : IObjectGuidOwner
+{
+    public string Guid { get; set; } = string.Empty;
+    public List<GroupJoinGoodsItem>? Goods { get; set; }
 }
