@@ -29,6 +29,15 @@ public class KindCounterSettings
 }
 
 /// <summary>
+/// Counter of a paper kind: the last number issued (Count) for its number mask.
+/// </summary>
+public class KindCounter
+{
+    public int Count { get; set; }
+    public string Mask { get; set; } = string.Empty;
+}
+
+/// <summary>
 /// Texts a paper kind adds to its papers.
 /// </summary>
 public class KindTextItem
