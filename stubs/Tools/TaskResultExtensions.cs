@@ -6,7 +6,7 @@ namespace Tools;
 /// <summary>
 /// Waiting for tasks and running selectors concurrently.
 /// </summary>
-public static class TaskExtensions
+public static class TaskResultExtensions
 {
     /// <summary>
     /// Blocks until the task ends and returns its result; a failure is thrown as the task's own exception.

@@ -4,7 +4,7 @@ namespace Tools;
 /// <summary>
 /// Null-tolerant helpers for lists and sequences.
 /// </summary>
-public static class CollectionExtensions
+public static class ListExtensions
 {
     /// <summary>
     /// Whether the sequence exists and holds at least one item.

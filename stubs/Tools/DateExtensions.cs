@@ -6,7 +6,7 @@ namespace Tools;
 /// <summary>
 /// Period bounds and short printed forms of dates.
 /// </summary>
-public static class DateTimeExtensions
+public static class DateExtensions
 {
     /// <summary>
     /// The first day of the date's month, at midnight.
