@@ -12,7 +12,8 @@ namespace Microsoft.Maui;
 /// parts of Essentials (see <see cref="HeadlessPlatform"/>); OnLaunched builds the app from
 /// <see cref="CreateMauiApp"/>, gives the MAUI Application its handler (Quit ends the program),
 /// creates the window through Application.CreateWindow, and sends the window Created and
-/// Activated; closing the window (on Exit) sends Destroying.
+/// Activated; closing the window (on Exit) sends Destroying. A page's dialogs are answered as
+/// dismissed (see <see cref="HeadlessDialogServices"/>).
 /// </summary>
 public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPlatformApplication
 {
@@ -58,13 +59,14 @@ public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPla
     {
         var platformWindow = new MauiWinUIWindow();
         var windowScope = Services.CreateScope();
-        var windowContext = new MauiContext(windowScope.ServiceProvider);
+        var windowContext = new MauiContext(new HeadlessDialogServices(windowScope.ServiceProvider));
         InitializeScopedServices(windowContext.Services);
 
         var window = Application.CreateWindow(new ActivationState(windowContext));
         var windowHandler = new HeadlessWindowHandler(platformWindow);
         windowHandler.SetMauiContext(windowContext);
         window.Handler = windowHandler;
+        ConnectDialogs(window);
 
         platformWindow.Activated += (s, e) => window.Activated();
         platformWindow.Closed += (s, e) =>
@@ -76,6 +78,28 @@ public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPla
         window.Created();
         platformWindow.Activate();
     }
+
+    /// <summary>
+    /// On a platform, a page's handler connects the window's dialogs (its internal AlertManager)
+    /// and marks the page platform-enabled, which lets the page's DisplayAlert/ActionSheet/Prompt
+    /// through. Pages get no handler here, so the host does both: it connects the dialogs once
+    /// the window has its handler, and enables the window's page and each page as it appears.
+    /// </summary>
+    private void ConnectDialogs(IWindow window)
+    {
+        var alertManager = window.GetType().GetProperty("AlertManager", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(window);
+        alertManager?.GetType().GetMethod("Subscribe")?.Invoke(alertManager, null);
+
+        if (Application is Microsoft.Maui.Controls.Application controlsApplication)
+            controlsApplication.PageAppearing += (s, page) => EnablePage(page);
+        if (window is Microsoft.Maui.Controls.Window { Page: { } page })
+            EnablePage(page);
+    }
+
+    private static void EnablePage(Microsoft.Maui.Controls.Page page)
+        => typeof(Microsoft.Maui.Controls.VisualElement)
+            .GetProperty(nameof(Microsoft.Maui.Controls.VisualElement.IsPlatformEnabled))?
+            .SetMethod?.Invoke(page, new object[] { true });
 
     private static void InitializeScopedServices(IServiceProvider services)
     {
