@@ -1,4 +1,3 @@
-using Tools.Enums;
 
 namespace Artemis
 {

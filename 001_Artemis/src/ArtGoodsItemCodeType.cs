@@ -1,5 +1,4 @@
 using Tools.ConvertObjects;
-using Tools.Enums;
 
 namespace Artemis
 {

@@ -1,6 +1,5 @@
 using System;
 using Tools.ConvertObjects;
-using Tools.Enums;
 
 namespace Artemis
 {

@@ -4,7 +4,6 @@ using Artemis.Localization;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.Localization;
 using Newtonsoft.Json.Linq;
-using Sarah.Models.Devices;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -12,11 +11,6 @@ using System.Linq;
 using System.Web;
 using Tools;
 using Tools.ConvertObjects;
-using Tools.Exception;
-using Tools.Xml;
-using static Tools.ConvertObjects.SQLQuery;
-using static Tools.Data.SqlTable;
-using static Tools.Text.StringBuilderXml;
 
 namespace Artemis
 {

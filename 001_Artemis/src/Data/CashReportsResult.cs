@@ -2,7 +2,6 @@ using Artemis.Bussiness.Data;
 using Artemis.Localization;
 using Artemis.Services;
 using Microsoft.Extensions.Localization;
-using Sarah.Models;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Tools;

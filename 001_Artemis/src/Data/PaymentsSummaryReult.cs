@@ -2,8 +2,6 @@ using Artemis.Data;
 using Artemis.Localization;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.Localization;
-using Sarah.Models;
-using Sarah.Models.Devices;
 using System;
 using Tools;
 

@@ -1,5 +1,5 @@
-using System.Diagnostics.CodeAnalysis;
 using Microsoft.AspNetCore.Components.Authorization;
+using System.Diagnostics.CodeAnalysis;
 using System.Security.Claims;
 using Artemis.Data;
 using Artemis.Shared.Api;

@@ -7,7 +7,6 @@ using Artemis.Localization;
 using Artemis.Services;
 using static Artemis.Services.POSCashEmbedded;
 using Artemis.Shared;
-using Artemis.Shared.API;
 using Artemis.Shared.Data;
 using Artemis.Shared.Services;
 using Microsoft.Extensions.Localization;
@@ -15,14 +14,10 @@ using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using DrabeZa.Functions;
-using Sarah.Models;
 using System.Diagnostics;
 using System.Security.Policy;
 using Artemis.Legislatives.SK;
 using Artemis.Data;
-using Artemis.Shared.Misc;
-using Artemis.Xlam.Abstract;
-using Artemis.Data.Devices;
 
 namespace Artemis.Legislatives;
 
@@ -562,7 +557,7 @@ public abstract class LegislativeEmbeddedBase
         {
             response.HasResponses();
         }
-        return partResult ?? new OperationMessageResult();
+        return partResult ?? new OperationMessageResult(null, null);
     }
 
 

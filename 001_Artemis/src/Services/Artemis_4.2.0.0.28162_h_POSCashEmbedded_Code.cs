@@ -1,16 +1,12 @@
-using Artemis.Bussiness.Configuration;
 using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Localization;
 using Artemis.Shared;
-using Artemis.Shared.API;
 using Artemis.Shared.Data;
 using Artemis.Shared.Services;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using Sarah;
-using Sarah.Models;
-using Sarah.Models.Devices;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,7 +15,6 @@ using System.Threading.Tasks;
 using System.Diagnostics;
 using Tools;
 using Tools.Data;
-using Tools.Enums;
 using static Artemis.Bussiness.Data.ArtOrder;
 
 namespace Artemis.Services
@@ -482,7 +477,7 @@ namespace Artemis.Services
         {
             // op must have a value, or .Value throws. Values not defined in Sarah.DisplayOperation
             // fall back to Default instead of being passed to the device.
-            if (Enum.IsDefined(typeof(Sarah.DisplayOperation), (int)op.Value)) return op.Value;
+            if (Enum.IsDefined(typeof(Sarah.DisplayOperation), (int)op.Value)) return (Sarah.DisplayOperation)op.Value;
             return Sarah.DisplayOperation.Default;
         }
        

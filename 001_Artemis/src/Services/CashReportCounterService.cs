@@ -1,6 +1,4 @@
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Documents;
-using Artemis.Bussiness.Interfaces;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
 using Artemis.Localization;
@@ -8,13 +6,10 @@ using Artemis.Shared.Data;
 using Artemis.Shared.Services;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json.Linq;
-using Sarah.Models.Devices.OrderPrinters;
 using Tools;
-using Tools.Enums;
 using System;
 using System.Collections.Generic;
 using Tools.Text;
-using Tools.Exception;
 
 namespace Artemis.Services
 {

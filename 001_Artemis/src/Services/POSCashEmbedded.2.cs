@@ -11,19 +11,12 @@ using System.Linq;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Threading.Tasks;
-using Sarah.Models.Devices;
 using Sarah;
 using Tools;
 using Tools.Data;
-using Artemis.Shared.API.LogModels;
 using Artemis.Shared;
 using Artemis.Shared.Data;
-using Tools.Data.DODataJson;
 using Artemis.Bussiness.Papers;
-using static Artemis.Bussiness.Papers.BillPaperManager;
-using Sarah.DocItem;
-using Artemis.Shared.API.POS;
-using def = Artemis.Data.POSCashDefaults;
 
 namespace Artemis.Services
 {

@@ -5,36 +5,15 @@ using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Sarah;
-using Sarah.Models;
-using Sarah.Models.Devices;
 using Tools;
-using Tools.Controller.Cash;
-using Tools.CreditCards;
-using Tools.CreditCards.CheckCard;
-using Tools.CreditCards.Intesa;
 using Tools.Data;
 using Tools.Security;
 using Tools.Text;
-using Tools.Vouchers;
-using Artemis.Components;
-using Artemis.Components.Inputs;
 using Artemis.Shared;
-using Artemis.Shared.API;
-using Artemis.Shared.Components.Base.Inputs;
-using Artemis.Shared.Components.Inputs;
 using Artemis.Shared.Data;
-using Artemis.Shared.Models;
 using Artemis.Shared.Services;
-using Artemis.Shared.Settings;
-using Artemis.Shared.VidisStates;
-using Artemis.Shared.Wappa;
-using Artemis.Shared.Web;
-using Artemis.Shared.Web.Security;
 using Artemis.Data;
 using Artemis.Localization;
-using Artemis.Pages;
-using Artemis.Pages.Cash;
-using Artemis.Pages.Finances;
 
 namespace Artemis.Services
 {

@@ -1,17 +1,12 @@
 using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Localization;
-using Artemis.Services.API;
 using Artemis.Shared;
 using Artemis.Shared.Data;
 using Artemis.Shared.Services;
-using Artemis.Shared.Services.DTO;
-using Microsoft.AspNetCore.Components.Authorization;
 using Sarah;
-using Sarah.Models.Devices;
 using Tools;
 using Tools.Data;
-using Tools.Exception;
 using Tools.Text;
 using NUM = Tools.Data.VATRateDecimal;
 using POS = Sarah;

@@ -1,7 +1,6 @@
 using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Shared.Data;
-using Microsoft.AspNetCore.Components.Authorization;
 using Sarah;
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
-using Artemis.Data.Common;
 using Tools.Data;
 
 namespace Artemis.Services
@@ -415,7 +413,7 @@ namespace Artemis.Services
 		}
 
 
-		private async Task<PrintResponse> CheckState(PrinterDevice device)
+		public async Task<PrintResponse> CheckState(PrinterDevice device)
 		{
 			PrintResponse result = null;
 			if (IsDeviceContactable(device))
@@ -518,7 +516,7 @@ namespace Artemis.Services
 			return result;
 		}
 
-		private async Task<PrintResponse> SendMktPaperToDevice(ArtOrder paper, List<ArtOrderRecordItem> records, PrinterDevice device, ArtUser senderP, Action<string, TraceEventType, string> notSentFunc, string groupOrder = null)
+		public async Task<PrintResponse> SendMktPaperToDevice(ArtOrder paper, List<ArtOrderRecordItem> records, PrinterDevice device, ArtUser senderP, Action<string, TraceEventType, string> notSentFunc, string groupOrder = null, string titleNote = null)
 		{
 			PrintResponse result = null;
 			// Nothing is sent, and null is returned, when there is no order or the record list is
@@ -529,7 +527,7 @@ namespace Artemis.Services
 				using (new DalretixDefaultLanguageSwitcher())
 				{
 					// groupOrder is passed through unchanged and may be null.
-					bill = await TransformMktPaper(paper, records, device, senderP, groupOrder).ConfigureAwait(false);
+					bill = await TransformMktPaper(paper, records, device, senderP, groupOrder, titleNote).ConfigureAwait(false);
 				}
 				CallSendBill callSendBill = new(bill, paper?.RecType, paper?.RecId, device);
 				result = await SendBillToDevice(callSendBill, notSentFunc).ConfigureAwait(false);

@@ -2,25 +2,17 @@ using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
 using Artemis.Shared.Data;
-using Artemis.Shared.POSOnline;
 using Artemis.Shared.Services;
 using Microsoft.Extensions.Localization;
 using Newtonsoft.Json;
 using Sarah;
-using Sarah.Models;
-using Sarah.Models.Devices;
 using Tools;
-using Tools.Enums;
-using Tools.Extension;
 using Tools.Security;
 using System.Diagnostics;
 using Artemis.Localization;
-using Tools.Exception;
-using XMLExceptions=Tools.Exception.XMLExceptions;
 using SystemPath=System.IO.Path;
 using SystemFile=System.IO.File;
 using System.Linq;
-using LinqExtension = Artemis.Bussiness.Helpers.LinqExtension;
 
 namespace Artemis.Services
 {
@@ -245,6 +237,31 @@ namespace Artemis.Services
             }
 
             internal string DebugData => _debugMsg;
+
+            /// <summary>
+            /// True when the device (or its server) answered and no exception was thrown.
+            /// </summary>
+            public bool DeviceIsReady => responseExcetion == null && HasResponses();
+
+            /// <summary>
+            /// Why the job failed: an exception, no answer at all, or an error answer; Unknown when
+            /// it did not fail.
+            /// </summary>
+            public PrintFailureReason FailureReason
+            {
+                get
+                {
+                    if (responseExcetion != null)
+                        return PrintFailureReason.ServiceException;
+                    if (!HasResponses())
+                        return PrintFailureReason.NoDevice;
+                    if (MessageType <= TraceEventType.Error)
+                        return PrintFailureReason.PrintError;
+                    return PrintFailureReason.Unknown;
+                }
+            }
+
+            public OperationMessageResult ToOperationMessageResult() => new OperationMessageResult(Message, MessageType);
         }
 
 

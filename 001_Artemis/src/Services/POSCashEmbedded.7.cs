@@ -1,7 +1,6 @@
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
-using Artemis.Repository;
 using Artemis.Shared;
 using CloudMe.API;
 using DevicesSerializable.Enums;

@@ -30,7 +30,7 @@ namespace Artemis.Services
         /// changes where separators land. When paper is null, only the defaults, round settings,
         /// final flags and commands are filled.
         /// </summary>
-        public async Task<Bill>
+        protected async Task<Bill>
             CreateBill(
                 IPaperHeader paper,
                 POSOnlineDeviceSettings settings,
@@ -1026,7 +1026,7 @@ namespace Artemis.Services
                                     vatExcludeType,
                                     customerVatId,
                                     customerIDType,
-                                    specification: recordsItemSpecification,
+                                    recordsItemSpecification,
                                     returnableDiscount,
                                     returnableContainer);
 

@@ -5,36 +5,18 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using Tools;
 using Tools.Data;
-using Tools.Enums;
-using Tools.Security.Cryptography;
 using Sarah;
-using Sarah.Svg;
 using Tools.Text;
-using Tools.Text.Xml;
 using Artemis.Data;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Elements;
-using Artemis.Bussiness.Helpers;
 using Artemis.Bussiness.Papers;
-using Artemis.Bussiness.Settings;
-using Artemis.Bussiness.Views;
 using Tools.Security;
-using Artemis.Bussiness.Services;
-using Artemis.Bussiness.Coupons;
-using Artemis.Data.Coupons;
 using System.Drawing.Imaging;
-using Sarah.Cellks;
 using Microsoft.Extensions.Localization;
 using Artemis.Localization;
-using Microsoft.AspNetCore.Components.Authorization;
-using Artemis.Shared.API.Services;
 using Artemis.Shared.Services;
 using System.Security.Claims;
-using Artemis.Shared.API.Infos;
-using Artemis.Shared.API.Models;
-using Sarah.Models.Carls;
 using Artemis.Shared.Data;
-using Sarah.Models.Carls.PosDeviceLog;
 namespace Artemis.Services
 {
     public partial class POSCashEmbedded
@@ -47,7 +29,6 @@ namespace Artemis.Services
 
         internal const string PrintSpecialSignBeforeJoinedGoodsParamName = "PrintSpecSignBeforeJoined";
 
-        static Lazy<QuedActiveJob<string>> _currentJobsLazy;
         static QuedActiveJob<string> _currentJobs => _currentJobsLazy.Value;
 
         /// <summary>

@@ -4,13 +4,9 @@ using System.Threading.Tasks;
 using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Shared.Data;
-using Artemis.Shared.Generic.POSCash;
 using Artemis.Shared.Services;
 using Sarah;
-using Sarah.Models;
-using Sarah.Models.Devices;
 using Tools.Data;
-using Tools.Enums;
 
 namespace Artemis.Services
 {
@@ -114,7 +110,7 @@ namespace Artemis.Services
         /// <summary>
         /// Transformuje doklad na doklad pre pokladnicu
         /// </summary>
-        private async Task<Bill> TransformMktPaper(ArtOrder paper, List<ArtOrderRecordItem> records, PrinterDevice device, ArtUser personSender, string groupOrder)
+        private async Task<Bill> TransformMktPaper(ArtOrder paper, List<ArtOrderRecordItem> records, PrinterDevice device, ArtUser personSender, string groupOrder, string titleNote = null)
         {
             var settings = await GetDeviceOutputParameters(CallKindType.OutputBonovacka, device).ConfigureAwait(false);
             if (settings.Settings == null)
@@ -126,6 +122,9 @@ namespace Artemis.Services
             // A title set in the settings wins, and the resource text is used only when it is
             // null.
             var title = settings.TitleNullable ?? GetResourceText("POSCashEmbeddedMktPrinterTitle");
+            // A redirected ticket names the printers it was meant for after the title.
+            if (!string.IsNullOrWhiteSpace(titleNote))
+                title = $"{title} {titleNote}";
             if (!deviceSettings.IsNonFiskalNullable.HasValue)
             {
                 deviceSettings.IsNonFiskal = true;
@@ -354,7 +353,7 @@ namespace Artemis.Services
         private async Task<PrintResponse> SendCommandToDevice(CreateCommandArgs cmdArgs, string deviceCode, PrinterDevice device)
         {
             PrintResponse retrunvalue = null;
-            if (IsDeviceContactable() && cmdArgs != null)
+            if (IsDeviceContactable(device) && cmdArgs != null)
             {
                 var bill = await TransformCommand(cmdArgs, deviceCode, true, device).ConfigureAwait(false);
                 retrunvalue = await SendBillToDevice(bill).ConfigureAwait(false);

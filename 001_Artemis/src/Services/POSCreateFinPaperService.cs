@@ -1,13 +1,9 @@
 using Artemis.Bussiness.Data;
 using Artemis.Shared;
-using Artemis.Shared.BLData;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using NodaTime;
 using NodaTime.Extensions;
-using Sarah.Models;
-using Tools.Enums;
-using Tools.Entities;
 
 namespace Artemis.Services;
 

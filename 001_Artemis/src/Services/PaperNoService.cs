@@ -4,9 +4,7 @@ using Tools.Data;
 using Tools.Text;
 using Artemis.Bussiness.Data;
 using Tools;
-using Tools.Exception;
 using Artemis.Localization;
-using Sarah.Models;
 using Artemis.Bussiness.Papers;
 using System.Xml.Serialization;
 

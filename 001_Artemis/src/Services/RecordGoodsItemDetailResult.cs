@@ -1,13 +1,7 @@
 using System.Collections.Generic;
 using Artemis.Bussiness;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Data.Filter;
-using Artemis.Bussiness.Logic;
-using Artemis.Bussiness.Logic.Goods;
-using Artemis.Persistence;
 using Newtonsoft.Json;
-using Tools.Database;
-using Tools.Other;
 using Tools.Text;
 
 namespace Artemis.Services;

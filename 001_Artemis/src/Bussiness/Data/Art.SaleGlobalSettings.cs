@@ -1,7 +1,5 @@
 using Artemis.Shared.Data;
-using Sarah.Models.Devices;
 using Tools.Data;
-using Tools.Enums;
 
 namespace Artemis.Bussiness.Data;
 

@@ -1,5 +1,4 @@
 using Artemis.Shared.Data;
-using Artemis.Shared.API;
 using System.Collections.Generic;
 
 namespace Artemis.Bussiness.Data

@@ -1,22 +1,7 @@
-using Artemis.LocalizationC;
 using Artemis.Shared;
-using Artemis.Shared.API.Methods.Management.AccessPolicy;
-using Artemis.Shared.API.Models.ManagementDto.AccessPolicy;
-using Artemis.Shared.API.Models.ManagementDto.AccessPolicy.Policies;
-using Artemis.Shared.API.Models.ManagementDto.AccessPolicy.PrefixGroup;
 using Artemis.Shared.Data;
-using Artemis.Shared.Data.AccessPolicies;
-using Artemis.Shared.Data.PrinterSettings;
-using Artemis.Shared.Localization;
-using Artemis.Shared.Models.ManagementDto.AccessPolicy.Operands;
-using Artemis.Shared.Models.ManagementDto.AccessPolicy.Policies;
-using Artemis.Shared.Policy;
-using Artemis.Shared.Policy.Constraints;
-using Artemis.Shared.Policy.Constraints.Device;
 using Artemis.Shared.Services;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Sarah.Models;
-using Sarah.Models.Extensions;
 using Tools;
 using ToolsCore;
 

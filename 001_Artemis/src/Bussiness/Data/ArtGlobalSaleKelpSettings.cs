@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using Tools;
 using Tools.Data;
-using Tools.Exception;
 
 namespace Artemis.Bussiness.Data
 {

@@ -1,6 +1,4 @@
-using Artemis.Shared.API;
 using Artemis.Shared.Data;
-using Artemis.Shared.Data.API;
 using Artemis.Shared.Services;
 using System;
 using System.Diagnostics.CodeAnalysis;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Artemis.Shared.Data;
-using Artemis.Types;
 using Tools;
 
 namespace Artemis.Bussiness.Data

@@ -1,6 +1,5 @@
 using System;
 using Artemis.Shared.Data;
-using Artemis.Types;
 using Tools;
 
 namespace Artemis.Bussiness.Data

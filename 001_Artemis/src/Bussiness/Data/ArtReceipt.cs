@@ -1,12 +1,10 @@
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
-using Sarah.Models;
 using Artemis.Shared;
 using Artemis.Shared.Data;
 using System.Collections.Generic;
 using System;
 using System.Linq;
-using Artemis.Shared.Access;
 using Tools;
 using System.Threading.Tasks;
 namespace Artemis.Bussiness.Data

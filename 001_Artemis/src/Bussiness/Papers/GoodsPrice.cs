@@ -2,7 +2,6 @@ using System;
 using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Shared.Data;
-using Tools.DataConstants;
 
 namespace Artemis.Bussiness.Papers
 {

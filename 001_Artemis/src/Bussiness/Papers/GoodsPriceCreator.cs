@@ -5,14 +5,9 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Data.Models;
-using Artemis.Bussiness.Data.PriceEngine;
 using Artemis.Data;
 using Artemis.Shared.Data;
-using Sarah.Models;
 using Tools;
-using Tools.Enums;
-using static Tools.EnumExtensions;
 
 namespace Artemis.Bussiness.Papers
 {

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Tools;
 using Artemis.Bussiness.Data;
-using Sarah.Models.Devices;
 using Artemis.Data;
-using Artemis.Migrations.SqlServer;
-using Artemis.Models;
 using Artemis.Shared.Data;
 
 namespace Artemis.Bussiness.Papers

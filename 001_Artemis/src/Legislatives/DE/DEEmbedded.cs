@@ -1,13 +1,11 @@
 using Artemis.Bussiness.Data;
 using Artemis.Services;
-using Artemis.EET;
 using Artemis.Identity;
 using Tools;
 using Tools.Security;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Localization;
 using Artemis.Localization;
-using Tools.Exception;
 using Artemis.Shared.Services;
 using Tools.Text;
 using static Tools.ObjectExtensions;

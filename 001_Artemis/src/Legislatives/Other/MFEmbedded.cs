@@ -1,22 +1,16 @@
 using Artemis.Bussiness.Data;
 using Artemis.Services;
 using Artemis.Data;
-using Artemis.EET;
 using Artemis.Identity;
 using Tools;
-using Tools.Enums;
 using Tools.Security;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Localization;
 using Artemis.Localization;
-using Tools.Exception;
-using static Artemis.Services.RegularMaintananceFiscalizationBackgroundService;
 using Artemis.Shared.Services;
 using Tools.Text;
 using static Tools.ObjectExtensions;
 using Artemis.Shared.Data;
-using Artemis.Data.PaymentConection.PaymentCardTerminalService;
-using Artemis.Mailer;
 using Artemis.Legislatives.DE;
 
 namespace Artemis.Legislatives.Other
@@ -55,10 +49,9 @@ namespace Artemis.Legislatives.Other
     /// <returns></returns>
     public Task<OperationMessageResult> SendFiskalizeFinPaper(POSCashEmbedded cashEmbedded, ArtSaleGlobalSettings globalSettings, ArtReceipt paper, Shared.Data.FiskalDevice device, bool sendToDevice, bool sendToDeviceOnError, bool forceSendFromDevice, bool isPostponeSent = false, bool setPaperAsSent = true, CancellationToken token = default)
     {
-      // The arguments are forwarded in the order sendToDevice, sendToDeviceOnError,
-      // forceSendFromDevice, isPostponeSent, setPaperAsSent. This order matters because several of
-      // them are bools and a swap would not fail to compile.
-      return base.SendFiskalizeFinPaperMF(cashEmbedded, globalSettings, paper, device, sendToDevice, sendToDeviceOnError, forceSendFromDevice, isPostponeSent, setPaperAsSent, token);
+      // The base takes isPostponeSent and setPaperAsSent first, then sendToDevice,
+      // sendToDeviceOnError and forceSendFromDevice; all are bools, so a swap would still compile.
+      return base.SendFiskalizeFinPaperMF(cashEmbedded, globalSettings, paper, device, isPostponeSent, setPaperAsSent, sendToDevice, sendToDeviceOnError, forceSendFromDevice, token);
     }
   }
 }

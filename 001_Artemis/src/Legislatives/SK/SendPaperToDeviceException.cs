@@ -1,6 +1,5 @@
 using Artemis.Bussiness.Data;
 using Artemis.Services;
-using Tools.Exception;
 using static Tools.ObjectExtensions;
 using Artemis.Shared.Data;
 using System.Diagnostics;

@@ -1,0 +1,10 @@
+namespace Artemis.Services
+{
+    /// <summary>
+    /// Note saved to an order.
+    /// </summary>
+    public class AddNoteToOrderArgs
+    {
+        public string? Note { get; set; }
+    }
+}
