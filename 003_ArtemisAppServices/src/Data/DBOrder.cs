@@ -9,7 +9,7 @@ namespace Artemis.App.Services.Data
     /// SQLite 版本 DBOrder。主键 PaperId 由本地 SQLite 自增；Guid 唯一索引用于同步匹配。
     /// </summary>
     [Table("orders")]
-    class DBOrder : IDataJsonOwner<Order>
+    class DBOrder : IDataJsonOwner<Order>, IDBHasGeneratedPrimaryKey
     {
         public DBOrder()
         {

@@ -639,4 +639,89 @@ internal abstract class BaseDatabase
         // Minimum although inserted and retrieved as ticks for 2024 expecting dates to not overflow
         return value.Ticks;
     }
+
+    /// <summary>
+    /// Execute a query against the database whose tables the migration has created.
+    /// </summary>
+    protected Task<TReturn> Execute<TReturn>(Func<SQLiteAsyncConnection, Task<TReturn>> action, CancellationToken token, int maxRetries = 10)
+    {
+        return ExecuteScript(action, token, maxRetries);
+    }
+
+    /// <summary>
+    /// Gets the domain object of the first row matching an expression.
+    /// </summary>
+    protected async Task<TData?> GetFirtItem<TData, TDb>(Expression<Func<TDb, bool>>? predExpr, Func<AsyncTableQuery<TDb>, AsyncTableQuery<TDb>>? processingFunc = null, CancellationToken token = default) where TDb : new()
+    {
+        var row = await GetItem(predExpr, processingFunc, token).ConfigureAwait(false);
+        return row.ToDataValue<TData, TDb>();
+    }
+
+    /// <summary>
+    /// Gets the domain objects of the rows matching an expression.
+    /// </summary>
+    protected async Task<List<TData>> GetListItems<TData, TDb>(Expression<Func<TDb, bool>>? predExpr, Func<AsyncTableQuery<TDb>, AsyncTableQuery<TDb>>? processingFunc = null, CancellationToken token = default) where TDb : new()
+    {
+        var rows = await GetItems(predExpr, processingFunc, token).ConfigureAwait(false);
+        return ToDataValues<TData, TDb>(rows);
+    }
+
+    /// <summary>
+    /// Gets the domain objects of all rows of a table.
+    /// </summary>
+    protected Task<List<TData>> GetAllItems<TData, TDb>(Func<AsyncTableQuery<TDb>, AsyncTableQuery<TDb>>? processingFunc = null, CancellationToken token = default) where TDb : new()
+    {
+        return GetListItems<TData, TDb>(null, processingFunc, token);
+    }
+
+    /// <summary>
+    /// Search rows by a generic expression and paging, and give their domain objects.
+    /// </summary>
+    internal async Task<SearchListResult<TData>> SearchListItems<TData, TDb>(Func<AsyncTableQuery<TDb>, SQLiteAsyncConnection, Task<AsyncTableQuery<TDb>>> processingFunc, Func<AsyncTableQuery<TDb>, AsyncTableQuery<TDb>>? orderingFunc = null,
+        int currentPage = 1, int pageSize = 30, bool loadAllPages = false, CancellationToken token = default) where TDb : class, new()
+    {
+        int total = 0;
+        var rows = await SearchItems<TDb>(async (query, databaseConnection) =>
+        {
+            query = await processingFunc(query, databaseConnection).ConfigureAwait(false);
+            if (!loadAllPages)
+            {
+                total = await query.CountAsync().ConfigureAwait(false);
+            }
+
+            return query;
+        }, orderingFunc, currentPage, pageSize, loadAllPages, token).ConfigureAwait(false);
+        var items = ToDataValues<TData, TDb>(rows.Items);
+        return new SearchListResult<TData>(loadAllPages ? items.Count : total, rows.CurrentPage, rows.PageSize, rows.NumberOfPages, items);
+    }
+
+    private static List<TData> ToDataValues<TData, TDb>(IEnumerable<TDb>? rows)
+    {
+        return (rows ?? []).Select(r => r.ToDataValue<TData, TDb>()).Where(d => d != null).Select(d => d!).ToList();
+    }
+
+    /// <summary>
+    /// Inserts or replaces a row; a JSON owner row gets its <c>data</c> column written first.
+    /// </summary>
+    protected Task InsertValue<T>(T value, CancellationToken token = default)
+    {
+        return Execute<int, T>(async databaseConnection => await databaseConnection.InsertOrReplaceAsyncData(value!), token);
+    }
+
+    /// <summary>
+    /// Inserts or replaces rows in one transaction.
+    /// </summary>
+    protected Task InsertValues<T>(IEnumerable<T> values, CancellationToken token = default)
+    {
+        return Execute<int, T>(async databaseConnection => await databaseConnection.InsertOrReplaceListAsyncData(values), token);
+    }
+
+    /// <summary>
+    /// Runs a transaction on the database through a <see cref="DBTransaction"/>, which creates the
+    /// tables it touches.
+    /// </summary>
+    protected Task RunTransaction(Action<DBTransaction> transactionBody, CancellationToken token = default, int maxRetries = 10)
+    {
+        return RunBaseTransaction((tran, _) => transactionBody(new DBTransaction(tran)), token, maxRetries);
+    }
 }

@@ -14,7 +14,7 @@ namespace Artemis.App.Services.Services;
 /// Lokalna db sa indexom,</br>
 /// gdje se drze svi dokumenti s kojima raspolazemo podacima
 /// </summary>
-internal partial class LocalDbIndex() : BaseDatabase(nameof(LocalDbIndex))
+internal partial class LocalDbIndex
 {
     #region Print queue
 
