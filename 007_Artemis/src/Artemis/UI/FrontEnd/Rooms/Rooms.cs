@@ -1,0 +1,16 @@
+namespace Artemis.UI.FrontEnd.Rooms
+{
+    /// <summary>
+    /// The rooms and tables screen: the till returns here after a paper is parked, closed or
+    /// cannot be opened.
+    /// </summary>
+    public partial class Rooms
+    {
+        public const string Url = "/pos/rooms";
+
+        public static string GetUrl()
+        {
+            return Url;
+        }
+    }
+}
