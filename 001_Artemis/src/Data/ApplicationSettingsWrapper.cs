@@ -1,6 +1,7 @@
 using System.Reflection;
 using Artemis.Shared.Data;
 using Tools;
+using static Artemis.Localization.ArtemisLang;
 
 namespace Artemis.Data
 {

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Artemis.Bussiness.Data;
 using Artemis.Shared;
 using Artemis.Shared.Data;
-using NetworkSetup;
 
 namespace Artemis.Data
 {

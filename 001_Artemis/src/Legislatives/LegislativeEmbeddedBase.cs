@@ -13,7 +13,6 @@ using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
-using DrabeZa.Functions;
 using System.Diagnostics;
 using System.Security.Policy;
 using Artemis.Legislatives.SK;

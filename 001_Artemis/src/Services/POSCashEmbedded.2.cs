@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
 using Artemis.Shared.Services;
-using SarahJSON;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

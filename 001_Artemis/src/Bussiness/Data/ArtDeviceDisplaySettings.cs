@@ -3,7 +3,6 @@ using Artemis.Shared.Data;
 using Artemis.Shared.Services;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Tools;
-using ToolsCore;
 
 namespace Artemis.Bussiness.Data
 {

@@ -15,7 +15,7 @@ namespace Artemis.Bussiness.Data
     /// filled only by the Load methods or the setters. Totals are derived and cached, and must be
     /// refreshed after records change.
     /// </summary>
-    public class ArtReceipt : IDisposable, ITokenPermissionObject, IObjectGuidOwner, Artemis.IRecIDType, IPaperHeader, IPaperHeaderProps, IDataObject, IPaperCashSettlementOwner
+    public class ArtReceipt : IDisposable, ITokenPermissionObject, IObjectGuidOwner, IRecIDType, IPaperHeader, IPaperHeaderProps, IDataObject, IPaperCashSettlementOwner
     {
         private readonly Receipt _paper;
         private ArtPaperPayments _payments;

@@ -1,5 +1,6 @@
 using Artemis.Bussiness.Data;
 using Artemis.Services;
+using Tools;
 using static Tools.ObjectExtensions;
 using Artemis.Shared.Data;
 using System.Diagnostics;
