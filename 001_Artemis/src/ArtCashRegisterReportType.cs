@@ -11,7 +11,7 @@ namespace Artemis
         DayReport = 1,
 
         MonthReport = 2,
-        OpenDay = 3,
-        OpenMonth = 4,
+        OpenDay = DayReport,
+        OpenMonth = MonthReport,
     }
 }

@@ -75,7 +75,7 @@ public record ArtCashRegisterAccountKindReportItem
             .Select(g => new { Key = g.Key, Payments = g.GroupBy(x => new { x.KindId, x.PaymentSubType }).Select(x => { var payment = x.First(); return new PaymentsSummaryReult(payment.PaymentValue, payment.PaymentKind, null, (int)g.Key) { PaymentSubType = x.Key.PaymentSubType, PayedValue = x.Sum(p => p.PayedValue), PayedValueC = x.Sum(p => p.PayedValueC) }; }).ToList() })
             .OrderBy(g => Tools.EnumService.GetAttribute<OrderNoAttribute>(g.Key, new OrderNoAttribute(999)).OrderNo).ToList())
         {
-            parts.Add(new CashRegisterPaymentsPart(vatGroup.Payments, vatGroup.Key, userId: userId));
+            parts.Add(new CashRegisterPaymentsPart(vatGroup.Payments, vatGroup.Key, adminId: userId));
         }
         return parts;
     }
@@ -263,11 +263,11 @@ public record ArtCashRegisterAccountKindReportItem
 
             if (requiredKinds.HasAny())
             {
-                source = source.Where(x => (requiredKinds?.Contains(x.PaymentKind?.SystemType ?? CallKindType.None) ?? false));
+                source = source.Where(x => (requiredKinds?.Contains((CallKindType)(x.PaymentKind?.SystemType ?? 0)) ?? false));
             }
             if (deniedKinds.HasAny())
             {
-                source = source.Where(x => !(deniedKinds?.Contains(x.PaymentKind?.SystemType ?? CallKindType.None) ?? false));
+                source = source.Where(x => !(deniedKinds?.Contains((CallKindType)(x.PaymentKind?.SystemType ?? 0)) ?? false));
             }
         }
 
@@ -326,11 +326,11 @@ public record ArtCashRegisterAccountKindReportItem
 
             if (requiredKinds.HasAny())
             {
-                source = source.Where(x => (requiredKinds?.Contains(x.PaymentKind?.SystemType ?? CallKindType.None) ?? false));
+                source = source.Where(x => (requiredKinds?.Contains((CallKindType)(x.PaymentKind?.SystemType ?? 0)) ?? false));
             }
             if (deniedKinds.HasAny())
             {
-                source = source.Where(x => !(deniedKinds?.Contains(x.PaymentKind?.SystemType ?? CallKindType.None) ?? false));
+                source = source.Where(x => !(deniedKinds?.Contains((CallKindType)(x.PaymentKind?.SystemType ?? 0)) ?? false));
             }
 
         }
@@ -375,7 +375,7 @@ public record ArtCashRegisterAccountKindReportItem
     /// Two system kinds get a localized label. Any other kind shows its Name, or an empty string
     /// when there is no account.
     /// </summary>
-    public string GetAccountKindTypeName(IStringLocalizer<ArtemisLang> loc) => AccountKind?.SystemType switch
+    public string GetAccountKindTypeName(IStringLocalizer<ArtemisLang> loc) => (CallKindType?)AccountKind?.SystemType switch
     {
         CallKindType.POSPersonsCredit => loc["CallPOSPersonsCreditFilter"],
         CallKindType.VoucherAccount => loc["CallKindTypeVoucherAccount"],
@@ -388,11 +388,11 @@ public record ArtCashRegisterAccountKindReportItem
     /// prefix and a colon, followed by the name and symbol. With no account the text after the
     /// colon is empty.
     /// </summary>
-    public string GetCashRegisterTitle(IStringLocalizer<ArtemisLang> loc) => AccountKind != null && AccountKind.SystemType != CallKindType.POSCashRegister ? $"{AccountKind?.GetAccountKindTypeName(loc) ?? ""}{(AccountKind?.Currency != null ? " " + AccountKind?.Currency?.NationalSym : "")}" : $"{loc["POSCashRegisterActionsCashRegister"]}: {(AccountKind != null ? $"{AccountKind?.Name ?? ""}{(AccountKind?.Currency != null ? " " + AccountKind?.Currency?.NationalSym : "")}" : "")}";
+    public string GetCashRegisterTitle(IStringLocalizer<ArtemisLang> loc) => AccountKind != null && (CallKindType)AccountKind.SystemType != CallKindType.POSCashRegister ? $"{AccountKind?.GetAccountKindTypeName(loc) ?? ""}{(AccountKind?.Currency != null ? " " + AccountKind?.Currency?.NationalSym : "")}" : $"{loc["POSCashRegisterActionsCashRegister"]}: {(AccountKind != null ? $"{AccountKind?.Name ?? ""}{(AccountKind?.Currency != null ? " " + AccountKind?.Currency?.NationalSym : "")}" : "")}";
     /// <summary>
     /// A null AccountKind also takes the first branch, because a null SystemType is never equal to
     /// POSCashRegister. Only real cash registers get the ItemNo between the prefix and the name.
     /// </summary>
-    public string GetCashRegisterTitleWithItemNo(IStringLocalizer<ArtemisLang> loc) => AccountKind?.SystemType != CallKindType.POSCashRegister ? GetCashRegisterTitle(loc) : $"{loc["POSCashRegisterActionsCashRegister"]}: {AccountKind?.ItemNo} {$"{AccountKind?.Name ?? ""}{(AccountKind?.Currency != null ? " " + AccountKind?.Currency?.NationalSym : "")}"}";
+    public string GetCashRegisterTitleWithItemNo(IStringLocalizer<ArtemisLang> loc) => (CallKindType?)AccountKind?.SystemType != CallKindType.POSCashRegister ? GetCashRegisterTitle(loc) : $"{loc["POSCashRegisterActionsCashRegister"]}: {AccountKind?.ItemNo} {$"{AccountKind?.Name ?? ""}{(AccountKind?.Currency != null ? " " + AccountKind?.Currency?.NationalSym : "")}"}";
 
 }

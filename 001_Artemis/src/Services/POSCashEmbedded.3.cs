@@ -173,9 +173,9 @@ namespace Artemis.Services
                 int i = 0;
                 // Registers are sorted first by the OrderNo attribute of their system call kind,
                 // then by item number, then by name. A null AccountKind sorts as
-                // CallKindType.NONE, item number 0 and a null name. A kind without the attribute
+                // CallKindType.None, item number 0 and a null name. A kind without the attribute
                 // gets order number 0.
-                foreach (ArtCashRegisterAccountKindReportItem reportItem in registerSummary.RegistersSummary.OrderBy(x => EnumService.GetAttribute<OrderNoAttribute>((CallKindType)(x.AccountKind?.SystemType ?? CallKindType.NONE), new OrderNoAttribute(0)).OrderNo).ThenBy(x => x.AccountKind?.ItemNo ?? 0).ThenBy(x => x.AccountKind?.Name))
+                foreach (ArtCashRegisterAccountKindReportItem reportItem in registerSummary.RegistersSummary.OrderBy(x => EnumService.GetAttribute<OrderNoAttribute>((CallKindType)(x.AccountKind?.SystemType ?? (int)CallKindType.None), new OrderNoAttribute(0)).OrderNo).ThenBy(x => x.AccountKind?.ItemNo ?? 0).ThenBy(x => x.AccountKind?.Name))
                 {
                     // The headline figure of each register always covers all of its payments,
                     // whatever the report type.

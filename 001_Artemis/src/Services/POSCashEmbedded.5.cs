@@ -433,7 +433,7 @@ namespace Artemis.Services
 		/// <summary>
 		/// A null receipt yields null, the same as an uncontactable device.
 		/// </summary>
-		public async Task<PrintResponse> SendFinPaperToDevice(ArtReceipt paper, PrinterDevice device, ArtUser sender, Action<string, TraceEventType, string> notSentFunc, bool overrideDevice = false, System.Threading.CancellationToken token = default)
+		public async Task<PrintResponse> SendFinPaperToDevice(ArtReceipt paper, PrinterDevice device, ArtUser sender, Action<string, TraceEventType, string> notSentFunc = null, bool overrideDevice = false, System.Threading.CancellationToken token = default)
 		{
 			PrintResponse result = null;
 			if (IsDeviceContactable(device) && paper != null)

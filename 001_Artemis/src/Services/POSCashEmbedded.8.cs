@@ -1332,13 +1332,13 @@ namespace Artemis.Services
                 {
                     // The date shown is the supplied date, then the create date, then the current
                     // time. Seconds are printed when the setting asks for them, or by default
-                    // under Slovensko.
+                    // under Slovakia.
                     var dt = paper?.SuppliedDate ?? paper?.CreateDate ?? DateTime.Now;
                     bill.BillItems.Add(new BillItem()
                     {
                         ItemType = ItemType.Text,
                         Name = dt.ToString("dd.MM.yyyy HH:mm"+
-                            ((settings.DateTimeFormatWithSeconds ?? paper?.RoundSettings?.GetLegislative(GlobalSettings) == CountryLegislativeType.Slovensko) ? ":ss" : "")
+                            ((settings.DateTimeFormatWithSeconds ?? paper?.RoundSettings?.GetLegislative(GlobalSettings) == CountryLegislativeType.Slovakia) ? ":ss" : "")
                             
                             ),
                         NameRight = !string.IsNullOrWhiteSpace(paper?.PaperVarSym) ? paper?.PaperVarSym : paper?.PaperNoInt.ToStringOrEmpty(),

@@ -447,20 +447,8 @@ public class ArtReceiptRecordItem : IPaperItem, IRecIDType
         };
 
         decimal gsQuantity = record.TotalQuantity;
-        goodsPrice.SetPrice(
-            priceAsNet: record.Price.RawPrice,
-            goods: record.Goods,
-            discountPercentage: null,
-            dph: record.Price.Dph,
-            currency: paperTotalPrice.Currency,
-            absoluteDiscount: record.Price.RawDiscount,
-            isLockedPriceOrDiscount: record.Price.LockedPrice,
-            ignoreDiscounts: null,
-            quantity: gsQuantity,
-            isQuantityApproximative: false,
-            loyaltyDiscountAbsolute: null, loyaltyDiscountPercentage: null, 
-            voucherDiscountAbsolute: 0, voucherDiscountPercentage: 0
-        );
+        goodsPrice.SetPrice(record.Price.RawPrice, record.Goods, null, record.Price.Dph, paperTotalPrice.Currency,
+            record.Price.RawDiscount, record.Price.LockedPrice, null, gsQuantity, false);
         goodsPrice.PaperItem = record;
         goodsPrice.PaperHeader = paper;
         goodsPrice.ItemType = (PaperItemType)record.SystemType;

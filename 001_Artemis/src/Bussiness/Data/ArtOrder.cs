@@ -453,7 +453,7 @@ public class ArtOrder : IEqualityComparer<ArtOrder>, IDisposable, IObjectGuidOwn
     /// </summary>
     public ArtOrderRecordItem AddRecord(ArtOrderRecordItem record, ArtOrderRecordItem? parentRecord)
     {
-        if (parentRecord != null)
+        if (parentRecord is not null)
         {
             parentRecord.AddChildItem(record);
         }
@@ -1385,7 +1385,7 @@ public class ArtOrder : IEqualityComparer<ArtOrder>, IDisposable, IObjectGuidOwn
             }
         }
         // Fill parents
-        foreach (var item in hGoodsPrices.Where(x => x.Key.Parent != null))
+        foreach (var item in hGoodsPrices.Where(x => x.Key.Parent is not null))
         {
             // A parent left out by the group filter is not found here, so that child keeps no
             // Parent link and no ratio.

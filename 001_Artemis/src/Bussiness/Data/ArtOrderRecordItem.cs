@@ -353,7 +353,7 @@ public class ArtOrderRecordItem :
                 },
                 ItemDate = DateTime.Now,
                 Unit = goods.Unit,
-                ItemType = PaperItemType.Goods,
+                ItemType = PaperItemType.Normal,
                 ItemNo = 1000,
                 Level = 1,
                 Price = new OrderRecordPrice()

@@ -575,17 +575,17 @@ namespace Artemis.Bussiness.Papers
             set => taxType = value;
         }
 
-        public bool IsTransport => ItemType == PaperItemType.CarriageContent;
+        public bool IsTransport => ItemType == PaperItemType.Transport;
 
         /// <summary>
         /// Pokud je řádek položka přirážky, je vrácena hodnota true.
         /// </summary>
-        public bool IsSurchage => ItemType == PaperItemType.SurchageContent;
+        public bool IsSurchage => ItemType == PaperItemType.Surchage;
 
         /// <summary>
         /// Pokud je řádek položka voucheru, je vrácena hodnota true
         /// </summary>
-        public bool IsVoucherItem => ItemType == PaperItemType.VoucherContent;
+        public bool IsVoucherItem => ItemType == PaperItemType.VoucherItem;
 
         /// <summary>
         /// Druh položky
@@ -649,7 +649,7 @@ namespace Artemis.Bussiness.Papers
             // A price counts as visible when it exists, is positive (vouchers may be zero or
             // negative) and is below EmptyBigPrice, which marks a price that should not be shown.
             // An explicit value overrides this.
-            get => visiblePrice ?? (rawUnitPriceCurrency != null && (ItemType == PaperItemType.VoucherContent || rawUnitPriceCurrency.Value > 0) && rawUnitPriceCurrency.Value < EmptyBigPrice && ShowGoodsPrice);
+            get => visiblePrice ?? (rawUnitPriceCurrency != null && (ItemType == PaperItemType.VoucherItem || rawUnitPriceCurrency.Value > 0) && rawUnitPriceCurrency.Value < EmptyBigPrice && ShowGoodsPrice);
             set => visiblePrice = value;
         }
 
@@ -812,7 +812,7 @@ namespace Artemis.Bussiness.Papers
         public GoodsPrice SetPrice(decimal? rawUnitPrice, IOrderGoodsInfo goodsId, decimal? oldUnitPrice, decimal? dph,
                                    KindCurrencyInfoBase currency, decimal? rawDiscount, bool locked,
                                    bool? isBargain, decimal quantity, bool taxExemption,
-                                   DateTime? priceValidFrom, DateTime? priceValidTo, int systemType, int behavioralType)
+                                   DateTime? priceValidFrom = null, DateTime? priceValidTo = null, int systemType = 0, int behavioralType = 0)
         {
             CurrencyPrice = currency;
             goods = goodsId;

@@ -501,7 +501,7 @@ namespace Artemis.Bussiness.Papers
             GoodsPrice ret = new GoodsPrice();
             // An empty price always uses VAT 0 and the domestic currency, whatever the document
             // currency is. The raw unit price may be null.
-            ret.SetPrice(rawGoodsPrice: defaultRawCurrencyUnitPrice, goodsId: goods, dph: 0, currency: _globalSettings.DomesticCurrency, isLocked: false, isSpecial: false);
+            ret.SetPrice(defaultRawCurrencyUnitPrice, goods, null, 0, _globalSettings.DomesticCurrency, null, false, false, 1, false);
             if (goods != null)
             {
                 ret.Goods = goods;

@@ -402,7 +402,7 @@ public class PaperMath
     /// <param name="dph">Sadzba dph.</param>
     /// <param name="priceIsWithDph">Či cena je s DPH.</param>
     /// <returns>Hodnota DPH.</returns>
-    public static decimal? GetDph(decimal? price, decimal dph, bool priceIsWithDph)
+    public static decimal? GetDph(decimal? price, decimal dph, bool priceIsWithDph = true)
     {
         const decimal ONE_HUNDRED = (decimal)100;
 
@@ -428,7 +428,7 @@ public class PaperMath
 
     }
 
-    public static decimal? GetDphRound(decimal? price, decimal dph, int roundDphKoeficient, bool priceIsWithDph)
+    public static decimal? GetDphRound(decimal? price, decimal dph, int roundDphKoeficient, bool priceIsWithDph = true)
     {
 
         const decimal ONE_HUNDRED = 100;
@@ -560,7 +560,7 @@ public class PaperMath
     /// <param name="price">Hodnota ktorú chcem zaokrúhľovať na základe daného typu.</param>
     /// <param name="roundType">Typ zaokrúhlenia.</param>
     /// <param name="useMinValue">Avšak ostatné hodnoty, ktoré su mensie ako minovaluem sú zaokruhlene standardne, iba hodnoty v rozmezi (-5,5) su zaokruhlene na hodntu -/+ 0,5</param>
-    public static decimal? RoundValueByType(decimal price, RoundType roundType, bool useMinValue)
+    public static decimal? RoundValueByType(decimal price, RoundType roundType, bool useMinValue = false)
     {
 
         decimal? roundvalue = null;

@@ -71,7 +71,7 @@ namespace Artemis.Legislatives.CZ
             await SetPaperAsSentToFiskalize(paper, device, token).ConfigureAwait(false);
           }
 
-          var printResult = await cashEmbedded.SendFinPaperToDevice(paper, device, currentUser: CurrentUser, token: token).ConfigureAwait(false);
+          var printResult = await cashEmbedded.SendFinPaperToDevice(paper, device, sender: CurrentUser, token: token).ConfigureAwait(false);
 
           partResult = await ProcessAnswerFromDeviceForFinPaper(globalSettings, printResult, paper, device, token).ConfigureAwait(false);
         }
@@ -120,7 +120,7 @@ namespace Artemis.Legislatives.CZ
               // below instead of throwing.
               try
               {
-                var result1 = await cashEmbedded.SendFinPaperToDevice(paper, device, currentUser: CurrentUser, token: token).ConfigureAwait(false);
+                var result1 = await cashEmbedded.SendFinPaperToDevice(paper, device, sender: CurrentUser, token: token).ConfigureAwait(false);
                 result = ProcessAnswerFromPrinter(result1, paper, device);
                 return result;
               }

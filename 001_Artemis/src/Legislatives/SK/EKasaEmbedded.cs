@@ -65,7 +65,7 @@ namespace Artemis.Legislatives.SK
         await SetPaperAsSentToFiskalize(paper, device, token).ConfigureAwait(false);
       }
 
-      var printResponse = await cashEmbedded.SendFinPaperToDevice(paper, device, currentUser: CurrentUser, token: token).ConfigureAwait(false);
+      var printResponse = await cashEmbedded.SendFinPaperToDevice(paper, device, sender: CurrentUser, token: token).ConfigureAwait(false);
 
       var result1 = await ProcessAnswerFromDeviceForFinPaper(globalSettings, printResponse, paper, device, token).ConfigureAwait(false);
       return result1;
