@@ -1,4 +1,4 @@
-// Stand-in for the maker's Tools library: extensions on collections and values in lists (namespace Tools).
+// Stand-in for the maker's Tools library: extensions on collections, dictionaries and values in lists (namespace Tools).
 namespace Tools;
 
 /// <summary>
@@ -50,4 +50,21 @@ public static class ListExtensions
     /// Whether the value lies between <paramref name="min"/> and <paramref name="max"/>, both included.
     /// </summary>
     public static bool IsBetweenOrEqual<T>(this T value, T min, T max) where T : IComparable<T> => value.CompareTo(min) >= 0 && value.CompareTo(max) <= 0;
+}
+
+/// <summary>
+/// Extensions on dictionaries.
+/// </summary>
+public static class DictonaryExtension
+{
+    /// <summary>
+    /// Adds <paramref name="addValue"/> under the key, or, when the key is there, stores what
+    /// <paramref name="updateValueFactory"/> makes of the old value; returns the stored value.
+    /// </summary>
+    public static TValue AddOrUpdate<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, TValue addValue, Func<TKey, TValue, TValue> updateValueFactory)
+    {
+        var value = dictionary.TryGetValue(key, out var oldValue) ? updateValueFactory(key, oldValue) : addValue;
+        dictionary[key] = value;
+        return value;
+    }
 }
