@@ -1,22 +1,23 @@
-// Stand-in for the maker's Tools library: logger extensions (LogException, ToLogLevel), declared in Microsoft.Extensions.Logging so every file that logs sees them.
+// Stand-in for the maker's Tools library: logger extensions LogException and ToLogLevel (namespace Tools).
 using System.Diagnostics;
+using Microsoft.Extensions.Logging;
 
-namespace Microsoft.Extensions.Logging;
+namespace Tools;
 
 /// <summary>
 /// Logs exceptions at the level their kind asks for.
 /// </summary>
-public static class ToolsLoggerExtensions
+public static class LogExtensions
 {
     /// <summary>
-    /// Logs the exception; a <see cref="Tools.MessageException"/> is logged at its own level (or
+    /// Logs the exception; a <see cref="MessageException"/> is logged at its own level (or
     /// not at all when it asks not to be logged), any other exception as an error.
     /// </summary>
     public static void LogException(this ILogger? logger, System.Exception? ex)
     {
         if (logger == null || ex == null)
             return;
-        if (ex is Tools.MessageException messageException)
+        if (ex is MessageException messageException)
         {
             if (!messageException.LogException)
                 return;

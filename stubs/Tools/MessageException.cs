@@ -44,6 +44,8 @@ public class MessageException : System.Exception
             EventType = messageException.EventType;
             InternalLogEventType = messageException.InternalLogEventType;
             CodeNumber = messageException.CodeNumber;
+            RecId = messageException.RecId;
+            RecType = messageException.RecType;
         }
     }
 
@@ -68,6 +70,16 @@ public class MessageException : System.Exception
     public int CodeNumber { get; set; }
 
     /// <summary>
+    /// The id of the record the message is about, when there is one.
+    /// </summary>
+    public int? RecId { get; set; }
+
+    /// <summary>
+    /// The type of the record the message is about, when there is one.
+    /// </summary>
+    public int? RecType { get; set; }
+
+    /// <summary>
     /// Extra data written to the log with the exception.
     /// </summary>
     public object[] CustomLogData { get; set; } = [];
@@ -75,6 +87,8 @@ public class MessageException : System.Exception
     public override string ToString()
     {
         var text = base.ToString();
+        if (RecId.HasValue || RecType.HasValue)
+            text += $"{Environment.NewLine}Record: {RecType}/{RecId}";
         if (CustomLogData.Length == 0)
             return text;
         return text + Environment.NewLine + string.Join(Environment.NewLine, CustomLogData.Select(x => x?.ToString()));

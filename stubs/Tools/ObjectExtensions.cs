@@ -148,9 +148,9 @@ public static class ObjectExtensions
     public static string ToStringOrEmpty(this object? value) => value?.ToString() ?? string.Empty;
 
     /// <summary>
-    /// The value as text, or null for null.
+    /// The value as text, or <paramref name="defaultValue"/> for null.
     /// </summary>
-    public static string? ToStringOrDefault(this object? value) => value?.ToString();
+    public static string? ToStringOrDefault(this object? value, string? defaultValue = null) => value?.ToString() ?? defaultValue;
 
     /// <summary>
     /// The number formatted with <paramref name="format"/>, or an empty string for null.
