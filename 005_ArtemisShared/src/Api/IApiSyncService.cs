@@ -34,7 +34,7 @@ public interface IApiSyncService
     Task<DeviceItem> RegisterDeviceAsync(string gdb, string? deviceId, CancellationToken token = default);
     Task<OutboxSendResult> SyncPapersToServerAsync(List<Receipt> receipts, CancellationToken token = default);
     Task<OutboxSendResult> SyncPaymentsToServerAsync(List<Payment> payments, CancellationToken token = default);
-    Task<OutboxSendResult> SyncCashReportsToServerAsync(List<CashReport> reports, CancellationToken token = default);
+    Task<OutboxSendResult> SyncCashReportsToServerAsync(List<CashReportHeader> reports, CancellationToken token = default);
     Task<AuditLogSendResult> SyncAuditLogsToServerAsync(List<AuditLogEntry> entries, CancellationToken token = default);
     Task<GoodsCloudInfoResult> GetGoodsInfoFromServerAsync(string goodsGuid, CancellationToken token = default);
 }

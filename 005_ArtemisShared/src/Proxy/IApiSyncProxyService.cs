@@ -117,7 +117,7 @@ namespace Artemis.Shared.Proxy
         Task<ApiResponseData<bool>> ReportSyncStatusAsync([Body] SyncStatusReport report, CancellationToken cancellationToken = default);
 
         [Post("/api/app/Sync/sendCashReports")]
-        Task<ApiResponseData<List<string>>> SyncCashReportsAsync([Body] List<CashReport> reports, CancellationToken cancellationToken = default);
+        Task<ApiResponseData<List<string>>> SyncCashReportsAsync([Body] List<CashReportHeader> reports, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Returns a single int instead of a string list, so its result cannot be handled the same

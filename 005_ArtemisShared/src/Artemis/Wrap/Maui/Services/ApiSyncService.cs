@@ -589,7 +589,7 @@ internal class ApiSyncService : IApiSyncService
         => this.SendOutboxBatchAsync(payments, (items, ct) => _api.SyncPaymentsAsync(items, ct), token);
 
     /// <summary>Outbox pokladni – rovnaky kontrakt ako SyncPapersToServerAsync (viz vyssie).</summary>
-    public Task<OutboxSendResult> SyncCashReportsToServerAsync(List<CashReport> reports, CancellationToken token = default)
+    public Task<OutboxSendResult> SyncCashReportsToServerAsync(List<CashReportHeader> reports, CancellationToken token = default)
         => this.SendOutboxBatchAsync(reports, (items, ct) => _api.SyncCashReportsAsync(items, ct), token);
 
     /// <summary>
