@@ -242,3 +242,38 @@ public class CashReportHeader : IObjectGuidOwner
     public int SyncState { get; set; }
     public DateTime? SyncDate { get; set; }
 }
+
+/// <summary>
+/// Cash report as it is sent to the cloud: the report header with the day reports it closed.
+/// </summary>
+public class CashReport : CashReportHeader
+{
+    public CashReport()
+    {
+    }
+
+    public CashReport(CashReportHeader header, List<CashRegisterReport>? reports) : this()
+    {
+        ReportId = header.ReportId;
+        Guid = header.Guid;
+        PaperNo = header.PaperNo;
+        PaperNoInt = header.PaperNoInt;
+        Text = header.Text;
+        CreateDate = header.CreateDate;
+        UpdateDate = header.UpdateDate;
+        PapersFrom = header.PapersFrom;
+        PapersTo = header.PapersTo;
+        State = header.State;
+        SystemType = header.SystemType;
+        Admin = header.Admin;
+        ForUser = header.ForUser;
+        ForUserMode = header.ForUserMode;
+        PrintDevice = header.PrintDevice;
+        PaperCurrency = header.PaperCurrency;
+        SyncState = header.SyncState;
+        SyncDate = header.SyncDate;
+        Reports = reports;
+    }
+
+    public List<CashRegisterReport>? Reports { get; set; }
+}
