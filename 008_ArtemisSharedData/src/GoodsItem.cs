@@ -30,7 +30,7 @@ public class GoodsItem : IOrderGoodsInfo
                 Price = new GoodsItemPrice
                 {
                     Price = record.Price.RawPrice,
-                    PriceDph = record.Price.PriceDph,
+                    PriceDph = record.Price.PriceDph ?? Math.Round(record.Price.RawPrice * (1m + record.Price.Dph / 100m), 2),
                     Dph = record.Price.Dph,
                     Discount = record.Price.RawDiscount,
                     IsLocked = record.Price.LockedPrice,
@@ -83,7 +83,7 @@ public class GoodsItem : IOrderGoodsInfo
 public class GoodsItemPrice
 {
     public decimal Price { get; set; }
-    public decimal? PriceDph { get; set; }
+    public decimal PriceDph { get; set; }
     public decimal Dph { get; set; }
     public decimal? Discount { get; set; }
     /// <summary>
