@@ -3,24 +3,26 @@ using Artemis.Shared.Data;
 namespace Artemis.Shared;
 
 /// <summary>
-/// Permissions of a signed-in person, read from the user's own permissions. A permission set to
+/// Permissions of a signed-in person, read from the user's own permissions by their key (the
+/// name of the permission's text, e.g. "PermissionMktPaperLock"). A permission set to
 /// "1"/"true" is granted, "0"/"false" is denied; a permission that is not set is granted to
 /// administrators (PersonType.Administrator and above) only.
 /// </summary>
 public class PersonSettings
 {
     /// <summary>
-    /// Person types ordered by rights: a lower number means more rights.
+    /// Person types ordered by rights: a lower number means more rights. The numbers are those of
+    /// User.PersonType; System marks the accounts the program itself signs in with.
     /// </summary>
     public enum PersonType
     {
         System = 0,
         SuperAdministrator = 1,
         Administrator = 2,
-        Manager = 10,
-        Assistent = 20,
-        Waiter = 30,
+        Editor = 30,
         User = 40,
+        CustomUser = 50,
+        Anonym = 60,
     }
 
     private readonly UserPermissionsData _permissions;
@@ -60,7 +62,7 @@ public class PersonSettings
     }
 
     public bool PermissionAddPersonToOrder => HasPermission(nameof(PermissionAddPersonToOrder));
-    public bool PermissionAddPersonToOrderFromScanner => HasPermission(nameof(PermissionAddPersonToOrderFromScanner));
+    public bool PermissionAddPersonToOrderFromScanner => HasPermission("PermissionAddPersonToOrderScan");
     public bool PermissionChangePaperItemDiscount => HasPermission(nameof(PermissionChangePaperItemDiscount));
     public bool PermissionChangePaperItemPrice => HasPermission(nameof(PermissionChangePaperItemPrice));
     public bool PermissionFinPostponeToDevice => HasPermission(nameof(PermissionFinPostponeToDevice));
