@@ -7,7 +7,7 @@ namespace Artemis.App.Services.Data
     /// Zaznam pro evidenci platby
     /// </summary>
     [Table("payments")]
-    internal class DBPayment : IDataJsonOwner<Shared.Data.Payment>
+    internal class DBPayment : IDataJsonOwner<Shared.Data.Payment>, IDBHasGeneratedPrimaryKey, IDBHasDBCollumnsUpdate
     {
         public DBPayment() : base()
         {

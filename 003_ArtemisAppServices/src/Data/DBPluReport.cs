@@ -7,7 +7,7 @@ namespace Artemis.App.Services.Data
     /// Hlavicka zaznamu pro plu sestavu
     /// </summary>
     [Table("plu_reports")]
-    internal class DBPluReport : IDataJsonOwner<PluReport>
+    internal class DBPluReport : IDataJsonOwner<PluReport>, IDBHasGeneratedPrimaryKey, IDBHasDBCollumnsUpdate
     {
         public DBPluReport() : base()
         {

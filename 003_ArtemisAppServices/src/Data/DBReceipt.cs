@@ -240,5 +240,6 @@ class DBReceipt : IDataJsonOwner<Receipt>, IDBHasGeneratedPrimaryKey, IDBHasDBCo
 
         PaperFlags = data.PaperFlags;
         PaymentType = data.PaymentType;
+        Paragon = data.FiskalData?.EkasaData?.Paragon?.ParagonNo;
     }
 }

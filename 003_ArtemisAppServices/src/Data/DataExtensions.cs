@@ -87,6 +87,14 @@ public static class DataExtensions
     }
 
     /// <summary>
+    /// Domain object read from the <c>data</c> column of a row, or default when it holds none.
+    /// </summary>
+    public static T? GetDataFromJson<T>(this IDataJsonOwner<T> row)
+    {
+        return string.IsNullOrEmpty(row.Data) ? default : JsonSerializer.Deserialize<T>(row.Data, JsonReadOptions);
+    }
+
+    /// <summary>
     /// Inserts a row, or replaces the row with the same key. A new row with a generated key gets
     /// its key, hands it to its domain object and has its JSON written again with it.
     /// </summary>

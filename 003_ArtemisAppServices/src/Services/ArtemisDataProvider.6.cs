@@ -745,7 +745,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
     /// <returns></returns>
     public async Task<List<GoodsTreeGroupChilds>> GetAllGoodsTreeGroups(CancellationToken token = default)
     {
-        return await _dbFactory.GetAllGoodsTreeGroups(token).ConfigureAwait(false);
+        return await _dbFactory.GetLocalTreeGroups(token).ConfigureAwait(false);
     }
 
     #endregion

@@ -348,7 +348,7 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
                 StorePriceCampaignIndex(PriceCampaignIndex.Empty);
                 return PriceCampaignIndex.Empty;
             }
-            var tree = await _dbFactory.GetAllGoodsTreeGroups(token).ConfigureAwait(false);
+            var tree = await _dbFactory.GetLocalTreeGroups(token).ConfigureAwait(false);
             // The parent map and the depth map are both built from the same tree snapshot, so rule
             // depths and group ancestry agree with each other.
             var parents = BuildGroupParentMap(tree);

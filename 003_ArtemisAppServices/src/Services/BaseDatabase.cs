@@ -724,4 +724,19 @@ internal abstract class BaseDatabase
     {
         return RunBaseTransaction((tran, _) => transactionBody(new DBTransaction(tran)), token, maxRetries);
     }
+
+    /// <summary>
+    /// Table name of a row type (see <see cref="DataExtensions.GetTableName{T}"/>).
+    /// </summary>
+    protected static string GetTableName<T>() => DataExtensions.GetTableName<T>();
+
+    /// <summary>
+    /// Column name of a property of a row type (see <see cref="DataExtensions.GetCollumnName{T}"/>).
+    /// </summary>
+    protected static string GetCollumnName<T>(string propertyName) => propertyName.GetCollumnName<T>();
+
+    /// <summary>
+    /// One "?" placeholder per value, comma separated, for an IN (...) list.
+    /// </summary>
+    protected static string InParams<T>(IReadOnlyCollection<T> values) => string.Join(",", values.Select(_ => "?"));
 }
