@@ -17,7 +17,6 @@ using Tools.AppData;
 using Tools.DateTimes;
 using Tools.Enums;
 using TableCache = Artemis.Shared.Services.TableCache;
-using SkiaSharp;
 using Artemis.Data.Interfaces;
 using Artemis.App.Services.Extensions;
 using Artemis.Shared.Devices;

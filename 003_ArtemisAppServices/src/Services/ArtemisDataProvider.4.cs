@@ -17,8 +17,6 @@ using Microsoft.Maui.Storage;
 using Polly;
 using Sarah;
 using Sarah.Comm.mDNS;
-using Sarah.Models;
-using Sarah.Models.Devices;
 using Tools;
 using Tools.ConvertObjects;
 using Timer = System.Threading.Timer;

@@ -18,7 +18,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using Sarah;
-using Sarah.Printers;
 using SQLite;
 using System.Linq;
 using Tools;

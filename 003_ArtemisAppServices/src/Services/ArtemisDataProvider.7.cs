@@ -11,7 +11,6 @@ using AsyncAwaitBestPractices;
 using Microsoft.Extensions.Logging;
 using Microsoft.Maui.Storage;
 using Polly;
-using Sarah.Models.Download;
 using SQLite;
 using Tools;
 using Tools.ConvertObjects;

@@ -11,8 +11,6 @@ using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using Sarah.Comm;
 using Sarah.Comm.mDNS;
-using Sarah.Models;
-using Sarah.Models.Device.Parts;
 using AsyncAwaitBestPractices;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Maui.Devices;

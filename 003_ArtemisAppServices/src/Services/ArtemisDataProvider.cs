@@ -1,7 +1,6 @@
 using System.Threading;
 using System.Collections.Concurrent;
 using System.Collections.ObjectModel;
-using System.Getodb.Sales;
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Data.LocalNumbering;
 using Artemis.Bussiness.Devices;
@@ -13,16 +12,10 @@ using Artemis.Services;
 using Artemis.Services.AppData;
 using Artemis.Services.Localization;
 using Artemis.Shared.Data;
-using MelrevoFilesLoader;
-using LocalData;
-using LocalData.Specific;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Polly;
-using Sarah.Api;
-using Sarah.Extensions.Files;
-using Sarah.Models;
 using Tools.ConvertObjects;
 using Tools.Helpers;
 using Tools.Hosting;
@@ -30,7 +23,6 @@ using Tools.IO;
 using Tools.Json;
 using Tools.ObjTools;
 using Tools.Types;
-using LocalNumberingSettings = LocalData.LocalNumberingSettings;
 
 namespace Artemis.App.Services.Services {
 internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable

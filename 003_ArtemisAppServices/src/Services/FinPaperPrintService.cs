@@ -9,7 +9,6 @@ using Artemis.MessagesModels;
 using Artemis.Services;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
-using Sarah.Models.Devices;
 using ReceiptEntity = Artemis.Shared.Data.Receipt;
 using FiskalDeviceEntity = Artemis.Shared.Data.FiskalDevice;
 using PrinterDeviceEntity = Artemis.Shared.Data.PrinterDevice;

@@ -16,7 +16,6 @@ using Microsoft.Maui.ApplicationModel.Communication;
 using Artemis.Shared.API;
 using Microsoft.Maui.Storage;
 using AsyncAwaitBestPractices;
-using JetBrains.Annotations;
 using Artemis.App.Services.Models;
 using Artemis.Shared;
 using static System.Collections.Specialized.BitVector32;

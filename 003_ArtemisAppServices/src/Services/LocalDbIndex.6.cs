@@ -8,7 +8,6 @@ using Artemis.Shared.Data;
 using Microsoft.JSInterop;
 using SQLite;
 using Tools;
-using static Artemis.Localization.CustomerDataExchangeLocale;
 
 namespace Artemis.App.Services.Services;
 

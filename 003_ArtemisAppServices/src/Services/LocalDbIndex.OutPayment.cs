@@ -5,7 +5,6 @@ using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Services;
 using Artemis.Shared.Data;
-using renraZoAdminV2.Converter;
 using SQLite;
 using System.Linq.Expressions;
 using Tools;

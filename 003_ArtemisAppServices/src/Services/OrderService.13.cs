@@ -11,7 +11,6 @@ using Artemis.Data.Services;
 using Artemis.Data.Services.Ext;
 using Artemis.Data.Paper;
 using Artemis.Services.Ext;
-using Sarah.Models.Devices.Ers;
 using Tools;
 
 

@@ -12,7 +12,6 @@ using Artemis.Shared.Services;
 using Microsoft.AspNetCore.Components.Authorization;
 using Microsoft.Extensions.Logging;
 using Sarah.Comm.Http;
-using Sarah.Models.Devices.Printer;
 using System.Diagnostics;
 using System.Linq;
 using System.Linq.Expressions;
