@@ -3,7 +3,6 @@ using Artemis.Shared;
 using Artemis.Shared.Api;
 using SQLite;
 using Tools;
-using Tools.Exception;
 using Microsoft.Maui.Storage;
 
 namespace Artemis.App.Services.Services

@@ -1,0 +1,11 @@
+using Artemis.Services;
+
+namespace Artemis.App.Services.Services;
+
+/// <summary>
+/// Service registered in AddMauiArtemis; implemented by <see cref="MauiBrowserPageService"/>.
+/// </summary>
+public interface IMauiBrowserPageService
+{
+    IBrowserModel? BrowserModel { get; }
+}
