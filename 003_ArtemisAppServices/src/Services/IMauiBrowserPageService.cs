@@ -1,4 +1,3 @@
-using Artemis.Services;
 
 namespace Artemis.App.Services.Services;
 
@@ -7,5 +6,5 @@ namespace Artemis.App.Services.Services;
 /// </summary>
 public interface IMauiBrowserPageService
 {
-    IBrowserModel? BrowserModel { get; }
+    IBrowserModel? BrowserModel { get; set; }
 }
