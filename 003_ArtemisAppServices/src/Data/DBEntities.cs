@@ -1,7 +1,6 @@
 #pragma warning disable CA1050
 
 using Artemis.App.Services.Helpers;
-using Artemis.Interfaces.Data;
 using Artemis.Services;
 using Artemis.Shared.Data;
 using SQLite;

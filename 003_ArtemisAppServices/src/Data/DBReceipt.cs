@@ -1,5 +1,4 @@
 using Artemis.Shared.Data;
-using Artemis.Shared.Extensions;
 using SQLite;
 
 namespace Artemis.App.Services.Data;
