@@ -5,11 +5,9 @@ using Artemis.Services;
 using Artemis.Shared.Data;
 using Artemis.Shared.Services;
 using Artemis.UI.FrontEnd.Components;
-using Artemis.UI.FrontEnd.Sale.POSSale;
+using static Artemis.UI.FrontEnd.Sale.POSSale;
 using Microsoft.AspNetCore.Components;
-using Sarah.Models.Devices;
 using Tools.Data;
-using Tools.Exception;
 
 namespace Artemis.UI.Services
 {

@@ -1,6 +1,5 @@
 using Artemis.Bussiness.Data;
 using Artemis.Identity;
-using Tools.Enums;
 
 namespace Artemis.UI.BackEnd.FinPapers;
 

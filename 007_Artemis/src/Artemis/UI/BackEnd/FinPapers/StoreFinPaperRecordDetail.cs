@@ -1,14 +1,12 @@
 using Artemis.UI.BaseComponents;
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
-using Artemis.Bussiness.Services;
 using Artemis.Localization;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.Extensions.Localization;
 using Tools;
 using Tools.Data;
-using Tools.DataPeriod;
 
 namespace Artemis.UI.BackEnd.FinPapers
 {

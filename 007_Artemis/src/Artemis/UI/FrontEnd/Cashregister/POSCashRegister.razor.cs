@@ -176,7 +176,7 @@ namespace Artemis.UI.FrontEnd.Cashregister
 
         private CashOpenPaperProcessService CreatePaperService()
         {
-            return new CashOpenPaperProcessService();
+            return WirePaperService(new CashOpenPaperProcessService());
         }
 
 

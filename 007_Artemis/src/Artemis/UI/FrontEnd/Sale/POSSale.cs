@@ -5,7 +5,7 @@ using Artemis.Shared;
 using Artemis.Shared.Api;
 using Artemis.Shared.Data;
 using Artemis.UI.FrontEnd.Components;
-using Artemis.UI.FrontEnd.Sale.Components.OrderPart.POSSaleKeyboard;
+using static Artemis.UI.FrontEnd.Sale.Components.OrderPart.POSSaleKeyboard;
 using Microsoft.AspNetCore.Components;
 using System;
 using System.Collections.Generic;

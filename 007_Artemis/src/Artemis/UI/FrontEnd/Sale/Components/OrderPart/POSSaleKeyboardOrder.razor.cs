@@ -1,24 +1,12 @@
-using Artemis.Bussiness.FrontEnd.Keyboard;
 using Artemis.Shared.Data;
 using Artemis.UI.FrontEnd.Sale.Components.Common;
-using Artemis.Shared.Data.Devices.Enums;
 using Tools.ConvertObjects;
-using Galviren.Models.Devices;
 using System.Text.Json;
-using Artemis.Shared.Interfaces.FrontEnd.Sale;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Artemis.UI.Components;
-using Tools.Exception;
 using AsyncAwaitBestPractices;
-using Artemis.Bussiness.Sale;
-using Artemis.Shared.Data.Web;
-using Artemis.Shared.Data.FrontEnd.DataTags.Keys;
-using Artemis.Shared.Data.FrontEnd.DataTags;
-using Window = Artemis.Shared.API.DOMWindow.Window;
 using Artemis.UI.FrontEnd;
-using Artemis.Shared.API;
-using Artemis.Shared.API.Data;
 
 namespace Artemis.UI.FrontEnd.Sale.Components.OrderPart
 {

@@ -1,20 +1,12 @@
 using System.Collections.Generic;
 using Artemis.Localization;
-using Artemis.RawCashregisterEvents;
 using Artemis.Shared.Data;
-using Artemis.UI.Bussiness.Website;
 using Artemis.UI.FrontEnd.Sale.Components.Common;
-using Artemis.UI.Shared.Components.Common.IdInputReader;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.Extensions.Localization;
-using Artemis.Shared.Data.Devices.Enums;
-using Artemis.Shared.Interfaces.FrontEnd.Sale;
 using Artemis.UI.FrontEnd.Sale.Components.Cashregister;
 using System.Text.Json;
-using Artemis.Bussiness.Sale;
-using Artemis.Shared.Data.FrontEnd.DataTags.Keys;
-using Artemis.Shared.Data.FrontEnd.DataTags;
 
 namespace Artemis.UI.FrontEnd.Sale.Components.OrderPart
 {
