@@ -46,7 +46,11 @@ namespace Artemis.UI.BaseComponents
         /// </summary>
         protected internal ArtDeviceItem DeviceSettings { get; private set; }
 
-        protected internal ArtDeviceDisplaySettings DisplaySettings => DeviceSettings?.DisplaySettings;
+        /// <summary>
+        /// This device's display settings with the screen's own state (open keypad, ...); null
+        /// until loaded.
+        /// </summary>
+        protected internal ArtDeviceDisplaySettings DisplaySettings { get; private set; }
 
         protected override async Task OnInitializedAsync()
         {
@@ -55,6 +59,7 @@ namespace Artemis.UI.BaseComponents
                 _globalSettings = await SaleService.DataProvider.GetGlobalSettings();
                 _applicationSettings = await SaleService.DataProvider.GetApplicationSettings();
                 DeviceSettings = await SaleService.DataProvider.GetCurrentDeviceItem();
+                DisplaySettings = DeviceSettings == null ? null : new ArtDeviceDisplaySettings(DeviceSettings, DeviceSettings.DisplaySettings);
             }
             catch (Exception e)
             {

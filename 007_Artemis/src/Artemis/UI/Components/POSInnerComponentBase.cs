@@ -23,7 +23,7 @@ namespace Artemis.UI.Components
 
         protected ArtDeviceItem DeviceSettings => ViewModel?.Parent.DeviceSettings;
 
-        protected ArtDeviceDisplaySettings DisplaySettings => DeviceSettings?.DisplaySettings;
+        protected ArtDeviceDisplaySettings DisplaySettings => ViewModel?.Parent.DisplaySettings;
 
         protected ArtSaleGlobalSettings GlobalSettings => ViewModel?.Parent.GlobalSettings;
 
