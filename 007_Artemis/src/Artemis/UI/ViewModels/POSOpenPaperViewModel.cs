@@ -67,7 +67,7 @@ namespace Artemis.UI.ViewModels
         internal Task ChangeLastAddedRecordQuantity(bool increase)
         {
             var record = Parent.UpdatedRecords?.LastOrDefault() ?? Parent.POSVisibleRecords?.LastOrDefault();
-            if (record == null)
+            if (record is null)
             {
                 return Task.CompletedTask;
             }

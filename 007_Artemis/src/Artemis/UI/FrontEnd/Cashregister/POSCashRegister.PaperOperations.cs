@@ -83,7 +83,7 @@ namespace Artemis.UI.FrontEnd.Cashregister
                 PaperBase = result.Order;
             }
             UpdatedRecords = result.ChangedRecords
-                ?? (result.AddedRecord != null ? new List<ArtOrderRecordItem> { result.AddedRecord } : UpdatedRecords);
+                ?? (result.AddedRecord is not null ? new List<ArtOrderRecordItem> { result.AddedRecord } : UpdatedRecords);
             if (result.ShowMessage)
             {
                 ShowMessage(result.Message, result.MessageType);
