@@ -1,8 +1,8 @@
-// Stand-in for the maker's Tools library: logger extensions LogException and ToLogLevel (namespace Tools).
+// Stand-in for the maker's Tools library: logger extensions LogException and ToLogLevel, declared in the
+// global namespace because callers reach them with `using Tools;` alone as well as with the logging namespace alone.
 using System.Diagnostics;
 using Microsoft.Extensions.Logging;
-
-namespace Tools;
+using Tools;
 
 /// <summary>
 /// Logs exceptions at the level their kind asks for.
