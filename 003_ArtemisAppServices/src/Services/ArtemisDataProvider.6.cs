@@ -18,7 +18,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using Sarah;
-using Sarah.Printers;
 using SQLite;
 using System.Linq;
 using Tools;
@@ -745,7 +744,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
     /// <returns></returns>
     public async Task<List<GoodsTreeGroupChilds>> GetAllGoodsTreeGroups(CancellationToken token = default)
     {
-        return await _dbFactory.GetAllGoodsTreeGroups(token).ConfigureAwait(false);
+        return await _dbFactory.GetLocalTreeGroups(token).ConfigureAwait(false);
     }
 
     #endregion
