@@ -130,6 +130,10 @@ public class FiskalCashDesk : KindInfoBase
     public string Name { get; set; } = string.Empty;
     public int ItemNo { get; set; }
     public FiskalCashDeskSettings? Settings { get; set; }
+    /// <summary>
+    /// Pokladna, do které jde pohyb hotovosti (vrácení hotovosti při platbě).
+    /// </summary>
+    public bool? MovementCash { get; set; }
     public KindCurrencyInfo? Currency { get; set; }
     /// <summary>
     /// Příjmy v této bance je možné provádět.
