@@ -21,6 +21,12 @@ public class PrinterDevice : DeviceBase
     public bool EnablePrint { get; set; } = true;
 
     public bool PrintedItemsWithoutPrepare { get; set; }
+
+    /// <summary>
+    /// True when papers are not registered in a fiscal memory on this device: a plain printer
+    /// has none, a fiscal device when MFDisable is set.
+    /// </summary>
+    public bool IsMFDisable() => this is not FiskalDevice fiskal || fiskal.MFDisable;
 }
 
 /// <summary>

@@ -8,6 +8,10 @@ public class KindCurrencyInfoBase : IObjectGuidOwner
     public string Guid { get; set; } = string.Empty;
     public string? NationalSym { get; set; }
     public string? UniversalSym { get; set; }
+    /// <summary>
+    /// The domestic currency of the tenant.
+    /// </summary>
+    public bool Domestic { get; set; }
 }
 
 /// <summary>
@@ -27,10 +31,6 @@ public class CurrencyItem : KindCurrencyInfoBase
     public string? Code { get; set; }
     public string? Name { get; set; }
     public bool Active { get; set; } = true;
-    /// <summary>
-    /// The domestic currency of the tenant.
-    /// </summary>
-    public bool Domestic { get; set; }
     public int? ItemNo { get; set; }
     /// <summary>
     /// Last course of the currency for Quantity units.
@@ -64,6 +64,7 @@ public class OrderCurrencyInfo : KindCurrencyInfoBase
         Guid = currency.Guid;
         NationalSym = currency.NationalSym;
         UniversalSym = currency.UniversalSym;
+        Domestic = currency.Domestic;
         Course = currency.LastCourseValue;
         Quantity = currency.Quantity;
     }

@@ -66,6 +66,7 @@ public class PaperKind : KindItemBase, IPaperCounterKind
 {
     public string Mask { get; set; } = string.Empty;
     public KindCounterSettings CounterSettings { get; set; }
+    public KindSettings? KindSettings { get; set; }
     public List<KindTextItem>? KindTexts { get; set; }
 }
 

@@ -278,7 +278,7 @@ public class PaperMFSend
 /// </summary>
 public class PaperTextItem
 {
-    public int ItemNo { get; set; }
+    public int? ItemNo { get; set; }
     public int SystemType { get; set; }
     public string? Text { get; set; }
     public DateTime? CreateDate { get; set; }

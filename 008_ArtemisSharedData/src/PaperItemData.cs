@@ -18,6 +18,18 @@ public enum PaperItemType
   KreditItem = 70,
   VoucherSaleGiftItem = 80,
   SupplierNotPairedItem = 200,
+  /// <summary>Goods joined to a parent record (menu part, extra) chosen from its joined group.</summary>
+  JoinedItem = 210,
+  /// <summary>Joined goods added at once with the parent record.</summary>
+  FastJoinedItem = 211,
+  /// <summary>Joined goods changed by the cashier (a menu choice that is not added at once).</summary>
+  JoinedEdit = 212,
+  /// <summary>Complement added to a record; a record with only these children may be reused.</summary>
+  ComplAdd = 220,
+  /// <summary>Deposit payment record.</summary>
+  DepPayment = 230,
+  /// <summary>Chit: a paper holding only chit records and no goods.</summary>
+  Chit = 240,
 }
 
 /// <summary>

@@ -49,6 +49,15 @@ public class OrderRecordItem : PaperRecordItemBase
     public decimal QuantityManaged { get; set; }
     public decimal TotalQuantityOut { get; set; }
     public List<OrderRecordItem>? ChildRecords { get; set; }
+
+    /// <summary>
+    /// Deep copy made through JSON, so the copy shares no prices or child records with this one.
+    /// </summary>
+    public OrderRecordItem CloneObject()
+    {
+        var json = Newtonsoft.Json.JsonConvert.SerializeObject(this);
+        return Newtonsoft.Json.JsonConvert.DeserializeObject<OrderRecordItem>(json) ?? new OrderRecordItem();
+    }
 }
 
 /// <summary>

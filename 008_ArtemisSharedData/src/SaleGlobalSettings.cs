@@ -35,6 +35,29 @@ public class SaleGlobalSettings
 public class GlobalSaleKelpSettings
 {
     public Dictionary<string, string>? Settings { get; set; }
+
+    /// <summary>
+    /// Nastav.KartaJednotka: unit of goods that have none; "ks" when not set.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public string DefaultUnitSign => GetValue("Nastav.KartaJednotka") is { Length: > 0 } unit ? unit : "ks";
+
+    /// <summary>
+    /// Nastav.Predaj.PolCenaPolozkaPrefix: text put before the name of a half-quantity item.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public string HalfQuantityItemPrefix => GetValue("Nastav.Predaj.PolCenaPolozkaPrefix") ?? string.Empty;
+
+    /// <summary>
+    /// Nastav.Predaj.PolCena: half quantities (half portions) may be sold.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public bool IsHalfQuantityElabled => GetValue("Nastav.Predaj.PolCena")?.Trim() is "1" or "true" or "True" or "TRUE";
+
+    private string? GetValue(string key) => Settings != null && Settings.TryGetValue(key, out string? value) ? value : null;
 }
 
 /// <summary>
@@ -102,7 +125,10 @@ public class SupplierInformation
     public int VatPayer { get; set; }
     public SupplierAddress? InvoiceAddress { get; set; }
     public List<string>? Phones { get; set; }
-    public BankInfoBase? BankAccountInfo { get; set; }
+    /// <summary>
+    /// Bank accounts of the supplier; the first one is printed on papers.
+    /// </summary>
+    public List<SupplierBankAccount>? BankAccounts { get; set; }
     /// <summary>
     /// The supplier as a paper contact; SyncSupplierContact builds it from the fields above.
     /// </summary>
@@ -136,7 +162,7 @@ public class SupplierInformation
                 State = InvoiceAddress.State,
             },
             Phones = Phones == null ? null : new List<string>(Phones),
-            BankAccountInfo = BankAccountInfo,
+            BankAccountInfo = BankAccounts?.FirstOrDefault(),
         };
     }
 
@@ -152,6 +178,13 @@ public class SupplierInformation
         return string.IsNullOrWhiteSpace(DIC) || string.IsNullOrWhiteSpace(company.DIC)
             || string.Equals(DIC.Trim(), company.DIC.Trim(), StringComparison.OrdinalIgnoreCase);
     }
+}
+
+/// <summary>
+/// Bank account of the supplier.
+/// </summary>
+public class SupplierBankAccount : BankInfoBase
+{
 }
 
 /// <summary>
