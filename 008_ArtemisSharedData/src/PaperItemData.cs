@@ -28,8 +28,6 @@ public enum PaperItemType
   ComplAdd = 220,
   /// <summary>Deposit payment record.</summary>
   DepPayment = 230,
-  /// <summary>Chit: a paper holding only chit records and no goods.</summary>
-  Chit = 240,
 }
 
 /// <summary>
