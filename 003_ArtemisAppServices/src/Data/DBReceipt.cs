@@ -1,5 +1,4 @@
 using Artemis.Shared.Data;
-using Artemis.Shared.Extensions;
 using SQLite;
 
 namespace Artemis.App.Services.Data;
@@ -240,5 +239,6 @@ class DBReceipt : IDataJsonOwner<Receipt>, IDBHasGeneratedPrimaryKey, IDBHasDBCo
 
         PaperFlags = data.PaperFlags;
         PaymentType = data.PaymentType;
+        Paragon = data.FiskalData?.EkasaData?.Paragon?.ParagonNo;
     }
 }
