@@ -29,6 +29,13 @@ public class PluReport : IObjectGuidOwner
     /// </summary>
     public int SyncState { get; set; }
     public DateTime? SyncDate { get; set; }
+    /// <summary>
+    /// Null until the report was sent by e-mail; EmailAttempts counts the tries and EmailLastError
+    /// keeps the text of the last failure.
+    /// </summary>
+    public DateTime? EmailSentUtc { get; set; }
+    public int EmailAttempts { get; set; }
+    public string? EmailLastError { get; set; }
     public List<PluReportRecordItem>? Records { get; set; }
     public List<PluReportVatSummaryItem>? VatSummary { get; set; }
 }
@@ -100,4 +107,18 @@ public class IntervalReport : IObjectGuidOwner
     /// </summary>
     public int SyncState { get; set; }
     public DateTime? SyncDate { get; set; }
+    /// <summary>
+    /// Null until the report was sent by e-mail; EmailAttempts counts the tries and EmailLastError
+    /// keeps the text of the last failure.
+    /// </summary>
+    public DateTime? EmailSentUtc { get; set; }
+    public int EmailAttempts { get; set; }
+    public string? EmailLastError { get; set; }
+
+    /// <summary>
+    /// True while the period has not ended yet.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public bool PeriodNotFinished => DateTime.Now < PeriodTo;
 }
