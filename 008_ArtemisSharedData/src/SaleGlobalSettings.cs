@@ -18,6 +18,11 @@ public class SaleGlobalSettings
     public SendPapersToEmailSettings? SendPapersToEmail { get; set; }
     public VatSettings? VatSettings { get; set; }
     public GlobalSaleKelpSettings? KelpSettings { get; set; }
+    public DeliverySettings? DeliverySettings { get; set; }
+    /// <summary>
+    /// Sending of PLU and interval reports by e-mail; null sends nothing.
+    /// </summary>
+    public AutoReportSettings? AutoReports { get; set; }
 
     /// <summary>
     /// True for settings that were never loaded (no supplier, currency and legislative).
@@ -90,6 +95,44 @@ public class GlobalSalePOSSettings
     public bool IsKitchenDisplayPossible { get; set; }
     public bool IsAnyDeviceToPrintPossible { get; set; }
     public bool PrintPOSOnlineISPossibleWithCodeWithAnyDevice { get; set; }
+}
+
+/// <summary>
+/// Delivery settings of the tenant.
+/// </summary>
+public class DeliverySettings
+{
+    /// <summary>
+    /// System type of the transport a new delivery order gets; 0 means the default (34).
+    /// </summary>
+    public int PreferredTransportType { get; set; }
+    /// <summary>
+    /// Orders are handed to delivery boys.
+    /// </summary>
+    public bool? DeliveryBoyActive { get; set; }
+    /// <summary>
+    /// The delivery boy states are shown as tabs in the delivery room.
+    /// </summary>
+    public bool? ShowDeliveryBoyStatesInRoom { get; set; }
+}
+
+/// <summary>
+/// E-mailing of closed reports: to whom, in which format (AutoReportFormat) and how often a failed
+/// sending is tried again.
+/// </summary>
+public class AutoReportSettings
+{
+    public bool SendEmail { get; set; }
+    public List<string>? RecipientEmails { get; set; }
+    public List<string>? CcEmails { get; set; }
+    public string? SubjectPrefix { get; set; }
+    /// <summary>
+    /// AutoReportFormat value.
+    /// </summary>
+    public int EmailFormat { get; set; }
+    public bool SkipEmptyReports { get; set; }
+    public int RetryMaxAttempts { get; set; }
+    public int RetryMaxAgeDays { get; set; }
 }
 
 /// <summary>
