@@ -163,6 +163,14 @@ namespace Artemis
             return false;
         }
 
+        /// <summary>
+        /// Only a fiscal device carries the MF switch; any other printer never sends to MF.
+        /// </summary>
+        public static bool IsMFDisable(this PrinterDevice printer)
+        {
+            return (printer as FiskalDevice)?.MFDisable ?? true;
+        }
+
         #endregion FPD
 
 

@@ -37,6 +37,12 @@ namespace Artemis.Data
 
         public bool IsShop => ApplicationType == POSApplicationType.Shop;
 
+        /// <summary>
+        /// Legislative the device's papers are made under, as stored with the application
+        /// settings; null when none is stored.
+        /// </summary>
+        public CountryLegislativeType? DeviceLegislativeType => (CountryLegislativeType?)CustomParamsGetValueInt(nameof(DeviceLegislativeType));
+
         public bool DefaultSubgroupsGoodsInSale => _licence.CPSubgroupsGoodsInSale;
 
         public bool DefaultShowPluNameInGoodsEdit => _licence.CPShowPluNameInEditedGoods;

@@ -235,5 +235,25 @@ namespace Artemis.Data
     Task DeletePluReport(string guid, CancellationToken token = default) => throw new NotSupportedException("DeletePluReport je dostupne len pre lokalnu MAUI DB.");
     Task SetPluReportSyncState(string guid, int state, DateTime? date, CancellationToken token = default) => throw new NotSupportedException("SetPluReportSyncState je dostupne len pre lokalnu MAUI DB.");
     Task<List<GoodsTreeGroupChilds>> GetAllGoodsTreeGroups(CancellationToken token = default) => throw new NotSupportedException("GetAllGoodsTreeGroups je dostupne len pre lokalnu MAUI DB.");
+
+    Task<List<Order>> GetAllOrders(CancellationToken token = default);
+    ValueTask<List<PaperTransport>> GetAllTransports(CancellationToken token = default);
+    Task<(HashSet<string> receiptGuids, Dictionary<string, string> orderToReceiptGuid, HashSet<string> historyReceiptGuids)> GetAuditPaperTargets(IReadOnlyCollection<string> receiptGuids, IReadOnlyCollection<string> orderGuids, DateTime? orderReceiptsFromUtc, CancellationToken token = default);
+    Task<List<string>> GetCashReportForUserGuids(CancellationToken token = default);
+    Task<bool> GetHasPosManagerWithCode(CancellationToken token = default);
+    Task<Order?> GetOrderHistoryByGuid(string guid, CancellationToken token = default);
+    Task<List<PrepareDisplayDevice>> GetPrepareDisplays(CancellationToken token = default);
+    Task<List<Payment>> GetReportCashInOutPayments(PaperDeviceReference device, string reportGuid, CancellationToken token = default);
+    Task<List<Payment>> GetReportCashInOutPaymentsByReports(List<string> reportGuids, PaperDeviceReference device, CancellationToken token = default);
+    Task<Dictionary<string, int>> GetReportPapersCounts(List<string> reportGuids, CancellationToken token = default);
+    Task<List<CashRegisterReport>> GetReportsStatsByReports(List<string> reportGuids, PaperDeviceReference device, KindCurrencyInfoBase currency, CancellationToken token = default);
+    Task MarkAuditLogsFailed(IReadOnlyCollection<int> ids, int maxRetry, CancellationToken token = default);
+    Task MarkAuditLogsSynced(IReadOnlyCollection<int> ids, CancellationToken token = default);
+    Task<int> PurgeAuditLogs(DateTime olderThanUtc, int batchSize = 1000, CancellationToken token = default);
+    Task RaiseCounter(IPaperCounterKind paperKind, DateTime day, int count, CancellationToken token = default);
+    Task<bool> ReviveFailedPrintTask(int id, DateTime windowStartUtc, CancellationToken token = default);
+    Task<bool> UpdateOrderPaperNo(string orderGuid, string paperNo, int paperNoInt, CancellationToken token = default);
+    Task UpdatePluReport(PluReport report, CancellationToken token = default);
+    Task UpsertIntervalReport(IntervalReport report, CancellationToken token = default);
   }
 }

@@ -45,7 +45,7 @@ public partial class POSCashEmbedded
                     }
                     // The person's full name is skipped when it matches the business name, so the
                     // same name is not printed twice.
-                    if (settings.InvoiceContactFullName && !String.IsNullOrWhiteSpace(paper.InvoiceContact.PersonFullName) && !paper.InvoiceContact.IsBusinessNameSameAsPersonFullName())
+                    if (settings.InvoiceContactFullName && !String.IsNullOrWhiteSpace(paper.InvoiceContact.PersonFullName) && !paper.InvoiceContact.IsBusinessNameSameAsPersonFullName)
                     {
                         bill.BillItems.Add(new BillItem
                         {

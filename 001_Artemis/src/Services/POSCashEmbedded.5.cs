@@ -1,5 +1,6 @@
 using Artemis.Bussiness.Data;
 using Artemis.Data;
+using Artemis.Localization;
 using Artemis.Shared.Data;
 using Sarah;
 using System;

@@ -645,13 +645,13 @@ namespace Artemis.Services
                             {
                                 stornoRecs.AddRangeItem
                                    (records.Where(x =>
-                                        x.GoodsItem?.Vatclass?.Vatvalue == 0 &&
+                                        x.ItemDph == 0 &&
                                         x.ItemQuantity > 0));
                                 stornoRecs.AddRangeItem
-                                    (records.Where(x => x.ContainerOnCharge == true));
+                                    (records.Where(x => x.IsReturnableContainerItem()));
                                 records = records.Where(x =>
-                                        (x.GoodsItem?.Vatclass?.Vatvalue != 0 ||
-                                         x.ItemQuantity < 0) && x.ContainerOnCharge == false)
+                                        (x.ItemDph != 0 ||
+                                         x.ItemQuantity < 0) && !x.IsReturnableContainerItem())
                                     .ToList();
                             }
                             if(settings.PaperRecordsSorting == PaperRecordsSortType.SplitRecordsStornoGroupName)

@@ -85,8 +85,8 @@ namespace Artemis.Services
         }
 
         /// <summary>
-        /// Returns the price decimals (dpu) for the paper and the configured quantity decimals. The
-        /// roundPrice and roundSum flags are read but not returned.
+        /// Returns the configured quantity decimals and the price decimals (dpu) for the paper, in
+        /// the order callers read them. The roundPrice and roundSum flags are read but not returned.
         /// </summary>
         async Task<Tuple<int, int>> GetDeviceRoundSettings(
             PrinterDevice device,
@@ -95,7 +95,7 @@ namespace Artemis.Services
             )
         {
             DpuLogicEmbedded.GetDpuFromPaper(paper, out int dpu, out bool roundPrice, out bool roundSum, _applicationSett.DeviceLegislativeType, _globalSett, rndSett);
-            return new Tuple<int, int>(dpu, _globalSett.POSConfigurationQuantityAmountDecimals);
+            return new Tuple<int, int>(_globalSett.POSConfigurationQuantityAmountDecimals, dpu);
         }
 
         /// <summary>

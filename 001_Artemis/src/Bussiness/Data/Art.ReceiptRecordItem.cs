@@ -561,7 +561,7 @@ public class ArtReceiptRecordItem : IPaperItem, IRecIDType
     /// </summary>
     public void SetItemFlags(bool value, CallPaperRecordFlags flag)
     {
-        ItemFlags = ItemFlagsEnum.SetEnumFlag(flag, value);
+        ItemFlagsEnum = ItemFlagsEnum.SetEnumFlag(flag, value);
     }
 
     public CallPaperRecordFlags ItemFlagsEnum

@@ -43,6 +43,11 @@ public class ArtSaleGlobalSettings
         get => _settings.PapersEmails;
     }
 
+    /// <summary>
+    /// Decimals of quantities printed and shown at the POS.
+    /// </summary>
+    public int POSConfigurationQuantityAmountDecimals => ValueMask.QuantityDecimals;
+
     public PrintMaskSettings ValueMask
     {
         get => _settings.ValueMask ?? new PrintMaskSettings();

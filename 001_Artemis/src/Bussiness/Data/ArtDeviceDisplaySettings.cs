@@ -194,21 +194,21 @@ namespace Artemis.Bussiness.Data
         /// </summary>
         public SaleKeyboardDisplayType SaleKeyboardTypeOrDefault() => SaleKeyboardTypeSelected ?? (SaleKeyboardDisplayType)(SaleKeyboardType ?? default);
         public bool ShowSaleKeyboardDialogOrDefault() => SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.Dialog);
-        public bool ShowSaleKeyboardInlineOrDefault() => SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.Inline);
+        public bool ShowSaleKeyboardInlineOrDefault() => SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.InlinePaperTop);
         public bool ShowSaleKeyboardTabBottomOrDefault() => SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.TabBottom);
         public bool ShowSaleKeyboardInTab() => SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.TabBottom, SaleKeyboardDisplayType.TabTop);
         /// <summary>
         /// PanelBottom counts only while the sale keyboard is enabled, which it is by default.
         /// </summary>
-        public bool ShowSaleKeyboardPaperBottomOrDefault() => EnableSaleKeyboardOrDefault() && SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.PanelBottom);
+        public bool ShowSaleKeyboardPaperBottomOrDefault() => EnableSaleKeyboardOrDefault() && SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.InlinePaperBottom);
         /// <summary>
         /// The paper-top position is the fallback: it is true when the keyboard is disabled or
         /// shown inline or as a dialog. With the keyboard enabled and set to a tab, panel or goods
         /// position, it is false.
         /// </summary>
         public bool ShowSaleKeyboardPaperTopOrDefault() => !EnableSaleKeyboardOrDefault() || ShowSaleKeyboardInlineOrDefault() || ShowSaleKeyboardDialogOrDefault();
-        public bool ShowSaleKeyboardGoodsBottomOrDefault() => EnableSaleKeyboardOrDefault() && SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.GoodsBottom);
-        public bool ShowSaleKeyboardGoodsTopOrDefault() => EnableSaleKeyboardOrDefault() && SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.GoodsTop);
+        public bool ShowSaleKeyboardGoodsBottomOrDefault() => EnableSaleKeyboardOrDefault() && SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.InlineGoodsBottom);
+        public bool ShowSaleKeyboardGoodsTopOrDefault() => EnableSaleKeyboardOrDefault() && SaleKeyboardTypeOrDefault().InList(SaleKeyboardDisplayType.InlineGoodsTop);
         public bool SaleKeyboardAutoOpenOrDefault() => SaleKeyboardAutoOpen ?? IsShop;
         public bool SaleKeyboardIsOpen { get; set; }
         public bool SaleKeyboardBottomPanelOrDefault() => SaleKeyboardBottomPanel ?? IsShop;

@@ -61,7 +61,7 @@ namespace Artemis.Bussiness.Data
         /// <summary>
         /// Only bit value 4 of JoinedFlags is tested; other bits do not affect this.
         /// </summary>
-        public bool FastJoinedRecord => (joinGoodsDef.JoinedFlags & 4) == 4;
+        public bool FastJoinedRecord => (joinGoodsDef.JoinedFlags & JoinedGoodsFlag.FastJoinedRecord) == JoinedGoodsFlag.FastJoinedRecord;
 
         public decimal? JoinedMaxQuantityRatio => joinGoodsDef.JoinedMaxQuantityRatio;
 

@@ -518,7 +518,7 @@ public class ArtOrderRecordItem :
     /// keeps the others.
     /// </summary>
     public bool HasItemFLags(CallPaperRecordFlags flagValue) => EnumService.HasEnumFlag(ItemFlagsEnum, flagValue);
-    public void SetItemFlags(bool value, CallPaperRecordFlags flag) => ItemFlags = EnumService.SetEnumFlag(ItemFlagsEnum, flag, value);
+    public void SetItemFlags(bool value, CallPaperRecordFlags flag) => ItemFlagsEnum = EnumService.SetEnumFlag(ItemFlagsEnum, flag, value);
     public CallPaperRecordFlags ItemFlagsEnum { get => (CallPaperRecordFlags)ItemFlags; set => ItemFlags = (int)value; }
 
     #endregion flags

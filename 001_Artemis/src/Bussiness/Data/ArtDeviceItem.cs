@@ -1,0 +1,32 @@
+using Artemis.Data;
+using Artemis.Shared.Data;
+
+namespace Artemis.Bussiness.Data;
+
+/// <summary>
+/// The device the app runs on: its stored settings, with the application settings it is used
+/// under.
+/// </summary>
+public class ArtDeviceItem
+{
+    private readonly DeviceItem _device;
+    private readonly IArtemisDataProvider _dataProvider;
+    private readonly ApplicationSettingsWrapper _applicationSettings;
+
+    public ArtDeviceItem(DeviceItem device, IArtemisDataProvider dataProvider, ApplicationSettingsWrapper applicationSettings)
+    {
+        _device = device;
+        _dataProvider = dataProvider;
+        _applicationSettings = applicationSettings;
+    }
+
+    public string? DeviceIdent => _device.DeviceIdent;
+
+    public DeviceSettings DeviceSettings => _device.DeviceSettings;
+
+    public DeviceDisplaySettings DisplaySettings => _device.DisplaySettings;
+
+    public bool IsRestaurant => _applicationSettings?.IsRestaurant ?? false;
+
+    public DeviceItem GetDevice() => _device;
+}
