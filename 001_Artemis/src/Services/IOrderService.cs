@@ -29,6 +29,13 @@ public interface IOrderService
     Task<ArtOrder?> GetOrderByGuid(string orderGuid, CancellationToken token=default);
 
     /// <summary>
+    /// Loads the order to be edited at the till; ReleaseOrder gives it free again.
+    /// </summary>
+    Task<ArtOrder> OpenOrderForEdit(string orderGuid, CancellationToken token = default);
+
+    Task ReleaseOrder(string orderGuid, CancellationToken token = default);
+
+    /// <summary>
     /// CreateNewOrder, CreateEmptyOrder and CreateOrder all take the same args and table; only
     /// CreateOrder chooses through submitToDb whether the order is written to the database.
     /// </summary>

@@ -1,10 +1,12 @@
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
+using Artemis.Localization;
 using Artemis.Shared.Data;
 using Artemis.Shared.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Sarah;
+using Tools.Data;
 
 namespace Artemis.Services
 {
@@ -40,6 +42,34 @@ namespace Artemis.Services
                 };
                 CallSendBill call = await TransformCommand(argsCommand, device.Code, false, device).ConfigureAwait(false);
                 response = await SendBillToDevice(call).ConfigureAwait(false);
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// Prints the payment of a customer invoice as a fiscal paper on the device (the paid
+        /// invoice, when given, goes on the paper). By default the passed device is used, not the
+        /// device code of the output settings. Returns null when the device cannot be contacted.
+        /// </summary>
+        public async Task<PrintResponse> SendPayInvoiceToDevice(ArtPayment payment, ArtReceipt invoice, PrinterDevice device, ArtUser sender, bool overideDevice = true)
+        {
+            PrintResponse response = null;
+            if (IsDeviceContactable(device) && payment != null)
+            {
+                Bill bill;
+                using (new DalretixDefaultLanguageSwitcher())
+                {
+                    CallKindType outputKindType = CallKindType.OutputFiskalPayInvoicePaper;
+                    OutputSettingsRes outputSett = await GetDeviceOutputParameters(outputKindType, device).ConfigureAwait(false);
+                    StringParameterList outputSettingsRaw = outputSett.Settings ?? GetDefaultOutputParameters(GetResourceText("POSCashEmbeddedPayCustomerInvoiceDefault"));
+                    string outputTitle = outputSett.TitleNullable ?? GetResourceText("POSCashRegisterActionsPayInvoiceByDevice");
+                    POSOnlineDeviceSettings outputSettingsForCall = GetDeviceSettings(outputSettingsRaw, outputKindType);
+                    string deviceCode = outputSettingsForCall.FillSettings(sender, device, outputTitle);
+                    if (overideDevice) { deviceCode = device.Code; }
+                    CreateCommandArgs argsCommand = new CreateCommandArgs() { CommandType = Command.PrintDocument, BeforeSale = false, PayedValue = payment.PayedValue.GetValueOrDefault() };
+                    bill = await TransformToBill(invoice, payment, new List<ArtPayment>() { payment }, new List<CreateCommandArgs>() { argsCommand }, deviceCode, true, outputSettingsForCall).ConfigureAwait(false);
+                }
+                response = await SendBillToDevice(new CallSendBill(bill, payment.RecType, payment.RecId, device)).ConfigureAwait(false);
             }
             return response;
         }
