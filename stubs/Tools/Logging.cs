@@ -1,13 +1,13 @@
-// Stand-in for the maker's Tools library: logger extensions LogException and ToLogLevel (namespace Tools).
+// Stand-in for the maker's Tools library: logger extensions LogException and ToLogLevel, declared in Microsoft.Extensions.Logging beside ILogger.
 using System.Diagnostics;
-using Microsoft.Extensions.Logging;
+using Tools;
 
-namespace Tools;
+namespace Microsoft.Extensions.Logging;
 
 /// <summary>
 /// Logs exceptions at the level their kind asks for.
 /// </summary>
-public static class LogExtensions
+public static class ToolsLoggerExtensions
 {
     /// <summary>
     /// Logs the exception; a <see cref="MessageException"/> is logged at its own level (or
