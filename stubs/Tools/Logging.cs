@@ -1,13 +1,13 @@
-// Stand-in for the maker's Tools library: logger extensions LogException and ToLogLevel, declared in Microsoft.Extensions.Logging beside ILogger.
+// Stand-in for the maker's Tools library: logger extensions LogException and ToLogLevel, declared in the
+// global namespace because callers reach them with `using Tools;` alone as well as with the logging namespace alone.
 using System.Diagnostics;
+using Microsoft.Extensions.Logging;
 using Tools;
-
-namespace Microsoft.Extensions.Logging;
 
 /// <summary>
 /// Logs exceptions at the level their kind asks for.
 /// </summary>
-public static class ToolsLoggerExtensions
+public static class LogExtensions
 {
     /// <summary>
     /// Logs the exception; a <see cref="MessageException"/> is logged at its own level (or
