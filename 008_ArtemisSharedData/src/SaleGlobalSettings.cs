@@ -18,6 +18,11 @@ public class SaleGlobalSettings
     public SendPapersToEmailSettings? SendPapersToEmail { get; set; }
     public VatSettings? VatSettings { get; set; }
     public GlobalSaleKelpSettings? KelpSettings { get; set; }
+    public DeliverySettings? DeliverySettings { get; set; }
+    /// <summary>
+    /// Sending of PLU and interval reports by e-mail; null sends nothing.
+    /// </summary>
+    public AutoReportSettings? AutoReports { get; set; }
 
     /// <summary>
     /// True for settings that were never loaded (no supplier, currency and legislative).
@@ -35,6 +40,29 @@ public class SaleGlobalSettings
 public class GlobalSaleKelpSettings
 {
     public Dictionary<string, string>? Settings { get; set; }
+
+    /// <summary>
+    /// Nastav.KartaJednotka: unit of goods that have none; "ks" when not set.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public string DefaultUnitSign => GetValue("Nastav.KartaJednotka") is { Length: > 0 } unit ? unit : "ks";
+
+    /// <summary>
+    /// Nastav.Predaj.PolCenaPolozkaPrefix: text put before the name of a half-quantity item.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public string HalfQuantityItemPrefix => GetValue("Nastav.Predaj.PolCenaPolozkaPrefix") ?? string.Empty;
+
+    /// <summary>
+    /// Nastav.Predaj.PolCena: half quantities (half portions) may be sold.
+    /// </summary>
+    [System.Text.Json.Serialization.JsonIgnore]
+    [Newtonsoft.Json.JsonIgnore]
+    public bool IsHalfQuantityElabled => GetValue("Nastav.Predaj.PolCena")?.Trim() is "1" or "true" or "True" or "TRUE";
+
+    private string? GetValue(string key) => Settings != null && Settings.TryGetValue(key, out string? value) ? value : null;
 }
 
 /// <summary>
@@ -70,6 +98,44 @@ public class GlobalSalePOSSettings
 }
 
 /// <summary>
+/// Delivery settings of the tenant.
+/// </summary>
+public class DeliverySettings
+{
+    /// <summary>
+    /// System type of the transport a new delivery order gets; 0 means the default (34).
+    /// </summary>
+    public int PreferredTransportType { get; set; }
+    /// <summary>
+    /// Orders are handed to delivery boys.
+    /// </summary>
+    public bool? DeliveryBoyActive { get; set; }
+    /// <summary>
+    /// The delivery boy states are shown as tabs in the delivery room.
+    /// </summary>
+    public bool? ShowDeliveryBoyStatesInRoom { get; set; }
+}
+
+/// <summary>
+/// E-mailing of closed reports: to whom, in which format (AutoReportFormat) and how often a failed
+/// sending is tried again.
+/// </summary>
+public class AutoReportSettings
+{
+    public bool SendEmail { get; set; }
+    public List<string>? RecipientEmails { get; set; }
+    public List<string>? CcEmails { get; set; }
+    public string? SubjectPrefix { get; set; }
+    /// <summary>
+    /// AutoReportFormat value.
+    /// </summary>
+    public int EmailFormat { get; set; }
+    public bool SkipEmptyReports { get; set; }
+    public int RetryMaxAttempts { get; set; }
+    public int RetryMaxAgeDays { get; set; }
+}
+
+/// <summary>
 /// Address of the supplier.
 /// </summary>
 public class SupplierAddress
@@ -102,7 +168,10 @@ public class SupplierInformation
     public int VatPayer { get; set; }
     public SupplierAddress? InvoiceAddress { get; set; }
     public List<string>? Phones { get; set; }
-    public BankInfoBase? BankAccountInfo { get; set; }
+    /// <summary>
+    /// Bank accounts of the supplier; the first one is printed on papers.
+    /// </summary>
+    public List<SupplierBankAccount>? BankAccounts { get; set; }
     /// <summary>
     /// The supplier as a paper contact; SyncSupplierContact builds it from the fields above.
     /// </summary>
@@ -136,7 +205,7 @@ public class SupplierInformation
                 State = InvoiceAddress.State,
             },
             Phones = Phones == null ? null : new List<string>(Phones),
-            BankAccountInfo = BankAccountInfo,
+            BankAccountInfo = BankAccounts?.FirstOrDefault(),
         };
     }
 
@@ -152,6 +221,13 @@ public class SupplierInformation
         return string.IsNullOrWhiteSpace(DIC) || string.IsNullOrWhiteSpace(company.DIC)
             || string.Equals(DIC.Trim(), company.DIC.Trim(), StringComparison.OrdinalIgnoreCase);
     }
+}
+
+/// <summary>
+/// Bank account of the supplier.
+/// </summary>
+public class SupplierBankAccount : BankInfoBase
+{
 }
 
 /// <summary>
