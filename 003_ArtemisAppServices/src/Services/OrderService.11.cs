@@ -103,7 +103,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
         // before the first payment is recorded.
         if (_paperNoReservation != null && !order.IsVirtualPaper)
         {
-            await _paperNoReservation.WaitAndSealAsync(order, cancellationToken: token).ConfigureAwait(false);
+            await _paperNoReservation.WaitAndSealAsync(order, token: token).ConfigureAwait(false);
         }
 
         // With terminal part payments that actually carry an amount, the rest still to pay must
