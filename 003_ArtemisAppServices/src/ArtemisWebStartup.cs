@@ -88,6 +88,8 @@ namespace Artemis.App.Services
 
             services.AddScoped<ISaleInitialService, SaleInitialService>();
             services.AddScoped<ILocalAuthService, LocalAuthService>();
+            services.AddScoped<IAuthDataProvider, AuthDataProvider>();
+            services.AddSingleton<ICustomPreferences, CustomPreferences>();
             services.AddScoped<ILocalTenantInitializer, LocalTenantInitializer>();
 
             services.AddSingleton<IMauiBrowserPageService, MauiBrowserPageService>();

@@ -4,7 +4,6 @@ using Artemis.Services;
 using Artemis.Shared.Api;
 using Microsoft.Extensions.Logging;
 using Tools.ConvertObjects;
-using Tools.Enums;
 using ArtKelpSetting = Artemis.Shared.Data.KelpSetting;
 using ArtPaperWorkFlow = Artemis.Bussiness.Data.ArtPaperWorkFlow;
 using ArtPaperWorkFlowStates = Artemis.Bussiness.Data.ArtPaperWorkFlowStates;

@@ -1,25 +1,15 @@
 using System.Runtime.CompilerServices;
-using Artemis.Print.Abstractions.Devices;
 using Artemis.Shared;
-using Artemis.Shared.API.Extensions;
-using Artemis.Shared.API.Settings;
 using Artemis.Shared.Data;
 using Artemis.Shared.Services;
 using Artemis.Data;
 using Artemis.App.Services.Data;
-using Artemis.App.Services.Devices;
 using Artemis.Localization;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using SQLite;
 using Tools;
-using Tools.AppData;
-using Tools.DateTimes;
-using Tools.Enums;
 using TableCache = Artemis.Shared.Services.TableCache;
-using Artemis.Data.Interfaces;
-using Artemis.App.Services.Extensions;
-using Artemis.Shared.Devices;
 
 namespace Artemis.App.Services.Services;
 

@@ -1,17 +1,10 @@
 using System.Collections.Concurrent;
 using Artemis.App.Services.Data;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Exceptions;
-using Artemis.Core.Payment;
-using Artemis.Core.Payment.Helpers;
 using Artemis.Data;
 using Artemis.Localization;
-using Artemis.Models;
 using Artemis.Services;
-using Artemis.Shared.API;
 using Artemis.Shared.Data;
-using Artemis.Shared.Exceptions;
-using Artemis.Shared.PathService;
 using Artemis.Shared.Services;
 using Microsoft.Maui.Storage;
 using Polly;

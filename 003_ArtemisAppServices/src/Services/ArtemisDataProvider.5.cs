@@ -7,9 +7,7 @@ using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Localization;
 using Artemis.Shared.Data;
-using Artemis.Shared.Extensions;
 using Tools;
-using Artemis.Bussiness.StateMachines;
 
 namespace Artemis.App.Services.Services;
 

@@ -1,24 +1,12 @@
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Discounts;
-using Artemis.Bussiness.Genetic;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
-using Artemis.Data.ArtPaperItems;
 using Artemis.Services;
 using Artemis.Shared.Data;
-using Artemis.Shared.Data.Eshop;
-using Artemis.Shared.Data.Interfaces;
-using Artemis.Shared.Data.Leasing;
-using Artemis.Shared.Data.MCenter;
-using Artemis.Shared.Data.PaperItems;
-using Artemis.Shared.Data.Sarah;
-using Artemis.Shared.Forms;
 using Artemis.Shared.Services;
 using SQLite;
 using System.Collections.Concurrent;
 using System.Text.Json;
-using Tools.ExceptionObjects;
-using static Tools.Exceptions.LockExceptions;
 
 namespace Artemis.App.Services.Services;
 

@@ -1,12 +1,9 @@
 using Artemis.App.Services.Data;
-using Artemis.App.Services.SarahComm;
-using Artemis.App.Services.SarahComm.Handlers;
 using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Localization;
 using Artemis.Shared;
 using Artemis.Shared.Data;
-using Artemis.Shared.Models;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using Sarah.Comm;
@@ -17,7 +14,6 @@ using Microsoft.Maui.Devices;
 using Sarah;
 using SQLite;
 using Tools;
-using Tools.Exceptions;
 
 namespace Artemis.App.Services.Services
 {

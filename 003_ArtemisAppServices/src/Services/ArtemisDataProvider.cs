@@ -2,27 +2,15 @@ using System.Threading;
 using System.Collections.Concurrent;
 using System.Collections.ObjectModel;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Data.LocalNumbering;
-using Artemis.Bussiness.Devices;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
-using Artemis.Data.Storage;
-using Artemis.DataArtemisWebApiClient;
 using Artemis.Services;
-using Artemis.Services.AppData;
-using Artemis.Services.Localization;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Polly;
 using Tools.ConvertObjects;
-using Tools.Helpers;
-using Tools.Hosting;
-using Tools.IO;
-using Tools.Json;
-using Tools.ObjTools;
-using Tools.Types;
 
 namespace Artemis.App.Services.Services {
 internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable

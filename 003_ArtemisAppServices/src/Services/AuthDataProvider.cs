@@ -1,4 +1,3 @@
-using Artemis.AppCore.Services.Setting;
 
 namespace Artemis.App.Services.Services
 {

@@ -34,7 +34,7 @@ namespace Artemis.App.Services.Services
         public ValueTask<T> GetCookieValue<T>(string key, T defaultValue)
         {
             // Cookies are kept local only; cloud is never set for reads or writes.
-            return _preferences.GetItemOrDefaultAsync<T>(GetCookieKey(key), defaultValue, cloud: false);
+            return _preferences.GetItemOrDefaultAsync<T>(GetCookieKey(key), defaultValue, useSecureStorage: false);
         }
 
         /// <summary>
@@ -48,9 +48,9 @@ namespace Artemis.App.Services.Services
             // caller's default.
             if (value == null)
             {
-                return _preferences.RemoveItemAsync(GetCookieKey(key), cloud: false);
+                return _preferences.RemoveItemAsync(GetCookieKey(key), useSecureStorage: false);
             }
-            return _preferences.SetItemAsync(GetCookieKey(key), value, cloud: false);
+            return _preferences.SetItemAsync(GetCookieKey(key), value, useSecureStorage: false);
         }
 
     }

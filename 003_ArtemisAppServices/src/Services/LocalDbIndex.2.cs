@@ -5,7 +5,6 @@ using Artemis.Data;
 using Microsoft.Extensions.Configuration;
 using SQLite;
 using Artemis.App.Services.Helpers;
-using Artemis.Bussiness.Goods;
 using Tools;
 
 namespace Artemis.App.Services.Services

@@ -1,19 +1,14 @@
 using Artemis.App.Services.Data;
 using Artemis.Bussiness;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Print;
-using Artemis.Bussiness.Print.Html;
-using Artemis.Bussiness.Remote;
 using Artemis.Data;
 using Artemis.Shared.Data;
-using Artemis.Shared.Sync;
 using MailKit.Search;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using SQLite;
 using Tools;
 using Tools.ConvertObjects;
-using Tools.Exception;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace Artemis.App.Services.Services

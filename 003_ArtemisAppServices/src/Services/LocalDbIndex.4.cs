@@ -1,6 +1,5 @@
 using System.Collections.Concurrent;
 using Artemis.App.Services.Data;
-using Artemis.App.Services.Exceptions;
 using Artemis.Data;
 using Artemis.Shared;
 using Artemis.Shared.Data;

@@ -39,7 +39,7 @@ internal class EmailPasswordStore : IEmailPasswordStore
 
     public async Task<string?> GetPasswordAsync(CancellationToken token = default)
     {
-        var stored = await _preferences.GetItemAsync<string>(StorageKey, isDeviceLocal: true, token: token).ConfigureAwait(false);
+        var stored = await _preferences.GetItemAsync<string>(StorageKey, useSecureStorage: true, cancellationToken: token).ConfigureAwait(false);
         // An empty stored value is reported as null, so HasPasswordAsync treats it as no password.
         return string.IsNullOrEmpty(stored) ? null : stored;
     }
@@ -49,11 +49,11 @@ internal class EmailPasswordStore : IEmailPasswordStore
         // Null or empty removes the entry instead of storing an empty string.
         if (string.IsNullOrEmpty(password))
         {
-            await _preferences.RemoveItemAsync(StorageKey, isDeviceLocal: true, token: token).ConfigureAwait(false);
+            await _preferences.RemoveItemAsync(StorageKey, useSecureStorage: true, cancellationToken: token).ConfigureAwait(false);
             return;
         }
 
-        await _preferences.SetItemAsync(StorageKey, password, isDeviceLocal: true, token: token).ConfigureAwait(false);
+        await _preferences.SetItemAsync(StorageKey, password, useSecureStorage: true, cancellationToken: token).ConfigureAwait(false);
     }
 
     public async Task<bool> HasPasswordAsync(CancellationToken token = default)
