@@ -4,10 +4,6 @@ using Artemis.Services;
 using Artemis.Shared.Api;
 using Microsoft.Extensions.Logging;
 using Tools.ConvertObjects;
-using ArtKelpSetting = Artemis.Shared.Data.KelpSetting;
-using ArtPaperWorkFlow = Artemis.Bussiness.Data.ArtPaperWorkFlow;
-using ArtPaperWorkFlowStates = Artemis.Bussiness.Data.ArtPaperWorkFlowStates;
-using Device = Artemis.Shared.Data.Device;
 using DeviceItem = Artemis.Shared.Data.DeviceItem;
 
 namespace Artemis.App.Services.Services

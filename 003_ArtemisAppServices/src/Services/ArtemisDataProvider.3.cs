@@ -9,7 +9,6 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using SQLite;
 using Tools;
-using TableCache = Artemis.Shared.Services.TableCache;
 
 namespace Artemis.App.Services.Services;
 

@@ -324,7 +324,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
     /// The result is always true once the outbox write completes. A failure surfaces only as an
     /// exception from the awaited call.
     /// </summary>
-    public async Task<bool> UpdateSyncOutbox(IRecIDType entity, SyncOutboxOperationEnum operation = SyncOutboxOperationEnum.AddOrUpdate, CancellationToken token = default) 
+    public async Task<bool> UpdateSyncOutbox(IRecIDType entity, SyncOutboxOperationEnum operation = SyncOutboxOperationEnum.Upsert, CancellationToken token = default) 
     { 
         await _dbFactory.UpdateSyncOutbox(entity, operation, token).ConfigureAwait(false);
         return true;

@@ -6,7 +6,6 @@ using Artemis.App.Services.Data;
 using Artemis.Data;
 using Tools;
 using Tools.ConvertObjects;
-using AnyExtend = Tools.ConvertObjects.AnyExtend;
 using System.Linq.Expressions;
 using System.Text.Json;
 using Microsoft.Maui.ApplicationModel.Communication;
