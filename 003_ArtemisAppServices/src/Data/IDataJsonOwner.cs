@@ -1,16 +1,22 @@
 namespace Artemis.App.Services.Data;
 
 /// <summary>
-/// Row of a table that keeps its domain object as JSON in the <c>data</c> column; the key columns
-/// are copied from the object by <see cref="SetData"/>.
+/// Row of a table that keeps its domain object as JSON in the <c>data</c> column.
 /// </summary>
-public interface IDataJsonOwner<T>
+public interface IDataJsonOwner
 {
     /// <summary>
     /// Domain object serialized to JSON (the <c>data</c> column).
     /// </summary>
     string? Data { get; set; }
+}
 
+/// <summary>
+/// Row of a table that keeps its domain object as JSON in the <c>data</c> column; the key columns
+/// are copied from the object by <see cref="SetData"/>.
+/// </summary>
+public interface IDataJsonOwner<T> : IDataJsonOwner
+{
     /// <summary>
     /// Domain object held by the row; not stored.
     /// </summary>

@@ -711,7 +711,7 @@ internal abstract class BaseDatabase
     /// <summary>
     /// Inserts or replaces rows in one transaction.
     /// </summary>
-    protected Task InsertValues<T>(IEnumerable<T> values, CancellationToken token = default)
+    protected Task InsertValues<T>(IEnumerable<IDataJsonOwner> values, CancellationToken token = default)
     {
         return Execute<int, T>(async databaseConnection => await databaseConnection.InsertOrReplaceListAsyncData(values), token);
     }
