@@ -11,7 +11,7 @@ namespace Artemis.App.Services.Services;
 /// <summary>
 /// Service registered in AddMauiArtemis; implemented by <see cref="AuditService"/>.
 /// </summary>
-internal interface IAuditService
+public interface IAuditService
 {
     Task<AuditLogRow?> Create(string @event, RecordType entityType, string entityGuid, string entityLabel, string? oldValue = null, string? newValue = null, object? data = null, AuditRecordRef? record = null, PaperAdminInformation? approvedBy = null, AuditLevel? levelOverride = null);
 
