@@ -1,3 +1,5 @@
+using Artemis.Services;
+
 namespace Artemis.App.Services.Services;
 
 /// <summary>
@@ -5,6 +7,14 @@ namespace Artemis.App.Services.Services;
 /// </summary>
 public partial class OrderService
 {
+    /// <summary>
+    /// Splits the chosen records of the order into a new order (see DivideOrderRecordsAsync).
+    /// </summary>
+    public Task<PaperOperationResult> DivideOrderRecords(PaperOperationArgs paperArgs, DivideOrderRecordsArgs args, CancellationToken token = default)
+    {
+        return DivideOrderRecordsAsync(args, paperArgs, token);
+    }
+
     private string GetResourceText(string resourceKey)
     {
         return _localizer[resourceKey];
