@@ -11,6 +11,7 @@ using Sarah;
 using Sarah.Comm.mDNS;
 using Sarah.Comm.Http;
 using Sarah.Core;
+using DeviceType = Sarah.Core.DeviceType;
 using Sarah.Devices.ServerService;
 using Tools;
 
