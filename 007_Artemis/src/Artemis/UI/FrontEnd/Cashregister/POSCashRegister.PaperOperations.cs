@@ -37,6 +37,8 @@ namespace Artemis.UI.FrontEnd.Cashregister
                 e => RunPaperOperation(args => SaleService.OrderService.ChangeRecordQuickNote(args, e.Item, e.Value, e.Value2)));
             service.OnDivideRecordQuantity = EventCallback.Factory.Create<EventCallBackSelectItem<ArtOrderRecordItem, decimal?, string>>(this,
                 e => RunPaperOperation(args => SaleService.OrderService.ChangeRecordDivideQuantity(args, e.Item, e.Value, e.Value2)));
+            service.OnAddPaperDiscount = EventCallback.Factory.Create<decimal?>(this,
+                discount => RunPaperOperation(args => SaleService.OrderService.AddPaperDiscount(args, new AdDiscountToOrderArgs { Discount = discount })));
             service.OnSendPaperBackToPrepare = EventCallback.Factory.Create(this,
                 () => RunPaperOperation(args => SaleService.OrderService.SentPaperBackToPrepare(args)));
             service.OnAddPluGoods = EventCallback.Factory.Create<POSSale.AddPluGoodsArgs>(this, AddPluGoods);
