@@ -17,5 +17,9 @@ namespace Artemis.App
         /// below it.
         /// </summary>
         Navigate = 900,
+        Back = 901,
+        Close = 902,
+        Exit = 903,
+        Logout = 904,
     }
 }

@@ -9,28 +9,6 @@ using Quartz;
 namespace Artemis.App.Jobs;
 
 /// <summary>
-/// Static abstract members let registration code read each job's metadata without creating an
-/// instance.
-/// </summary>
-public interface IJobSyncBaseProperty
-{
-    /// <summary>
-    /// Number job will act on tag from request queue
-    /// </summary>
-    /// <param name="jobTag">Queue tag</param>
-    /// <returns>True if job can work with this tag</returns>
-    static abstract bool SubscribeJobTag( string? jobTag);
-
-    /// <summary>
-    /// For jobs that need Internet
-    /// </summary>
-    static abstract bool JobIsInternetRequired {get;}
-
-    static abstract string JobDescription {get;}
-    static abstract bool JobUseStoreDurably{ get; }
-}
-
-/// <summary>
 /// Abstract base class for a job. All concrete jobs inherit from it.
 /// </summary>
 [DisallowConcurrentExecution]

@@ -6,6 +6,8 @@ using Artemis.Shared.Api;
 using Callisto.Api.Core;
 using Microsoft.Extensions.DependencyInjection;
 using AppResources = Artemis.App.Properties.AppResources;
+using MauiApp = Microsoft.Maui.ApplicationModel;
+using MauiDevices = Microsoft.Maui.Devices;
 
 namespace Artemis.App.Services;
 

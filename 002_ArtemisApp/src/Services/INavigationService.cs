@@ -1,4 +1,3 @@
-using CommunityToolkit.Maui.Extensions;
 using System.Buffers;
 
 namespace Artemis.App.Services

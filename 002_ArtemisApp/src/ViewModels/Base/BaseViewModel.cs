@@ -1,0 +1,122 @@
+using System.Diagnostics;
+using Artemis.App.Helpers;
+using Artemis.App.Services;
+using Artemis.Identity;
+using Artemis.Services;
+using Artemis.Shared.Api;
+using CommunityToolkit.Mvvm.ComponentModel;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Networking;
+using Artemis.App.Views.Base;
+
+namespace Artemis.App.ViewModels.Base;
+
+/// <summary>
+/// Base of the page view models: title, internet state, the app services they share (resolved
+/// lazily from the app's service provider), messages for the page to show, and the navigation
+/// calls that BaseContentPage passes on.
+/// </summary>
+public partial class BaseViewModel : ObservableObject, INavigationHandler
+{
+    /// <summary>
+    /// A message for the page: shown in the label named Key (or Key + "Msg"), else in the snackbar.
+    /// </summary>
+    public class DisplayMessageArgs : EventArgs
+    {
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Name of the label (or of the entry, with the "Msg" label beside it) the message belongs to.
+        /// </summary>
+        public string Key { get; set; }
+
+        /// <summary>
+        /// Name of the entry to focus.
+        /// </summary>
+        public string KeyFocus { get; set; }
+
+        public int Code { get; set; }
+
+        /// <summary>
+        /// Null: the page's default for the message type.
+        /// </summary>
+        public TimeSpan? Timeout { get; set; }
+
+        public TraceEventType MessageType { get; set; } = TraceEventType.Information;
+
+        public string ActionButtonTitle { get; set; }
+
+        public Action ActionButtonAction { get; set; }
+    }
+
+    public event EventHandler<DisplayMessageArgs> DisplayMessage;
+
+    /// <summary>
+    /// Raised with the new state when the internet connection comes or goes.
+    /// </summary>
+    public event EventHandler<bool> IsInternetChanged;
+
+    private INavigationService _navigationService;
+    private ILocalAuthService _authService;
+    private IPersonService _personService;
+    private ITenantContext _tenantContext;
+    private ICultureTool _cultureTool;
+
+    public BaseViewModel()
+    {
+        Connectivity.ConnectivityChanged += Connectivity_ConnectivityChanged;
+    }
+
+    [ObservableProperty]
+    private string title = string.Empty;
+
+    public bool IsInternet => Connectivity.NetworkAccess == NetworkAccess.Internet;
+
+    protected INavigationService NavigationService => _navigationService ??= GetService<INavigationService>();
+
+    protected ILocalAuthService AuthService => _authService ??= GetService<ILocalAuthService>();
+
+    protected IPersonService PersonService => _personService ??= GetService<IPersonService>();
+
+    protected ITenantContext TenantContext => _tenantContext ??= GetService<ITenantContext>();
+
+    protected ICultureTool CultureTool => _cultureTool ??= GetService<ICultureTool>();
+
+    private static T GetService<T>() where T : class => AppServices.ServiceProvider?.GetService<T>();
+
+    public virtual void Connectivity_ConnectivityChanged(object? sender, ConnectivityChangedEventArgs e)
+    {
+        OnPropertyChanged(nameof(IsInternet));
+        IsInternetChanged?.Invoke(this, IsInternet);
+    }
+
+    public void OnDisplayMessage(object sender, DisplayMessageArgs e)
+    {
+        DisplayMessage?.Invoke(sender, e);
+    }
+
+    public void OnDisplayMessage(string key, string message, string? keyFocus = null, TimeSpan? timeout = null)
+    {
+        OnDisplayMessage(this, new DisplayMessageArgs { Key = key, Message = message, KeyFocus = keyFocus, Timeout = timeout });
+    }
+
+    public virtual void OnNavigatedTo(INavigationParameters parameters)
+    {
+    }
+
+    public virtual void OnNavigatedFrom(INavigationParameters parameters)
+    {
+    }
+
+    public virtual void OnNavigatingTo(INavigationParameters parameters)
+    {
+    }
+
+    /// <summary>
+    /// Releases what the view model holds when its page is done.
+    /// </summary>
+    public virtual void Destroy()
+    {
+        Connectivity.ConnectivityChanged -= Connectivity_ConnectivityChanged;
+    }
+}
