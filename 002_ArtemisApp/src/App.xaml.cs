@@ -84,7 +84,7 @@ public partial class App : Application
         base.OnStart();
         Trace.WriteLine("*****App Started*****");
 
-        if (Services.SyncJobServiceState() == ServiceState.ServiceNotRunning)
+        if (Services.SyncJobServiceState() == ServiceStateEnum.Stoped)
             Services.SyncJobServiceAction(ServiceAction.Start);
     }
 

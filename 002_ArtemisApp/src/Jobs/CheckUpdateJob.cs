@@ -2,7 +2,6 @@ using Artemis.App.Helpers;
 using Artemis.App.ModelsMessages;
 using Artemis.App.Services;
 using Artemis.Data;
-using Artemis.Shared.API;
 using Artemis.Shared.Services;
 using Artemis.Services;
 using CommunityToolkit.Mvvm.Messaging;

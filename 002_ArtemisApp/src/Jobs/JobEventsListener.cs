@@ -78,7 +78,7 @@ public class JobEventsListener : IJobListener
             jd.LastRun = DateTimeOffset.Now.ToLocalTime();
             // If StartRun is null, Duration stays null through lifted DateTimeOffset subtraction.
             jd.Duration = jd.LastRun - jd.StartRun;
-            jd.JobSate=wasError?JobStateEnum.Error:JobStateEnum.Done;
+            jd.JobSate=wasError?JobStateEnum.Error:JobStateEnum.Finished;
         }
 
         WeakReferenceMessenger.Default.Send(new JobFinishedMessage(ctx.JobDetail, jd, jobExecutionException));

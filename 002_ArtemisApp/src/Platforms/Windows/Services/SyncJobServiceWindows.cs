@@ -568,9 +568,12 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
     {
         try
         {
-            // TickTockJob keeps its own key. Every other job is keyed by its type name in the
-            // default group, which is the key RunJobMessage and other lookups must match.
-            var key = typeof(T) == typeof(TickTockJob) ? TickTockJob.Key : JobKey.Create(typeof(T).Name);
+            // TickTockJob keeps its own key. Every other job is keyed by its own JobKey, the key
+            // the backup triggers and the job state lookups use.
+            var key = typeof(T) == typeof(TickTockJob) ? TickTockJob.Key : T.JobKey;
+            // The job list the pages show gets one state per registered job.
+            if (!Jobs.Any(j => Equals(j.JobKey, key)))
+                Jobs.Add(new JobDetailState { JobKey = key, Name = key.Name, Description = T.JobDescription, SubscribeJobTagFunc = T.SubscribeJobTag });
             // An already stored job is returned as is, with no new trigger and no immediate run.
             // Calling this repeatedly keeps one trigger per job.
             if (await _scheduler.CheckExists(key).ConfigureAwait(false))
@@ -584,7 +587,17 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
 
             var job = JobBuilder.Create<T>()
                 .WithIdentity(key)
+                .StoreDurably(T.JobUseStoreDurably)
                 .Build();
+
+            // Backup and restore jobs run on demand (and from the auto-backup trigger) with the
+            // data their caller hands in, so they are stored without a trigger of their own.
+            if (key.Group == "backup")
+            {
+                await _scheduler.AddJob(job, true).ConfigureAwait(false);
+                InternetVetoTriggerListener.CheckJobJobData(job);
+                return job;
+            }
 
             // A trigger is built here only when the caller passed none. In that case the job is
             // also fired once right away, so a newly registered job runs immediately, then 30 s
