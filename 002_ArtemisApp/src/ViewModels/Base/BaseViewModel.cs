@@ -4,6 +4,7 @@ using Artemis.App.Services;
 using Artemis.Identity;
 using Artemis.Services;
 using Artemis.Shared.Api;
+using Artemis.Shared.Data;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Networking;
@@ -81,6 +82,11 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     protected ITenantContext TenantContext => _tenantContext ??= GetService<ITenantContext>();
 
     protected ICultureTool CultureTool => _cultureTool ??= GetService<ICultureTool>();
+
+    /// <summary>
+    /// The languages the app offers.
+    /// </summary>
+    public List<Language> Languages => CultureTool?.Languages ?? new List<Language>();
 
     private static T GetService<T>() where T : class => AppServices.ServiceProvider?.GetService<T>();
 

@@ -58,7 +58,7 @@ public partial class SignInPage : BaseContentPage
         tenantBorder.Content = new VerticalStackLayout { tenantLabel, changeTenantButton };
 
         // Имя пользователя
-        var nameEntry = new Entry();
+        var nameEntry = EntName = new Entry();
         BindInput(nameEntry);
         // Bindings are given by property name only. They resolve against the BindingContext that
         // each child inherits from the page, so renaming a view model property silently breaks the
@@ -81,14 +81,14 @@ public partial class SignInPage : BaseContentPage
         nameModeLayout.Add(nameModeButton);
 
         // Вход по электронной почте
-        var emailLoginLayout = new VerticalStackLayout();
+        var emailLoginLayout = StcEmail = new VerticalStackLayout();
         emailLoginLayout.SetBinding(IsVisibleProperty, nameof(SignInPageViewModel.VisibleEmailLogin));
 
-        var loginEntry = new Entry { Keyboard = Keyboard.Email };
+        var loginEntry = EntEmail = new Entry { Keyboard = Keyboard.Email };
         loginEntry.SetBinding(Entry.TextProperty, nameof(SignInPageViewModel.Login));
         BindInput(loginEntry);
 
-        var passwordEntry = new Entry { IsPassword = true };
+        var passwordEntry = EntPassword = new Entry { IsPassword = true };
         passwordEntry.SetBinding(Entry.TextProperty, nameof(SignInPageViewModel.Password));
         BindInput(passwordEntry);
 
@@ -103,7 +103,7 @@ public partial class SignInPage : BaseContentPage
         // IsBusy flag.
         loginBusyIndicator.SetBinding(ActivityIndicator.IsRunningProperty, nameof(SignInPageViewModel.IsBusy));
 
-        var loginButton = new Button();
+        var loginButton = BtnLogin = new Button();
         loginButton.SetBinding(Button.CommandProperty, nameof(SignInPageViewModel.LoginUserCommand));
 
         emailLoginLayout.Add(loginEntry);
@@ -125,19 +125,19 @@ public partial class SignInPage : BaseContentPage
         pinModeLayout.Add(pinModeButton);
 
         // Вход по PIN-коду
-        var pinLoginLayout = new VerticalStackLayout();
+        var pinLoginLayout = StcPIN = new VerticalStackLayout();
         pinLoginLayout.SetBinding(IsVisibleProperty, nameof(SignInPageViewModel.VisiblePINLogin));
 
         // A numeric keyboard only changes the on-screen layout. It does not stop other characters
         // being entered.
-        var pinEntry = new Entry { IsPassword = true, Keyboard = Keyboard.Numeric };
+        var pinEntry = EntPIN = new Entry { IsPassword = true, Keyboard = Keyboard.Numeric };
         pinEntry.SetBinding(Entry.TextProperty, nameof(SignInPageViewModel.PIN));
         BindInput(pinEntry);
 
         var pinBusyIndicator = new ActivityIndicator();
         pinBusyIndicator.SetBinding(ActivityIndicator.IsRunningProperty, nameof(SignInPageViewModel.IsBusy));
 
-        var pinButton = new Button();
+        var pinButton = BtnLoginPIN = new Button();
         pinButton.SetBinding(IsEnabledProperty, nameof(SignInPageViewModel.IsUIEnabled));
         pinButton.SetBinding(Button.CommandProperty, nameof(SignInPageViewModel.LoginPINCommand));
         // The PIN is passed as the command parameter, read straight from the entry's Text.
@@ -161,7 +161,7 @@ public partial class SignInPage : BaseContentPage
         emailModeLayout.Add(emailModeButton);
 
         // Выбор организации
-        var tenantPickerLayout = new VerticalStackLayout();
+        var tenantPickerLayout = StcTenants = new VerticalStackLayout();
         tenantPickerLayout.SetBinding(IsVisibleProperty, nameof(SignInPageViewModel.VisibleTenantPicker));
 
         // The order of these Add calls is the on-screen order from top to bottom.
@@ -176,7 +176,7 @@ public partial class SignInPage : BaseContentPage
 
         // The scroll view keeps the lower sections reachable when several are visible at once or
         // the keyboard is open.
-        Content = new ScrollView
+        Content = ScrLogin = new ScrollView
         {
             Content = new VerticalStackLayout { offlineLabel, loginLayout }
         };
