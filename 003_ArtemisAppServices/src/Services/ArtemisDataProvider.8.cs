@@ -14,11 +14,6 @@ using Artemis.Shared.Data.PaperItems;
 using Artemis.Shared.Data.Sarah;
 using Artemis.Shared.Forms;
 using Artemis.Shared.Services;
-using Base.Helpers;
-using Device.Printer;
-using Sarah.Models.Messages;
-using Sarah.Models.Messages.Data;
-using Sarah.Models.Messages.Data.Enums;
 using SQLite;
 using System.Collections.Concurrent;
 using System.Text.Json;
@@ -348,7 +343,7 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
                 StorePriceCampaignIndex(PriceCampaignIndex.Empty);
                 return PriceCampaignIndex.Empty;
             }
-            var tree = await _dbFactory.GetAllGoodsTreeGroups(token).ConfigureAwait(false);
+            var tree = await _dbFactory.GetLocalTreeGroups(token).ConfigureAwait(false);
             // The parent map and the depth map are both built from the same tree snapshot, so rule
             // depths and group ancestry agree with each other.
             var parents = BuildGroupParentMap(tree);
