@@ -18,7 +18,7 @@ public class ApiServices
     /// Falls back to resolving from the service provider on each access while the field stays null;
     /// yields null if neither is available.
     /// </summary>
-    static IApiConfigBaseProvider apiConfig => _apiConfigBaseProvider ?? Helpers.AppServices.ServiceProvider?.GetService<IApiConfigBaseProvider>();
+    static IApiConfigBaseProvider apiConfig => _apiConfigBaseProvider ?? Artemis.App.Helpers.AppServices.ServiceProvider?.GetService<IApiConfigBaseProvider>();
     readonly IAuthPerson _personService;
 
     public ApiServices(IAuthPerson personService)

@@ -4,7 +4,6 @@ using Artemis.App.Services;
 using Artemis.Identity;
 using Artemis.Services;
 using Artemis.Shared.Api;
-using Artemis.Shared.Data;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Networking;
