@@ -5,7 +5,6 @@ using System.Net.Http.Json;
 using Artemis;
 using Artemis.App;
 using Artemis.App.Models;
-using Artemis.Shared.API;
 using Artemis.UI;
 
 namespace Artemis.App.Components

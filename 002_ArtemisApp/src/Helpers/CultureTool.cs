@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using Artemis.App.Properties;
-using Artemis.Microsoft.Extensions.Localization;
 using Artemis.Services;
 using Microsoft.Extensions.Configuration;
 

@@ -16,10 +16,15 @@ public static class Loc
     public static event EventHandler? LanguageChanged;
 
     /// <summary>
-    /// Falls back to the key itself when no translation exists.
+    /// Falls back to the key itself when no translation exists; isShowLog logs the missing key.
     /// </summary>
-    public static string Get(string key) =>
-        Res.GetString(key, _culture) ?? key;
+    public static string Get(string key, bool isShowLog = true)
+    {
+        var text = Res.GetString(key, _culture);
+        if (text == null && isShowLog)
+            LogTools.Log?.LogDebug("Loc: no text for {Key} ({Culture})", key, _culture.Name);
+        return text ?? key;
+    }
 
     public static void SetCulture(string code)
     {

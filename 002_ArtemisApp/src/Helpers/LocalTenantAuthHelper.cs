@@ -1,7 +1,6 @@
 using Artemis.Services;
 using Artemis.Shared.Api;
 using Artemis.Shared.Data;
-using Artemis.Shared.IO.Json;
 
 namespace Artemis.App.Helpers;
 

@@ -1,6 +1,3 @@
-using User = Artemis.Shared.Models.Base.Descriptors.User;
-using Environment = Artemis.Shared.Models.Base.Descriptors.Environment;
-using Device = Artemis.Shared.Models.Base.Descriptors.Device;
 using Artemis.App.Platforms.Windows.Services;
 using Windows.Management.Deployment;
 using Windows.Foundation;
@@ -20,6 +17,10 @@ namespace Artemis.App.Helpers {
 
         public bool CheckPermission(string[] permissions, int requestCode = 0) {
             return true;
+        }
+
+        public Task<bool> CheckPermissionAndRequest(string[] permissions, int requestCode = 0) {
+            return Task.FromResult(CheckPermission(permissions, requestCode));
         }
 
         public bool CheckPermissionCanDrawOverlays() {

@@ -3,7 +3,6 @@ using System.Security.Cryptography;
 using System.Text.Json;
 using Artemis.App.Properties;
 using Artemis.App.Helpers;
-using Artemis.App.ViewModels.Pages;
 using Artemis.Data;
 using Artemis.Services;
 using Artemis.App.Services.Services;

@@ -1,5 +1,4 @@
 using Artemis.Data;
-using Artemis.Shared.API;
 using Artemis.Shared.Data;
 using System;
 using System.Collections.Generic;

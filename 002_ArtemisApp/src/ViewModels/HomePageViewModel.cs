@@ -6,7 +6,6 @@ using Artemis.Data;
 using Artemis.Services;
 using Artemis.Shared.Data;
 using AsyncAwaitBestPractices;
-using Callisto.Api.Core.Data;
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Components.WebView;
 using Microsoft.Web.WebView2.Core;
-using Microsoft.Windows.AppNotifications;
 using System.Runtime.InteropServices;
 
 

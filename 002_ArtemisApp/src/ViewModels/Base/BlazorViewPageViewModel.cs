@@ -1,6 +1,4 @@
-using Artemis.Data.Models.Scanner;
 using Artemis.Identity;
-using Callisto.Controls;
 
 using System;
 using System.Linq;

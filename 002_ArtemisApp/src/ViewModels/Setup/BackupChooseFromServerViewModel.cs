@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using Artemis.App.Converters;
 using Artemis.App.Helpers;
 using Artemis.App.Services;
 using Artemis.App.Views.Setup;

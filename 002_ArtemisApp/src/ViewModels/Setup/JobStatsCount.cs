@@ -1,4 +1,3 @@
-using Artemis.App.ViewModels.Data;
 
 namespace Artemis.App.ViewModels.Setup;
 

@@ -5,7 +5,6 @@ using Artemis.App.Models;
 using Artemis.Data;
 using Artemis.Shared.Services;
 using System.Collections.ObjectModel;
-using Artemis.Shared.API;
 using Artemis.App.Views.Setup;
 using Artemis.App.Views;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Artemis.App.Controls;
 using Artemis.App.Helpers;
 using Artemis.App.Models;
 using Artemis.App.ModelsMessages;

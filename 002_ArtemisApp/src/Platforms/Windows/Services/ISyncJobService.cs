@@ -3,7 +3,6 @@ using Artemis.App.Helpers;
 using Artemis.App.WinUI;
 using Microsoft.Extensions.Logging;
 using Quartz;
-using Microsoft.Windows.AppNotifications;
 using Artemis.App.Jobs;
 
 
