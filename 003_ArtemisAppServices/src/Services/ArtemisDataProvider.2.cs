@@ -280,8 +280,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider
     {
         try
         {
-            var cachingDevice = _dbFactory.DeviceInfo.CachingDevice;
-            var dbFilePath = Path.Combine(cachingDevice.RootPath, cachingDevice.DatabaseFile);
+            var dbFilePath = Path.Combine(TenantPaths.GetDbFolder(), _dbFactory.GetDatabaseName());
             // A separate read-only connection only counts the rows and is closed before the
             // writable async connection is opened, so it never holds the file while the rename
             // runs.
@@ -307,8 +306,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider
             if (sutCounter > 0 && steelPointCounter == 0 && internalCounter == 0)
             { progressInfo?.Report("KindNames: nazvy uz su spravne, preskocene"); return; }
 
-            var db = await _dbFactory.GetAsyncConnection(timeout: TimeSpan.FromSeconds(10),
-                progressInfo: progressInfo, createIfMissing: false, token: token).ConfigureAwait(false);
+            var db = await _dbFactory.GetDatabaseConnection<SQLiteConnection>().ConfigureAwait(false);
             int renamed = await RenameKind(db, ArtemisLang.KindNameInternal, ArtemisLang.KindNameSut).ConfigureAwait(false);
             // Both renames target Sut, so afterwards only the canonical name remains for the
             // Internal and SteelPoint rows.

@@ -8,7 +8,7 @@ namespace Artemis.App.Services.Services;
 
 /// <summary>
 /// LocalDB Index for the price campaign mirror (campaigns, rules, price groups) with the menu
-/// portions counted on their rules, the users, and the connection helpers of the data provider.
+/// portions counted on their rules, the users, and the WAL flush of the data provider.
 /// </summary>
 internal partial class LocalDbIndex
 {
@@ -129,35 +129,6 @@ internal partial class LocalDbIndex
     #region connection
 
     /// <summary>
-    /// Where the database file of the current tenant lies.
-    /// </summary>
-    internal LocalDbDeviceInfo DeviceInfo
-    {
-        get
-        {
-            var path = DatabaseConnection.DatabasePath;
-            return new LocalDbDeviceInfo(new LocalDbCachingDevice(Path.GetDirectoryName(path) ?? string.Empty, Path.GetFileName(path)));
-        }
-    }
-
-    /// <summary>
-    /// The shared connection with the given busy timeout; with createIfMissing false a missing
-    /// database file is an error instead of a new empty database.
-    /// </summary>
-    internal async Task<SQLiteAsyncConnection> GetAsyncConnection(TimeSpan timeout, IProgress<ProgressInfo>? progressInfo = null, bool createIfMissing = true, CancellationToken token = default)
-    {
-        token.ThrowIfCancellationRequested();
-        if (!createIfMissing && !ExistDatabase())
-        {
-            throw new FileNotFoundException("Local database does not exist.", GetDatabaseFileName());
-        }
-
-        var connection = await GetDatabaseConnection<SQLiteConnection>().ConfigureAwait(false);
-        await connection.SetBusyTimeoutAsync(timeout).ConfigureAwait(false);
-        return connection;
-    }
-
-    /// <summary>
     /// Writes the WAL into the database file, so the file alone holds all data (before a copy).
     /// </summary>
     internal async Task<bool> FlushData(CancellationToken token = default)
@@ -175,7 +146,3 @@ internal partial class LocalDbIndex
 
     #endregion
 }
-
-internal sealed record LocalDbDeviceInfo(LocalDbCachingDevice CachingDevice);
-
-internal sealed record LocalDbCachingDevice(string RootPath, string DatabaseFile);
