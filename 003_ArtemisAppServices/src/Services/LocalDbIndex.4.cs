@@ -27,7 +27,7 @@ internal partial class LocalDbIndex
         // are.
         return Execute<int, DBPrintOutbox>(
             db => db.ExecuteAsync($"DELETE FROM {table} WHERE {stateCol} IN (?, ?) AND {createCol} < ?",
-                PrintOutboxState.Printed, PrintOutboxState.Failed, olderThanUtc.GetDateTimeValue()),
+                PrintQueueState.Printed, PrintQueueState.Failed, olderThanUtc.GetDateTimeValue()),
             token);
     }
 
@@ -44,7 +44,7 @@ internal partial class LocalDbIndex
 
         var sql1 = $"SELECT COUNT(*) FROM {outbox} WHERE {stateCol} = ?";
         var task = await Execute<int, DBPrintOutbox>(
-            db => db.ExecuteScalarAsync<int>(sql1, PrintOutboxState.Pending), token)
+            db => db.ExecuteScalarAsync<int>(sql1, PrintQueueState.Pending), token)
             .ConfigureAwait(false);
 
         var receipts = Data.DataExtensions.GetTableName<DBReceipt>();
