@@ -507,7 +507,7 @@ public enum PersonType
     [EnumColor("#808080", "#808080")]
     Anonym = 60,
     Assistent = 70,
-    System = 80,
+    System = 0,
 }
 
 /// <summary>
