@@ -5,18 +5,17 @@ namespace Artemis.Bussiness.Data;
 
 /// <summary>
 /// The device the app runs on: its stored settings, with the application settings it is used
-/// under.
+/// under. The data provider that loads it is handed in as well; the device reads nothing more
+/// through it.
 /// </summary>
 public class ArtDeviceItem
 {
     private readonly DeviceItem _device;
-    private readonly IArtemisDataProvider _dataProvider;
     private readonly ApplicationSettingsWrapper _applicationSettings;
 
     public ArtDeviceItem(DeviceItem device, IArtemisDataProvider dataProvider, ApplicationSettingsWrapper applicationSettings)
     {
         _device = device;
-        _dataProvider = dataProvider;
         _applicationSettings = applicationSettings;
     }
 
