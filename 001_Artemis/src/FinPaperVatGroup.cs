@@ -168,6 +168,6 @@ namespace Artemis
         DPHVBenef = 5016,
         DPHVPREN = 5017,
         DPHVUCT = 5018,
-        OFFLINE_SENT = 5019,
+        OFFLINE_SENT = DeviceRequested,
     }
 }

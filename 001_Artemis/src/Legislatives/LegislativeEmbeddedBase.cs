@@ -86,7 +86,7 @@ public abstract class LegislativeEmbeddedBase
     {
         try
         {
-            if (paper.VatGroupType == CallFinPaperVatGroup.DeviceRequested)
+            if (paper.VatGroupType == CallFinPaperVatGroup.None)
             {
                 paper.VatGroupType = CallFinPaperVatGroup.DeviceRequested;
                 await LoadCashReportGroupType(paper, token).ConfigureAwait(false);
