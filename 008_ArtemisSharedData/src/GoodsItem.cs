@@ -44,6 +44,15 @@ public class GoodsItem : IOrderGoodsInfo
     public bool Active { get; set; } = true;
     public bool SaleBan { get; set; }
     /// <summary>
+    /// Hidden goods are not sold on their own (only as a part of other goods).
+    /// </summary>
+    public bool Hide { get; set; }
+    /// <summary>
+    /// The VAT of the goods changes for delivery sale, by the rule group ChangeVatRuleGroupId.
+    /// </summary>
+    public bool CanChangeVatForSale { get; set; }
+    public int? ChangeVatRuleGroupId { get; set; }
+    /// <summary>
     /// CallGoodsType value.
     /// </summary>
     public int SystemType { get; set; }

@@ -76,6 +76,10 @@ public class PaperKind : KindItemBase, IPaperCounterKind
 /// </summary>
 public class PaperOrderState : KindItemBase
 {
+    /// <summary>
+    /// CallState value of the scanner mode the state is chosen by.
+    /// </summary>
+    public int Mode { get; set; }
     public int ItemType { get; set; }
     public int StateFlags { get; set; }
 

@@ -63,6 +63,10 @@ public class PaperBase : IObjectGuidOwner
     public List<PaperTextItem>? Texts { get; set; }
     public List<PaperJoinedPayment>? PaperPayments { get; set; }
     /// <summary>
+    /// Paper this one refunds.
+    /// </summary>
+    public PaperRefundReference? RefundReference { get; set; }
+    /// <summary>
     /// Guid of the PLU report that counted the paper; null while it is not counted.
     /// </summary>
     public string? PluReportGuid { get; set; }
@@ -80,7 +84,6 @@ public class Order : PaperBase
     public FiskalLegislative? FiskalData { get; set; }
     public List<PaperTermTransaction>? PaperTerminalTransactions { get; set; }
     public List<PaperJoinedPayment>? RefundPaperPayments { get; set; }
-    public PaperRefundReference? RefundReference { get; set; }
     public PaperDeviceReference? PreferredFiskalDevice { get; set; }
 }
 

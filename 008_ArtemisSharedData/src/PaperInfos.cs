@@ -185,6 +185,15 @@ public class PaperAdminInformation : IObjectGuidOwner
     {
     }
 
+    public PaperAdminInformation(User user) : this()
+    {
+        if (user == null)
+            return;
+        Id = user.RecId;
+        Guid = user.Guid;
+        FullName = string.Join(" ", new[] { user.Name, user.Surname }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s.Trim()));
+    }
+
     public PaperAdminInformation(ISystemUser user) : this()
     {
         if (user == null)

@@ -48,6 +48,33 @@ public class OrderRecordItem : PaperRecordItemBase
     public string? RecordIdent { get; set; }
     public decimal QuantityManaged { get; set; }
     public decimal TotalQuantityOut { get; set; }
+    /// <summary>
+    /// Record this one was added under (joined goods, split remainder).
+    /// </summary>
+    public int? ParentRecordId { get; set; }
+    /// <summary>
+    /// Menu rule the record was chosen by.
+    /// </summary>
+    public int? MenuRecId { get; set; }
+    /// <summary>
+    /// Quantities printed on production bons, and printed as storno.
+    /// </summary>
+    public decimal TotalQuantityPrinted { get; set; }
+    public decimal TotalQuantityPrintedStorno { get; set; }
+    /// <summary>
+    /// Printer the record was last printed on, and the print group (bon) it went out in.
+    /// </summary>
+    public string? PrintDeviceGuid { get; set; }
+    public int? PrintGroupIdent { get; set; }
+    /// <summary>
+    /// Quantities marked ready, and cancelled, on the prepare display.
+    /// </summary>
+    public decimal QuantityReady { get; set; }
+    public decimal QuantityPrepareStorno { get; set; }
+    /// <summary>
+    /// When the kitchen started to cook the record.
+    /// </summary>
+    public DateTime? CookStart { get; set; }
     public List<OrderRecordItem>? ChildRecords { get; set; }
 
     /// <summary>

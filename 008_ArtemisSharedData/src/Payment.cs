@@ -50,8 +50,53 @@ public class Payment : IObjectGuidOwner
     /// Payment this one refunds.
     /// </summary>
     public PaymentItemInfo? RefundPayment { get; set; }
+    /// <summary>
+    /// Payments that refund this one.
+    /// </summary>
+    public List<PaymentItemInfo>? RefundPayments { get; set; }
+    public PaymentLegislativeData? LegislativeData { get; set; }
+    /// <summary>
+    /// What the card terminal answered for the payment.
+    /// </summary>
+    public TerminalPaymentData? TerminalData { get; set; }
     public int SyncState { get; set; }
     public DateTime? SyncDate { get; set; }
+}
+
+/// <summary>
+/// Fiscal registration of a payment.
+/// </summary>
+public class PaymentLegislativeData
+{
+    public PaymentEkasaData? EkasaData { get; set; }
+}
+
+/// <summary>
+/// eKasa registration of a payment (cash in/out): its UID, OKP and paragon.
+/// </summary>
+public class PaymentEkasaData
+{
+    public string? UID { get; set; }
+    public string? OKP { get; set; }
+    public string? ParagonNo { get; set; }
+    public DateTime? ParagonDate { get; set; }
+}
+
+/// <summary>
+/// Card terminal transaction of a payment.
+/// </summary>
+public class TerminalPaymentData
+{
+    public string? TaskId { get; set; }
+    public string? UID { get; set; }
+    public string? Terminal { get; set; }
+    public DateTime? Date { get; set; }
+    public string? AuthCode { get; set; }
+    public string? Reference { get; set; }
+    public string? SeqCode { get; set; }
+    public string? CardNumber { get; set; }
+    public string? CardExpiration { get; set; }
+    public string? CardSign { get; set; }
 }
 
 /// <summary>
@@ -59,6 +104,18 @@ public class Payment : IObjectGuidOwner
 /// </summary>
 public class PaymentItemInfo : IObjectGuidOwner
 {
+    public PaymentItemInfo()
+    {
+    }
+
+    public PaymentItemInfo(Payment payment) : this()
+    {
+        if (payment == null)
+            return;
+        RecId = payment.RecId;
+        Guid = payment.Guid;
+    }
+
     public int RecId { get; set; }
     public string Guid { get; set; } = string.Empty;
 }

@@ -10,7 +10,7 @@ namespace Artemis.Shared.Data;
 /// synchronization data, and its association with specific areas or rooms. It further specifies
 /// visual design, settings, and layout properties to manage interaction and placement within the area.
 /// </remarks>
-public class SaleRoomTable : IObjectGuidOwner
+public class SaleRoomTable : IObjectGuidOwner, ISyncableItem
 {
     /// <summary>
     /// Gets or sets the unique identifier for the table within the sale room.
@@ -123,6 +123,22 @@ public class SaleRoomTable : IObjectGuidOwner
     /// Creates an empty sale room table instance with default properties.
     /// </summary>
     /// <returns>An empty sale room table with no associated properties populated.</returns>
+    /// <summary>
+    /// The item is identified by its Guid; it counts as local once its layout was edited here, so
+    /// a sync keeps the local layout.
+    /// </summary>
+    string ISyncableItem.ItemId => Guid;
+
+    bool ISyncableItem.IsLocal
+    {
+        get => Layout?.IsLocalEdit == true;
+        set
+        {
+            Layout ??= new SaleRoomTableLayout();
+            Layout.IsLocalEdit = value;
+        }
+    }
+
     public static SaleRoomTable Empty()
     {
         // Returns a fresh instance on every call, so callers may mutate it freely. Active starts
