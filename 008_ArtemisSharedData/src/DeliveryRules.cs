@@ -7,6 +7,10 @@ public class DeliveryRules
 {
     public List<TransportRules>? Transports { get; set; } = new();
     public List<DeliveryZone>? Zones { get; set; } = new();
+    /// <summary>
+    /// Goods the delivery prices are bound to, also those outside the sale tree.
+    /// </summary>
+    public List<GoodsItem>? Goods { get; set; }
 }
 
 /// <summary>
