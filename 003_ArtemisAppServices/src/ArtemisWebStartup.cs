@@ -90,6 +90,7 @@ namespace Artemis.App.Services
             services.AddScoped<ILocalAuthService, LocalAuthService>();
             services.AddScoped<IAuthDataProvider, AuthDataProvider>();
             services.AddSingleton<ICustomPreferences, CustomPreferences>();
+            services.AddSingleton<ITenantContext>(sp => { var registry = new TenantRegistry(); registry.Load(); return registry; });
             services.AddScoped<ILocalTenantInitializer, LocalTenantInitializer>();
 
             services.AddSingleton<IMauiBrowserPageService, MauiBrowserPageService>();
