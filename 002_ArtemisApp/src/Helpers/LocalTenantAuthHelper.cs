@@ -53,7 +53,7 @@ public static class LocalTenantAuthHelper
         await authService.SetCredentialsToPreferences(userLoginCredential.User.Guid, userLoginCredential.UserCredentials)
             .ConfigureAwait(false);
 
-        if (!await authService.SetUserByLoginUserCredentials(personService, userLoginCredential, isLocal: true)
+        if (!await authService.SetUserByLoginUserCredentials(personService, userLoginCredential)
                 .ConfigureAwait(false))
         {
             return false;

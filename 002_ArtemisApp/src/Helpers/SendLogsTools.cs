@@ -43,7 +43,7 @@ public class SendLogsTools
         var appInfo = $"\r\n{GetAppInfo()}";
         var deviceInfo = GetDeviceInfo();
 
-        return await App.ApiService.LogToWebAsync(body: body + logs + appInfo + deviceInfo, subject: subject, type: traceEventType);
+        return await App.ApiService.LogToWebAsync(subject, body + logs + appInfo + deviceInfo, traceEventType);
     }
 
     public static async Task<TaskResultModel<bool>> SendLogsToEmail(string logs, string? subject = null, string? body = null, string? email = null, TraceEventType traceEventType = TraceEventType.Warning)

@@ -56,11 +56,17 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     /// </summary>
     public event EventHandler<bool> IsInternetChanged;
 
+    /// <summary>
+    /// Raised when the page has been navigated to, with the navigation's parameters.
+    /// </summary>
+    public event EventHandler<INavigationParameters> AfterNavigate;
+
     private INavigationService _navigationService;
     private ILocalAuthService _authService;
     private IPersonService _personService;
     private ITenantContext _tenantContext;
     private ICultureTool _cultureTool;
+    private IServiceState _services;
 
     public BaseViewModel()
     {
@@ -81,6 +87,23 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     protected ITenantContext TenantContext => _tenantContext ??= GetService<ITenantContext>();
 
     protected ICultureTool CultureTool => _cultureTool ??= GetService<ICultureTool>();
+
+    protected IServiceState Services => _services ??= GetService<IServiceState>();
+
+    /// <summary>
+    /// The active tenant's name: its display name, else its subdomain, else its id.
+    /// </summary>
+    public string ActiveTenantDisplayName
+    {
+        get
+        {
+            var tenant = TenantContext?.ActiveTenant;
+            if (tenant == null)
+                return Settings.ActiveTenantSubdomain;
+            return !string.IsNullOrEmpty(tenant.DisplayName) ? tenant.DisplayName
+                : !string.IsNullOrEmpty(tenant.Subdomain) ? tenant.Subdomain : tenant.TenantId;
+        }
+    }
 
     /// <summary>
     /// The languages the app offers.
@@ -107,6 +130,7 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
 
     public virtual void OnNavigatedTo(INavigationParameters parameters)
     {
+        AfterNavigate?.Invoke(this, parameters);
     }
 
     public virtual void OnNavigatedFrom(INavigationParameters parameters)

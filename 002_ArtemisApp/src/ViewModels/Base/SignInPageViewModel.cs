@@ -694,7 +694,7 @@ namespace  Artemis.App.ViewModels.Base
                     var activeTenant = TenantContext?.ActiveTenant;
                     // A remote active tenant supplies the known ident. An empty ident later forces
                     // a server lookup, which needs internet.
-                    var appIdent = activeTenant != null && activeTenant.Type == TenantType.Remote ? Settings.AppIdent : string.Empty;
+                    var appIdent = activeTenant != null && activeTenant.Type == TenantType.Cloud ? Settings.AppIdent : string.Empty;
 
                     // Without a subdomain, the server is derived from the e-mail address. Two
                     // fixed administrative addresses are excluded and keep an empty server URL,
@@ -928,7 +928,7 @@ namespace  Artemis.App.ViewModels.Base
                     Settings.DeviceID, Settings.AppIdent, Settings.DeviceName, Settings.DbGuid, CancellationToken.None).ConfigureAwait(false);
                     // Registration failure is only logged. The user stays signed in, but
                     // IsActiveDevice stays false, which turns PIN off in the profile below.
-                    if (!isDeviceInit)
+                    if (!isDeviceInit.IsSuccess)
                     {
                         // fail device register if pos host is down or device is not valid
                         App.Log?.LogError("Device register fail.");
@@ -1263,7 +1263,7 @@ namespace  Artemis.App.ViewModels.Base
         {
             // Local tenants have no remote subdomain, so the stored form value is cleared for
             // them.
-            Settings.LoginFormSubdomain = profile.Type != TenantType.Remote
+            Settings.LoginFormSubdomain = profile.Type != TenantType.Cloud
                 ? string.Empty // local tenant has no remote subdomain
                 : profile.Subdomain ?? string.Empty;
 

@@ -77,6 +77,7 @@ public partial class SignInPage
         // DisplayMessage and the focus code find the views by these names.
         var names = new NameScope();
         NameScope.SetNameScope(this, names);
+        INameScope scope = names;
         foreach (var (name, view) in new (string, object)[]
                  {
                      (nameof(EntName), EntName), (nameof(EntEmail), EntEmail), (nameof(EntPassword), EntPassword), (nameof(EntPIN), EntPIN),
@@ -86,7 +87,7 @@ public partial class SignInPage
                      (nameof(EntPINMsg), EntPINMsg),
                  })
         {
-            names.RegisterName(name, view);
+            scope.RegisterName(name, view);
         }
     }
 
