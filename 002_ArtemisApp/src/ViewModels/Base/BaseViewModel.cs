@@ -128,6 +128,14 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
         OnDisplayMessage(this, new DisplayMessageArgs { Key = key, Message = message, KeyFocus = keyFocus, Timeout = timeout });
     }
 
+    /// <summary>
+    /// A message with no field of its own: the page shows it in the snackbar.
+    /// </summary>
+    public void OnDisplayMessage(string message, TraceEventType messageType, TimeSpan? timeout = null)
+    {
+        OnDisplayMessage(this, new DisplayMessageArgs { Message = message, MessageType = messageType, Timeout = timeout });
+    }
+
     public virtual void OnNavigatedTo(INavigationParameters parameters)
     {
         AfterNavigate?.Invoke(this, parameters);
