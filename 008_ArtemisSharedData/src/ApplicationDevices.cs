@@ -21,6 +21,12 @@ public class PrinterDevice : DeviceBase
     public bool EnablePrint { get; set; } = true;
 
     public bool PrintedItemsWithoutPrepare { get; set; }
+
+    /// <summary>
+    /// True when papers are not registered in a fiscal memory on this device: a plain printer
+    /// has none, a fiscal device when MFDisable is set.
+    /// </summary>
+    public bool IsMFDisable() => this is not FiskalDevice fiskal || fiskal.MFDisable;
 }
 
 /// <summary>
@@ -130,6 +136,10 @@ public class FiskalCashDesk : KindInfoBase
     public string Name { get; set; } = string.Empty;
     public int ItemNo { get; set; }
     public FiskalCashDeskSettings? Settings { get; set; }
+    /// <summary>
+    /// Pokladna, do které jde pohyb hotovosti (vrácení hotovosti při platbě).
+    /// </summary>
+    public bool? MovementCash { get; set; }
     public KindCurrencyInfo? Currency { get; set; }
     /// <summary>
     /// Příjmy v této bance je možné provádět.
