@@ -44,12 +44,20 @@ public static class MauiProgram
         services.AddLocalization();
 
         services.AddArtemisSharedApi(builder.Configuration);
+        services.AddMauiArtemis(builder.Configuration);
+        services.AddHttpClient();
 
         services.AddQuartz();
 
         // Platform parts of Essentials
         services.AddSingleton(FileSystem.Current);
         services.AddSingleton(Preferences.Default);
+        services.AddSingleton(SecureStorage.Default);
+
+        // Services of the lower parts that the app wires up
+        services.AddSingleton<Artemis.Services.ITenantContext, Artemis.App.Services.Services.TenantRegistry>();
+        services.AddScoped<Artemis.App.Services.Services.IAuthDataProvider, Artemis.App.Services.Services.AuthDataProvider>();
+        services.AddSingleton<Artemis.Services.ICustomPreferences, Artemis.App.Services.Helpers.CustomPreferences>();
 
         // The app's own services
         services.AddSingleton<DeviceSettings>();
@@ -63,6 +71,8 @@ public static class MauiProgram
         services.AddSingleton<IServiceState, ServiceState>();
         services.AddSingleton<IBackupDataService, BackupDataService>();
         services.AddSingleton<ApiServices>();
+        services.AddSingleton<IGoogleOAuthTokenProvider, GoogleOAuthTokenProvider>();
+        services.AddSingleton<GoogleOAuthFlowService>();
 
         // Shell, pages and view models
         services.AddSingleton<AppShell>();

@@ -13,7 +13,7 @@ using Quartz;
 using System.Collections.ObjectModel;
 using System.Text.Json;
 
-using BasicChooseFileInDirectoryPage=Artemis.App.Views.FilesFolders.BasicChooseFileInDirectoryPage;
+using BasicChooseFileInDirectoryPage=Artemis.App.Views.Setup.BasicChooseFileInDirectoryPage;
 
 namespace Artemis.App.ViewModels.Setup;
 
