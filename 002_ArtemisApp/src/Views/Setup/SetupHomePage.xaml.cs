@@ -8,8 +8,6 @@ using System.IO.Compression;
 using System.Text.Json;
 using Microsoft.Extensions.Options;
 using System.Timers;
-using State = Artemis.Shared.State;
-using Artemis.App.Services.API;
 using CommunityToolkit.Mvvm.Input;
 using static SQLite.TableMapping;
 using Artemis.App.Helpers;
