@@ -24,6 +24,7 @@ namespace Artemis.App.Views.Setup
 
         public SetupBackupPage()
         {
+            BindingContext = new SetupBackupPageViewModel();
             // Loads the XAML-declared content, so it runs before anything else in the constructor.
             InitializeComponent();
         }
