@@ -1,5 +1,4 @@
 using System.Windows.Input;
-using Artemis.App.Resources.Animations;
 using Artemis.App.ViewModels;
 using Artemis.App.Views.Controls;
 using AsyncAwaitBestPractices;
@@ -8,7 +7,6 @@ using Microsoft.Maui.Animations;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics.Text;
 using CommunityToolkit.Maui.Markup;
-using Language.Language;
 
 namespace Artemis.App.Views;
 

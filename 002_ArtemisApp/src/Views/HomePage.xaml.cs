@@ -87,47 +87,6 @@ public partial class HomePage : BaseContentPage
         }
     }
 
-    private async System.Threading.Tasks.Task AnimateButtonTapSimple(Microsoft.Maui.Controls.Frame frame, System.Windows.Input.ICommand originalCommand, object originalCommandParameter)
-    {
-        try
-        {
-            // The colour is restored from the value read after the first scale step; if the
-            // animation throws, the lightened colour or reduced scale may stay, because the catch
-            // does nothing.
-            var originalColor = frame.BackgroundColor;
-            
-            await MainThread.InvokeOnMainThreadAsync(async () =>
-            {
-                // Simple scale and flash effect
-                await frame.ScaleTo(0.92, 40, Easing.CubicOut);
-                
-                // Slight flash
-                var originalColorValue = frame.BackgroundColor;
-                var lighterColor = originalColorValue;
-                float h, s, l;
-                var a = lighterColor.Alpha;
-                lighterColor.ToHsl(out h, out s, out l);
-                // Lightness is raised by 0.12 and capped at 1, with alpha kept. Example: l 0.45
-                // becomes 0.57; l 0.95 becomes 1.0.
-                l = Math.Min(1.0f, l + 0.12f);
-                var newColor = Color.FromHsla(h, s, l, a);
-                frame.BackgroundColor = newColor;
-                
-                await frame.ScaleTo(1.0, 60, Easing.CubicOut);
-                frame.BackgroundColor = originalColorValue;
-            });
-            
-            // Execute original command
-            if (originalCommand?.CanExecute(originalCommandParameter) == true)
-            {
-                originalCommand.Execute(originalCommandParameter);
-            }
-        }
-        catch
-        {
-        }
-    }
-
     private async System.Threading.Tasks.Task AnimateButtonTapWithLoading(Microsoft.Maui.Controls.Frame frame, Microsoft.Maui.Controls.VerticalStackLayout contentStack, Microsoft.Maui.Controls.ActivityIndicator activityIndicator, System.Windows.Input.ICommand originalCommand, object originalCommandParameter)
     {
         try
