@@ -1,6 +1,8 @@
 using Artemis.App.Helpers;
 using Artemis.App.Properties;
+using Artemis.App.Views;
 using Artemis.App.Views.Base;
+using Artemis.App.Views.Setup;
 using Artemis.Identity;
 using Microsoft.Extensions.Logging;
 
@@ -27,10 +29,21 @@ public class AppShell : Shell
         FlyoutBehavior = FlyoutBehavior.Disabled;
 
         Items.Add(new ShellContent { Route = nameof(SignInPage), ContentTemplate = new DataTemplate(typeof(SignInPage)), FlyoutItemIsVisible = false });
+        Items.Add(new ShellContent { Route = nameof(HomePage), ContentTemplate = new DataTemplate(typeof(HomePage)) });
         foreach (var route in BlazorMenuItems)
             Items.Add(new ShellContent { Route = route, ContentTemplate = new DataTemplate(typeof(BlazorViewPage)) });
+        Items.Add(new ShellContent { Route = nameof(SetupHomePage), ContentTemplate = new DataTemplate(typeof(SetupHomePage)) });
 
         Routing.RegisterRoute(nameof(BlazorViewPage), typeof(BlazorViewPage));
+        Routing.RegisterRoute(nameof(WebViewPage), typeof(WebViewPage));
+        Routing.RegisterRoute(nameof(SetupBackupPage), typeof(SetupBackupPage));
+        Routing.RegisterRoute(nameof(SetupInitDataPage), typeof(SetupInitDataPage));
+        Routing.RegisterRoute(nameof(SetupInitDbWizardPage), typeof(SetupInitDbWizardPage));
+        Routing.RegisterRoute(nameof(SetupSyncOutboxPage), typeof(SetupSyncOutboxPage));
+        Routing.RegisterRoute(nameof(BackupChooseFromServerPage), typeof(BackupChooseFromServerPage));
+        Routing.RegisterRoute(nameof(BackupChooseFromGoogleDrivePage), typeof(BackupChooseFromGoogleDrivePage));
+        Routing.RegisterRoute(nameof(BackupRestorePreviewPage), typeof(BackupRestorePreviewPage));
+        Routing.RegisterRoute(nameof(BasicChooseFileInDirectoryPage), typeof(BasicChooseFileInDirectoryPage));
 
         Navigated += (s, e) => App.Log?.LogInformation("Shell: {Page} shown ({Location}).", CurrentPage?.GetType().Name, e.Current?.Location);
 
@@ -49,8 +62,8 @@ public class AppShell : Shell
                 var key = item.CurrentItem?.CurrentItem?.Route;
                 item.Title = key switch
                 {
-                    "HomePage" => AppResources.MnuItemHome,
-                    "SetupHomePage" => AppResources.MnuItemSettings,
+                    nameof(HomePage) => AppResources.MnuItemHome,
+                    nameof(SetupHomePage) => AppResources.MnuItemSettings,
                     nameof(SignInPage) => AppResources.MnuItemLogin,
                     _ => AppResources.ResourceManager.GetString(key ?? string.Empty, AppResources.Culture),
                 };
