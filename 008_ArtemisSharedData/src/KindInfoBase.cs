@@ -71,10 +71,19 @@ public class PaperKind : KindItemBase, IPaperCounterKind
 }
 
 /// <summary>
+/// State of a paper, an order or a payment: GroupType holds the CallStateGroupType value whose enum
+/// holds its SystemType.
+/// </summary>
+public class PaperState : KindItemBase
+{
+    public int GroupType { get; set; }
+}
+
+/// <summary>
 /// Stav objednávky. ItemType holds a PaperOrderStateItemType value, StateFlags
 /// PaperOrderStateFlagType flags.
 /// </summary>
-public class PaperOrderState : KindItemBase
+public class PaperOrderState : PaperState
 {
     /// <summary>
     /// CallState value of the scanner mode the state is chosen by.
@@ -89,21 +98,21 @@ public class PaperOrderState : KindItemBase
 /// <summary>
 /// Stav finančního dokladu.
 /// </summary>
-public class PaperBillState : KindItemBase
+public class PaperBillState : PaperState
 {
 }
 
 /// <summary>
 /// Stav zaplacení dokladu.
 /// </summary>
-public class PaperPayedState : KindItemBase
+public class PaperPayedState : PaperState
 {
 }
 
 /// <summary>
 /// Stav platby.
 /// </summary>
-public class PaperPaymentState : KindItemBase
+public class PaperPaymentState : PaperState
 {
 }
 

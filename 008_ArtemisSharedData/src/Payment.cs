@@ -59,7 +59,7 @@ public class Payment : IObjectGuidOwner
     /// What the card terminal answered for the payment.
     /// </summary>
     public TerminalPaymentData? TerminalData { get; set; }
-    public int SyncState { get; set; }
+    public int? SyncState { get; set; }
     public DateTime? SyncDate { get; set; }
 }
 

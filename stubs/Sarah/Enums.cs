@@ -229,3 +229,15 @@ namespace Sarah
         public int Order { get; }
     }
 }
+
+namespace Sarah.Models.Devices
+{
+    /// <summary>
+    /// Printer types a device record is given; values apart from the connection kinds (0..4) the
+    /// app stores in the same field, so a customer display is never taken for a printing connection.
+    /// </summary>
+    public static class PrinterTypes
+    {
+        public const int CUSTOMERDISPLAY = 5;
+    }
+}

@@ -56,6 +56,16 @@ public class StringParameterList : List<StringParameter>
     }
 
     /// <summary>
+    /// Stores the logical value as "True" or "False".
+    /// </summary>
+    public void SetValue(string key, bool value) => SetValue(key, value.ToString());
+
+    /// <summary>
+    /// Stores the number as text; null stores a null value.
+    /// </summary>
+    public void SetValue(string key, int? value) => SetValue(key, value?.ToString(System.Globalization.CultureInfo.InvariantCulture));
+
+    /// <summary>
     /// Parses "key=value" entries split by <paramref name="separator"/>; blank entries are skipped,
     /// an entry without "=" gets a null value, and keys and values are trimmed.
     /// </summary>

@@ -22,6 +22,16 @@ public static class ListExtensions
     public static bool InList<T>(this T value, params T[] list) => list != null && list.Contains(value);
 
     /// <summary>
+    /// Whether <paramref name="list"/> holds the value; a null list holds nothing.
+    /// </summary>
+    public static bool InList<T>(this IEnumerable<T>? list, T value) => list != null && list.Contains(value);
+
+    /// <summary>
+    /// The texts joined with <paramref name="separator"/>; a null sequence gives an empty string.
+    /// </summary>
+    public static string Join(this IEnumerable<string?>? source, string separator) => source == null ? string.Empty : string.Join(separator, source);
+
+    /// <summary>
     /// Appends the items to the list and returns it; a null list gives a new list holding the
     /// items, and null items leave the list as it is.
     /// </summary>
@@ -65,6 +75,20 @@ public static class DictonaryExtension
     {
         var value = dictionary.TryGetValue(key, out var oldValue) ? updateValueFactory(key, oldValue) : addValue;
         dictionary[key] = value;
+        return value;
+    }
+
+    /// <summary>
+    /// The value stored under the key; when the key is absent, what <paramref name="valueFactory"/>
+    /// makes is stored under it and returned.
+    /// </summary>
+    public static TValue TryGetValue<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, Func<TValue> valueFactory)
+    {
+        if (!dictionary.TryGetValue(key, out var value))
+        {
+            value = valueFactory();
+            dictionary[key] = value;
+        }
         return value;
     }
 }

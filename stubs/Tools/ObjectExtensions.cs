@@ -155,7 +155,45 @@ public static class ObjectExtensions
     /// <summary>
     /// The number formatted with <paramref name="format"/>, or an empty string for null.
     /// </summary>
-    public static string ToString(decimal? value, string? format) => value?.ToString(format) ?? string.Empty;
+    public static string ToString(this decimal? value, string? format) => value?.ToString(format) ?? string.Empty;
+
+    /// <summary>
+    /// The number formatted with <paramref name="mask"/> ("0.00", "0.###") and followed by
+    /// <paramref name="suffix"/> (a currency symbol or a unit) after a space; a blank suffix adds nothing.
+    /// </summary>
+    public static string ToString(this decimal value, string? mask, string? suffix)
+    {
+        var text = value.ToString(mask);
+        return string.IsNullOrWhiteSpace(suffix) ? text : text + " " + suffix;
+    }
+
+    /// <summary>
+    /// The number formatted with <paramref name="mask"/> and followed by <paramref name="suffix"/>,
+    /// or an empty string for null.
+    /// </summary>
+    public static string ToString(this decimal? value, string? mask, string? suffix) => value.HasValue ? value.Value.ToString(mask, suffix) : string.Empty;
+
+    /// <summary>
+    /// The number rounded to <paramref name="decimals"/> places, halves away from zero.
+    /// </summary>
+    public static decimal Round(this decimal value, int decimals)
+    {
+        if (decimals < 0)
+            throw new ArgumentOutOfRangeException(nameof(decimals));
+        return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+    }
+
+    /// <summary>
+    /// The number rounded to <paramref name="decimals"/> places, halves away from zero, keeping no
+    /// more places than the rounded value needs; null stays null.
+    /// </summary>
+    public static decimal? RoundToValid(this decimal? value, int decimals)
+    {
+        if (!value.HasValue)
+            return null;
+        var rounded = value.Value.Round(decimals);
+        return Math.Round(rounded, Math.Min(decimals, rounded.CountDecimalPlaces()), MidpointRounding.AwayFromZero);
+    }
 
     /// <summary>
     /// The text without leading and trailing white space, or an empty string for null.
