@@ -158,6 +158,12 @@ public static class ObjectExtensions
     public static string ToString(this decimal? value, string? format) => value?.ToString(format) ?? string.Empty;
 
     /// <summary>
+    /// The number with exactly <paramref name="decimals"/> decimal places, as the "0.00" masks print
+    /// it, or an empty string for null.
+    /// </summary>
+    public static string ToString(this decimal? value, int decimals) => value?.ToString("F" + Math.Max(0, decimals), CultureInfo.CurrentCulture) ?? string.Empty;
+
+    /// <summary>
     /// The number formatted with <paramref name="mask"/> ("0.00", "0.###") and followed by
     /// <paramref name="suffix"/> (a currency symbol or a unit) after a space; a blank suffix adds nothing.
     /// </summary>
