@@ -486,6 +486,60 @@ namespace Artemis
             return kind.SystemType.InList((int)CallKindType.AccountReceiptKredit, (int)CallKindType.AccountExpenseKredit);
         }
 
+        /// <summary>
+        /// The payment is charged on a card terminal: as its kind sets, and for card payments when unset.
+        /// </summary>
+        public static bool IsTerminalPayment(this FiskalCashDeskPayment kind)
+        {
+            return kind != null && (kind.UseTerminal ?? kind.IsPaymentCreditCard());
+        }
+
+        /// <summary>
+        /// Prepayment type a paper paid by this kind gets: as the kind sets it; unset, a transfer
+        /// for bank payments and cash otherwise.
+        /// </summary>
+        public static CallPrePaymentType GetCallKindPrePaymentType(this FiskalCashDeskPayment kind)
+        {
+            if (kind.PrePaymentType.HasValue)
+                return (CallPrePaymentType)kind.PrePaymentType.Value;
+            return kind.SystemType.InList((int)CallKindType.AccountReceiptBank, (int)CallKindType.AccountExpenseBank)
+                ? CallPrePaymentType.CashTransfer
+                : CallPrePaymentType.Cash;
+        }
+
+        /// <summary>
+        /// How a payment by this kind is rounded: the kind's own round type, else the rounding of
+        /// the domestic currency's paper total.
+        /// </summary>
+        public static Bussiness.Papers.RoundType GetPaymentRoundType(this FiskalCashDeskPayment kind, ArtSaleGlobalSettings globalSettings)
+        {
+            return (Bussiness.Papers.RoundType)(kind?.PaymentRoundType ?? globalSettings?.DomesticCurrency?.RoundSettings?.PriceRound ?? (int)Bussiness.Papers.RoundType.None);
+        }
+
+        /// <summary>
+        /// VAT group a new paper of the kind starts in, as its kind type sets it.
+        /// </summary>
+        public static CallFinPaperVatGroup KindVatGroupType(this PaperKind kind)
+        {
+            return ((CallKindType)(kind?.SystemType ?? 0)).GetAttribute<CallKindFinExtendSettingsAttribute>()?.DefaultVatGroup ?? CallFinPaperVatGroup.None;
+        }
+
+        /// <summary>
+        /// Whether the order state serves orders of the base transport type: delivery-only states
+        /// serve own distribution and courier transport, non-delivery states the others, and
+        /// delivery-boy states own distribution only.
+        /// </summary>
+        public static bool MatchTransportKindType(this PaperOrderState state, CallKindType transportType)
+        {
+            if (state == null) return false;
+            var attr = transportType.GetAttribute<CallKindTransportAttribute>();
+            bool isDelivery = attr != null && (attr.IsOwnTransport || attr.IsCourierTransport);
+            if (state.IsOnlyDeliveryState() && !isDelivery) return false;
+            if (state.IsOnlyNonDeliveryState() && isDelivery) return false;
+            if (state.IsDeliveryBoyState() && attr?.IsOwnTransport != true) return false;
+            return true;
+        }
+
         public static bool IsStandardCashDesk(this FiskalCashDesk accountKind)
         {
             return !accountKind.IsTipCashDesk();

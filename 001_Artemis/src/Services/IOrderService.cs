@@ -263,7 +263,22 @@ public interface IOrderService
     /// <returns></returns>
     Task<PaperOperationResult> CreateReceipt(PaperOperationArgs paperArgs, FiskalDevice? fiskalDevice,
         CreateReceiptPaperPayment? paymentArgs, bool isPostpone, CreateReceiptFromSaleArgs args,
+        CancellationToken token = default)
+        => CreateReceiptFromSale(paperArgs, fiskalDevice, paymentArgs, isPostpone ? PaperFinishMode.Posting : PaperFinishMode.Receipt, args, token);
+
+    /// <summary>
+    /// Vytvori doklad z predaja a ukonci ho podla finishMode (tlac, odlozenie, rozvoz, e-mail).
+    /// </summary>
+    Task<PaperOperationResult> CreateReceiptFromSale(PaperOperationArgs paperArgs, FiskalDevice? fiskalDevice,
+        CreateReceiptPaperPayment? paymentArgs, PaperFinishMode finishMode, CreateReceiptFromSaleArgs args,
         CancellationToken token = default);
+
+    /// <summary>
+    /// Vytvori doklad z celeho predaja.
+    /// </summary>
+    Task<PaperOperationResult> CreateReceipt(PaperOperationArgs paperArgs, FiskalDevice? fiskalDevice,
+        CreateReceiptPaperPayment? paymentArgs, PaperFinishMode finishMode, CancellationToken token = default)
+        => CreateReceiptFromSale(paperArgs, fiskalDevice, paymentArgs, finishMode, new CreateReceiptFromSaleArgs(), token);
 
     /// <summary>
     /// Platba z terminalu, pokud by některý krok nevyšel, je potřeba provést storno Posledního PaperPaymentu v PaperJoinedPayment

@@ -21,4 +21,5 @@ public record RecordGoodsItemDetailResult
     public IReadOnlyList<string> QuickNotes { get; set; }
     public IReadOnlyList<ICampaign> Campaigns { get; set; }
     public IReadOnlyList<IGroupJoinedGroupRecord> JoinedGroups { get; set; }
+    public IReadOnlyList<MenuChoiceGroup>? MenuGroups { get; set; }
 }

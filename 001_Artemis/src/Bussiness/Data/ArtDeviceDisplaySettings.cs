@@ -90,6 +90,7 @@ namespace Artemis.Bussiness.Data
         /// autolock screen after bill/close paper/payments finish/...
         /// </summary>
         public bool? AutolockAfterClosePaper { get => _deviceSettings.AutolockAfterClosePaper; set => _deviceSettings.AutolockAfterClosePaper = value; }
+        public bool IsAutolockAfterClosePaperActive() => AutolockAfterClosePaper == true;
         public bool? SignOutApplicationAfterCloseApp { get => _deviceSettings.SignOutApplicationAfterCloseApp; set => _deviceSettings.SignOutApplicationAfterCloseApp = value; }
         public bool? ShowPreparedItemsCountInRooms { get => _deviceSettings.ShowPreparedItemsCountInRooms; set => _deviceSettings.ShowPreparedItemsCountInRooms = value; }
         public bool? ShowPrepareBtnInPosSale { get => _deviceSettings.ShowPrepareBtnInPosSale; set => _deviceSettings.ShowPrepareBtnInPosSale = value; }

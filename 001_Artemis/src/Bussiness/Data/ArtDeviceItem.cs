@@ -25,6 +25,14 @@ public class ArtDeviceItem
 
     public DeviceDisplaySettings DisplaySettings => _device.DisplaySettings;
 
+    public string? SelectedBarTableGuid => DeviceSettings?.SelectedBarTableGuid;
+
+    /// <summary>
+    /// Weighing on the scale is offered when the device settings allow it; unset, when the device
+    /// has a scale assigned.
+    /// </summary>
+    public bool EnableMeasureOnScaleOrDefault() => DeviceSettings?.EnableMeasureOnScale ?? !string.IsNullOrWhiteSpace(DeviceSettings?.ScaleDeviceGuid);
+
     public bool IsRestaurant => _applicationSettings?.IsRestaurant ?? false;
 
     public DeviceItem GetDevice() => _device;

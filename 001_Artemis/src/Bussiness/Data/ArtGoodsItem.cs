@@ -163,6 +163,12 @@ namespace Artemis.Bussiness.Data
 
         public bool HideForCustomer => HasGoodsFlag(Artemis.Bussiness.Data.GoodsFlags.HideForCustomer);
 
+        /// <summary>
+        /// The VAT of the goods changes for delivery sale: set by the goods flag or the goods' own field.
+        /// </summary>
+        public bool CanChangeVatForSale => HasGoodsFlag(Artemis.Bussiness.Data.GoodsFlags.GoodsChangeVatForSale) || _goodsItem.CanChangeVatForSale;
+        public int? ChangeVatRuleGroupId { get => _goodsItem.ChangeVatRuleGroupId; set => _goodsItem.ChangeVatRuleGroupId = value; }
+
         public bool IsCatParentAutoGoods => HasGoodsFlag(Artemis.Bussiness.Data.GoodsFlags.IsCatParentAutoGoods);
 
         public bool DiscountVoucher => HasGoodsFlag(Artemis.Bussiness.Data.GoodsFlags.DiscountVoucher);

@@ -45,6 +45,11 @@ public class ArtOrderRecordItem :
     public string TextOrig { get => _orderRecordItem.TextOrig; set => _orderRecordItem.TextOrig = value; }
     public decimal TotalQuantity { get => _orderRecordItem.TotalQuantity; set => _orderRecordItem.TotalQuantity = value; }
     public decimal TotalQuantityOut { get => _orderRecordItem.TotalQuantityOut; set => _orderRecordItem.TotalQuantityOut = value; }
+    public int? ParentRecordId { get => _orderRecordItem.ParentRecordId; set => _orderRecordItem.ParentRecordId = value; }
+    public int? MenuRecId { get => _orderRecordItem.MenuRecId; set => _orderRecordItem.MenuRecId = value; }
+    public string? PrintDeviceGuid { get => _orderRecordItem.PrintDeviceGuid; set => _orderRecordItem.PrintDeviceGuid = value; }
+    public int? PrintGroupIdent { get => _orderRecordItem.PrintGroupIdent; set => _orderRecordItem.PrintGroupIdent = value; }
+    public DateTime? CookStart { get => _orderRecordItem.CookStart; set => _orderRecordItem.CookStart = value; }
     
     public string Unit { get => _orderRecordItem.Unit; set => _orderRecordItem.Unit = value; }
     

@@ -73,6 +73,10 @@ namespace Artemis.Bussiness.Data
         public DateTime? CloseDate { get => _paper.CloseDate; set => _paper.CloseDate = value; }
         public DateTime? OrderedDate { get => _paper.OrderedDate; set => _paper.OrderedDate = value; }
         public DateTime? ReturnDate { get => _paper.ReturnDate; set => _paper.ReturnDate = value; }
+        public string EmailLastError { get => _paper.EmailLastError; set => _paper.EmailLastError = value; }
+        public int PrintState { get => _paper.PrintState; set => _paper.PrintState = value; }
+        public string PrintLastError { get => _paper.PrintLastError; set => _paper.PrintLastError = value; }
+        public DateTime? PrintLastErrorUtc { get => _paper.PrintLastErrorUtc; set => _paper.PrintLastErrorUtc = value; }
         public DateTime? PredictedDate { get => _paper.PredictedDate; set => _paper.PredictedDate = value; }
         public DateTime? SuppliedDate { get => _paper.SuppliedDate; set => _paper.SuppliedDate = value; }
         public DateTime? DueDate { get => _paper.DueDate; set => _paper.DueDate = value; }

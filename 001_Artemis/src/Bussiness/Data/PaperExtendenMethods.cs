@@ -97,6 +97,32 @@ namespace Artemis.Bussiness.Data
         }
 
         /// <summary>
+        /// The customer's full name, else the business name, else the first e-mail; null when none is given.
+        /// </summary>
+        public static string? GetPersonFullNameOrBusinessNameOrEmail(this Artemis.Shared.Data.PaperCustomerInfo customer)
+        {
+            return FirstText(customer?.PersonFullName, customer?.BussinessName, customer?.CompanyInformation?.CompanyName, customer?.Emails?.FirstOrDefault(e => !string.IsNullOrWhiteSpace(e)));
+        }
+
+        /// <summary>
+        /// The customer's business name, else the full name, else the first e-mail; null when none is given.
+        /// </summary>
+        public static string? GetBusinessNameOrPersonFullNameOrEmail(this Artemis.Shared.Data.PaperCustomerInfo customer)
+        {
+            return FirstText(customer?.BussinessName, customer?.CompanyInformation?.CompanyName, customer?.PersonFullName, customer?.Emails?.FirstOrDefault(e => !string.IsNullOrWhiteSpace(e)));
+        }
+
+        private static string? FirstText(params string?[] texts) => texts.FirstOrDefault(t => !string.IsNullOrWhiteSpace(t))?.Trim();
+
+        /// <summary>
+        /// Localisation key of the tax type's name: "PriceTaxValueType" followed by the member name.
+        /// </summary>
+        public static string GetTaxTypeNameLocKey(this PriceTaxValueType taxType)
+        {
+            return $"{nameof(PriceTaxValueType)}{taxType}";
+        }
+
+        /// <summary>
         /// Contoll if the record is returnable item (GoodsItem.IsReturnableGoodsItem ortax typa is returnable container)
         /// </summary>
         /// <param name="rec"></param>
