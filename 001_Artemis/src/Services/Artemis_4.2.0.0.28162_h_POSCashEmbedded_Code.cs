@@ -732,21 +732,21 @@ namespace Artemis.Services
         }
 
         /// <summary>
-        /// configKey is ignored; the default value is always returned.
+        /// The value set under configKey in the application's custom parameters, else defaultValue.
         /// </summary>
         private bool GetConfigValueBool(string configKey, bool defaultValue)
         {
-            return defaultValue;
+            return ApplicationSettings?.CustomParamsGetValueBoolean(configKey) ?? defaultValue;
         }
 
         private bool IsCurrentPersonLogin()
         {
-            return true;
+            return _serviceProvider.GetService(typeof(Artemis.Identity.IPersonService)) is Artemis.Identity.IPersonService { Person: not null };
         }
 
         private string GetCurrentUserFullName()
         {
-            return "Corvel Admin";
+            return (_serviceProvider.GetService(typeof(Artemis.Identity.IPersonService)) as Artemis.Identity.IPersonService)?.Person?.FullName ?? string.Empty;
         }
 
         private bool GlobalIsVatayer()

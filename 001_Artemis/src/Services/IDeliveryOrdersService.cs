@@ -16,12 +16,12 @@ public interface IDeliveryOrdersService
     /// offline plati puvodni startovaci nacteni bez kontextu).
     /// </summary>
     Task<DeliveryRoomOrders> LoadRoomOrders(IOrderService orderService, IArtemisDataProvider dataProvider,
-        SaleRoomTable room, CancellationToken token = default);
+        SaleRoomTable room, DeliverySettings? deliverySettings = null, CancellationToken token = default);
 
     /// <summary>
     /// Presune objednavku do dalsiho/predchoziho stavu procesu. Jedina cesta zmeny stavu
     /// (kazdy prechod je pozadavek serveru). Vraci true pri uspechu.
     /// </summary>
-    Task<bool> MoveOrderState(IArtemisDataProvider dataProvider, DeliveryOrderItem item,
+    Task<bool> MoveOrderState(IOrderService orderService, PaperOperationArgs paperArgs, DeliveryOrderItem item,
         bool next, CancellationToken token = default);
 }

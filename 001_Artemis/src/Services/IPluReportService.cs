@@ -12,7 +12,7 @@ public interface IPluReportService
     /// <summary>
     /// Takes no arguments, so the report covers what the service itself collects.
     /// </summary>
-    Task<PluReport> CreatePluReport(CancellationToken token = default);
+    Task<PluReport> CreatePluReport(Artemis.Bussiness.Data.ArtUser? author = null, CancellationToken token = default);
 
     Task<ArtSearchResult<PluReport>> LoadPluReports(LoadPluReportsArgs args, CancellationToken token = default);
 

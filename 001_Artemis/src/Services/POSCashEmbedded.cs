@@ -77,11 +77,13 @@ namespace Artemis.Services
         protected ApplicationSettingsWrapper ApplicationSettings => _applicationSett;
 
         /// <summary>
-        /// Every device is reported as contactable, whether or not it is virtual.
+        /// A device can be sent jobs when it is given with the code jobs are addressed to; with
+        /// excludeVirtual, a virtual device cannot.
         /// </summary>
         bool IsDeviceContactable(PrinterDevice device, bool excludeVirtual = false)
         {
-            return true;
+            return device != null && !string.IsNullOrWhiteSpace(device.Code)
+                && !(excludeVirtual && (DeviceConnectionType)device.PrinterType == DeviceConnectionType.VirtualDevice);
         }
 
         /// <summary>
