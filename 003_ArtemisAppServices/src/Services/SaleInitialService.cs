@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.MessagesModels;
 using Artemis.Services;

@@ -1,0 +1,204 @@
+using Artemis.Bussiness.Data;
+using Artemis.MessagesModels;
+using Artemis.Services;
+using Artemis.Shared.Data;
+using AsyncAwaitBestPractices;
+using System.Diagnostics;
+using Tools;
+
+namespace Artemis.App.Services.Services;
+
+/// <summary>
+/// Record edits of an open order (note, quick note, place, price, discount), the paper discount,
+/// the permission checks and the record split helpers.
+/// </summary>
+public partial class OrderService
+{
+    #region record edits
+
+    public async Task<PaperItemResult> ChangeRecordNote(PaperOperationArgs paperArgs, ArtOrderRecordItem record, string? note,
+        CancellationToken token = default)
+    {
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        // A null note clears the free-text part; the quick notes stay.
+        record.SetPOSInternalNote(note ?? string.Empty);
+        return await SaveChangedRecord(paper, record, token).ConfigureAwait(false);
+    }
+
+    public async Task<PaperItemResult> ChangeRecordQuickNote(PaperOperationArgs paperArgs, ArtOrderRecordItem record, string note, bool addNote,
+        CancellationToken token = default)
+    {
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        if (addNote)
+            record.AddPOSQuickNote(note);
+        else
+            record.SetPOSQuickNotes(string.IsNullOrWhiteSpace(note) ? new List<string>() : new List<string> { note });
+        return await SaveChangedRecord(paper, record, token).ConfigureAwait(false);
+    }
+
+    public async Task<PaperItemResult> ChangeRecordPlace(PaperOperationArgs paperArgs, ArtOrderRecordItem record, string? place,
+        CancellationToken token = default)
+    {
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        record.GroupName = string.IsNullOrWhiteSpace(place) ? null : place;
+        return await SaveChangedRecord(paper, record, token).ConfigureAwait(false);
+    }
+
+    public async Task<PaperItemResult> ChangeRecordPrice(PaperOperationArgs paperArgs, ArtOrderRecordItem record, decimal? price,
+        CancellationToken token = default)
+    {
+        if (!_personService.PersonSettings.PermissionChangePaperItemPrice)
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false);
+
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        // The price goes through the same path as a quantity change of zero, so the line total,
+        // margin and discount checks are applied as for any other edit.
+        return await AddItemToPaper(paper, new AddPaperItemArgs()
+        {
+            OperationArgs = paperArgs,
+            Paper = paper,
+            Quantity = decimal.Zero,
+            QuantityIsTheChange = true,
+            UpdatedRecord = record,
+            GoodsId = record.Goods,
+            HasCustomPrice = price.HasValue,
+            RawUnitPriceDph = price,
+            ForceSetZeroRawItemPrice = price == decimal.Zero,
+        }, null, token).ConfigureAwait(false);
+    }
+
+    public async Task<PaperItemResult> ChangeRecordDiscount(PaperOperationArgs paperArgs, ArtOrderRecordItem record,
+        decimal? discount, CancellationToken token = default)
+    {
+        if (!_personService.PersonSettings.PermissionChangePaperItemDiscount)
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false);
+
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        return await AddItemToPaper(paper, new AddPaperItemArgs()
+        {
+            OperationArgs = paperArgs,
+            Paper = paper,
+            Quantity = decimal.Zero,
+            QuantityIsTheChange = true,
+            UpdatedRecord = record,
+            GoodsId = record.Goods,
+            // A null discount removes the record discount.
+            RawDiscount = discount ?? decimal.Zero,
+        }, null, token).ConfigureAwait(false);
+    }
+
+    /// <summary>
+    /// The discount is preselected for the paper and applied to its records by a price refresh.
+    /// </summary>
+    public async Task<PaperItemResult> AddPaperDiscount(PaperOperationArgs paperArgs, AdDiscountToOrderArgs args,
+        CancellationToken token = default)
+    {
+        if (!_personService.PersonSettings.PermissionChangePaperItemDiscount)
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false);
+
+        ArtOrder paper = paperArgs.Order;
+        if (paper.IsVirtualPaper)
+            paper = await SaveVirtualPaper(paperArgs, token).ConfigureAwait(false);
+        CheckPermissionUpdatePaper(paper);
+
+        paper.PreselectedPaperDiscount = args?.Discount;
+        var result = await RefreshPaperPrices(paperArgs, token, new PaperRefreshPricesArgs { ChangePrices = true }).ConfigureAwait(false);
+        result.Message = null;
+        return result;
+    }
+
+    public Task<PaperItemResult> RefreshOrderPrices(PaperOperationArgs paperArgs,
+        PaperRefreshPricesArgs args, CancellationToken token = default)
+        => RefreshPaperPrices(paperArgs, token, args ?? new PaperRefreshPricesArgs());
+
+    private async Task<ArtOrder> GetEditableRecordPaper(PaperOperationArgs paperArgs, ArtOrderRecordItem record, CancellationToken token)
+    {
+        CheckRecordIsUserEditable(record);
+        ArtOrder paper = paperArgs.Order;
+        if (paper.IsVirtualPaper)
+            paper = await SaveVirtualPaper(paperArgs, token).ConfigureAwait(false);
+        CheckPermissionUpdatePaper(paper);
+        if (!paper.ControllIsEditablePaper())
+            throw new MessageException(GetResourceText("POSServicesPaperIsClosed"), TraceEventType.Error, false);
+        return paper;
+    }
+
+    private async Task<PaperItemResult> SaveChangedRecord(ArtOrder paper, ArtOrderRecordItem record, CancellationToken token)
+    {
+        paper.RefreshTotalPriceAndSetTotals();
+        await SaveOrderChanges(paper, token).ConfigureAwait(false);
+        return new PaperItemResult(paper, record)
+        {
+            ChangedRecords = new List<ArtOrderRecordItem>() { record }
+        };
+    }
+
+    #endregion
+
+    #region permissions
+
+    /// <summary>
+    /// Orders are changed with the PermissionMktPaperUpdate permission; a missing one throws.
+    /// </summary>
+    private void CheckPermissionUpdatePaper(CallKindType kindType)
+    {
+        if (!_personService.PersonSettings.HasPermission("PermissionMktPaperUpdate"))
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false,
+                new object[] { $"Kind: {kindType}" });
+    }
+
+    private void CheckPermissionUpdatePaper(ArtOrder paper) => CheckPermissionUpdatePaper(paper.KindType);
+
+    public bool CheckPermissionDeletePaper(ArtOrder paper, bool throwEx)
+    {
+        bool allowed = _personService.PersonSettings.HasPermission("PermissionMktPaperDelete");
+        if (!allowed && throwEx)
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false,
+                new object[] { $"Paper: {paper?.Guid}" });
+        return allowed;
+    }
+
+    #endregion
+
+    #region split helpers
+
+    /// <summary>
+    /// A selected record moves whole when all of it is selected or no quantity was chosen.
+    /// </summary>
+    private static bool TakesWholeRecord(PaperCashRegisterRecordItem item)
+        => item.IsSelected && (item.IsFullSelected || item.SelectedQuantity == null);
+
+    /// <summary>
+    /// A copy of the record carrying the split-off quantity, as a new record.
+    /// </summary>
+    private static ArtOrderRecordItem CreateSplitRecord(ArtOrderRecordItem record, decimal quantity)
+    {
+        var split = record.CloneObject();
+        split.Guid = GuidService.NewGuidToString();
+        split.RecordId = 0;
+        split.TotalQuantity = quantity;
+        return split;
+    }
+
+    /// <summary>
+    /// The original record keeps what remains after the split-off record.
+    /// </summary>
+    private static void SetRecordByNewQuantity(ArtOrderRecordItem record, ArtOrderRecordItem splitRecord)
+    {
+        record.TotalQuantity -= splitRecord.TotalQuantity;
+    }
+
+    #endregion
+
+    /// <summary>
+    /// Tells the sync that the receipt changed; the send runs in the background.
+    /// </summary>
+    private Task<bool> NotifyToSync(IDataObject entity, MessageTypeEnum messageTypeEnum = MessageTypeEnum.Save)
+    {
+        var tsk = _notifyService.Send(new EntityChangeMessage(entity, messageTypeEnum));
+        Action<Exception>? _onError = null;
+        bool _continueOnCapturedContext = false;
+        tsk.SafeFireAndForget(ref _onError, ref _continueOnCapturedContext);
+        return Task.FromResult(true);
+    }
+}
