@@ -1,0 +1,87 @@
+using Artemis.Bussiness.Data;
+using Artemis.Bussiness.Papers;
+using Artemis.Shared.Data;
+using Microsoft.Extensions.DependencyInjection;
+using System.Diagnostics;
+
+namespace Artemis.App.Services.Services;
+
+/// <summary>
+/// Currency conversion of payments, the terminal wait message, the print retry queue and the
+/// takeaway VAT rule of OrderService.
+/// </summary>
+public partial class OrderService
+{
+    /// <summary>
+    /// Fills the missing side of a payment value: paymentValue is in the payment currency,
+    /// paperValue in the paper currency; courses are per Quantity units of domestic currency.
+    /// </summary>
+    private static void SetCurrencyValues(CallPaymentMediumType mediumType, CurrencyItem currency, OrderCurrencyInfo? paperCurrency,
+        PriceRoundSettings roundSettings, ref decimal? paymentValue, ref decimal? paperValue)
+    {
+        int decimals = roundSettings?.TotalPriceDph ?? 2;
+        // The same currency needs no conversion.
+        if (currency == null || paperCurrency == null || string.Equals(currency.Guid, paperCurrency.Guid, StringComparison.OrdinalIgnoreCase))
+        {
+            if (paymentValue == null) paymentValue = paperValue;
+            else if (paperValue == null) paperValue = paymentValue;
+            return;
+        }
+
+        decimal paperRate = paperCurrency.Domestic ? 1m : Rate(paperCurrency.Course, paperCurrency.Quantity);
+        decimal paymentRate = currency.Domestic ? 1m : Rate(currency.LastCourseValue, currency.Quantity);
+        if (paymentValue == null && paperValue != null)
+        {
+            var domestic = paperValue.Value * paperRate;
+            paymentValue = PaperMath.Round(paymentRate == 0 ? domestic : domestic / paymentRate,
+                mediumType == CallPaymentMediumType.Cash ? currency.RoundSettings?.TotalPriceDph ?? decimals : decimals);
+        }
+        else if (paperValue == null && paymentValue != null)
+        {
+            var domestic = paymentValue.Value * paymentRate;
+            paperValue = PaperMath.Round(paperRate == 0 ? domestic : domestic / paperRate, decimals);
+        }
+
+        static decimal Rate(decimal? course, decimal? quantity)
+            => course is > 0 ? course.Value / (quantity is > 0 ? quantity.Value : 1m) : 1m;
+    }
+
+    /// <summary>
+    /// Shows a wait message while the terminal takes the payment; disposing it hides the message.
+    /// </summary>
+    private async Task<IAsyncDisposable?> ShowTerminalWaitMessage(TerminalDevice terminalDevice)
+    {
+        if (_messageService == null)
+            return null;
+        string ident = "terminal-wait-" + (terminalDevice?.Guid ?? string.Empty);
+        await _messageService.ShowInfoMessageAsync(GetResourceText("POSCashEmbeddedTerminalPaymentDefault"), terminalDevice?.Name, false, ident).ConfigureAwait(false);
+        return new TerminalWaitMessage(_messageService, ident);
+    }
+
+    private sealed class TerminalWaitMessage(ShowMessageService messageService, string ident) : IAsyncDisposable
+    {
+        public async ValueTask DisposeAsync() => await messageService.HideMessageByIdentAsync(ident).ConfigureAwait(false);
+    }
+
+    /// <summary>
+    /// Hands a receipt whose print failed to the print queue of fiscal papers.
+    /// </summary>
+    private Task EnqueuePrintRetryAsync(ArtReceipt receipt, string? lastError, int? deviceItemNo, CancellationToken token)
+    {
+        var printService = _serviceProvider.GetService<IFinPaperPrintService>();
+        return printService == null
+            ? Task.CompletedTask
+            : printService.EnqueueAsync(receipt, lastError ?? string.Empty, deviceItemNo, token);
+    }
+
+    /// <summary>
+    /// A paper at the delivery or takeaway table, or one with a transport, is sold as takeaway
+    /// for the delivery VAT change.
+    /// </summary>
+    private static bool IsPaperTakeawayForVat(ArtOrder paper, ChangeVatSettings? changeVatSettings)
+    {
+        if (paper == null || changeVatSettings == null)
+            return false;
+        return paper.IsDeliveryTakeawayTable || paper.IsPaperAtDeliveryTable() || paper.GetTransportBaseType() != null;
+    }
+}
