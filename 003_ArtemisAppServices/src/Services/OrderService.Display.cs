@@ -1,6 +1,7 @@
 using Artemis.Bussiness.Data;
 using Artemis.Services;
 using Artemis.Shared.Data;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using System.Diagnostics;
 
@@ -11,6 +12,11 @@ namespace Artemis.App.Services.Services;
 /// </summary>
 public partial class OrderService
 {
+    /// <summary>
+    /// Logger of the delivery and print paths, resolved on first use.
+    /// </summary>
+    private ILogger<OrderService>? DeliveryLogger => _deliveryLogger ??= _serviceProvider.GetService<ILogger<OrderService>>();
+
     public async Task<bool> SendToCustomerDisplayClear(PrinterDevice device)
     {
         var posCE = await GetCashEmbedded().ConfigureAwait(false);

@@ -201,4 +201,14 @@ public partial class OrderService
         tsk.SafeFireAndForget(ref _onError, ref _continueOnCapturedContext);
         return Task.FromResult(true);
     }
+
+    /// <summary>
+    /// Releases the cached empty order of the sale screen.
+    /// </summary>
+    public void Dispose()
+    {
+        _emptyOrder?.Dispose();
+        _emptyOrder = null;
+        GC.SuppressFinalize(this);
+    }
 }
