@@ -373,7 +373,7 @@ namespace Artemis.App.Services.Services
                     AND o.state <= ?
                     AND o.retry_count >= ?
                 ORDER BY o.create_date ASC, o.id ASC
-                LIMIT ?;", (int) CashRegister.ePaperType.eReceipt, (int) CashRegister.ePaperType.ePayment, (int) CashRegister.ePaperType.eReport, (int) CashRegister.ePaperType.eReceipt, (int) CashRegister.ePaperType.ePayment, (int) CashRegister.ePaperType.eReport, (int) SyncOutboxRetryState, (int) maxRetries, (int) limit);
+                LIMIT ?;", (int) RecordType.Call_fin_papers, (int) RecordType.Call_payments, (int) RecordType.CashReport, (int) RecordType.Call_fin_papers, (int) RecordType.Call_payments, (int) RecordType.CashReport, (int) SyncOutboxRetryState, (int) maxRetries, (int) limit);
             }, token);
         }
 

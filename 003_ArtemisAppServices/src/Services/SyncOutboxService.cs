@@ -65,12 +65,9 @@ internal class SyncOutboxService
             (items, ct) => _apiSync.SyncPaymentsToServerAsync(items, ct), token).ConfigureAwait(false);
 
         progressInfo?.Report(new ProgressInfo(nameof(CashReportHeader)));
-        foreach (var reportType in new[] { RecordType.CashReport, RecordType.Art_report_header })
-        {
-            delivered &= await SendKindAsync(reportType,
-                (ids, ct) => _localDb.GetReportHeadersByIds(ids, ct), r => r.ReportId, r => r.Guid,
-                (items, ct) => _apiSync.SyncCashReportsToServerAsync(items, ct), token).ConfigureAwait(false);
-        }
+        delivered &= await SendKindAsync(RecordType.CashReport,
+            (ids, ct) => _localDb.GetReportHeadersByIds(ids, ct), r => r.ReportId, r => r.Guid,
+            (items, ct) => _apiSync.SyncCashReportsToServerAsync(items, ct), token).ConfigureAwait(false);
 
         progressInfo?.Report(new ProgressInfo(nameof(AuditLogEntry)));
         delivered &= await SendAuditLogsAsync(token).ConfigureAwait(false);
