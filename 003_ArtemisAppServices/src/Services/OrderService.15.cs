@@ -224,7 +224,7 @@ namespace Artemis.App.Services.Services
 			// Fixed delivery items are refreshed after the transport and address changes so that
 			// the prices follow the new delivery type before the save.
 			await RefreshDeliveryFixedItems(paperArgs, order, token).ConfigureAwait(continueOnCapturedContext: false);
-			await SaveOrderChanges(order, token, ignoreCustomerData: false, isDrivers: false, null).ConfigureAwait(continueOnCapturedContext: false);
+			await SaveOrderChanges(order, token, false, false, null).ConfigureAwait(continueOnCapturedContext: false);
 			PaperItemResult result = new PaperItemResult(order);
 			return result;
 		}
@@ -335,7 +335,7 @@ namespace Artemis.App.Services.Services
 			// rows are returned to the caller.
 			List<ArtOrderRecordItem> changedRecords = await RefreshPricesByPaperContact(paperArgs, order, token).ConfigureAwait(continueOnCapturedContext: false);
 			AuditLogRow auditLog = (await CreatePaperAudit("paper.contact_set", order, oldCustomer?.PersonFullNameOrBusinessName, payingContact.PersonFullNameOrBusinessName, null, null, null, null, null, token).ConfigureAwait(continueOnCapturedContext: false))!;
-			await SaveOrderChanges(order, token, ignoreCustomerData: false, isDrivers: false, AuditRows(auditLog)).ConfigureAwait(continueOnCapturedContext: false);
+			await SaveOrderChanges(order, token, false, false, AuditRows(auditLog)).ConfigureAwait(continueOnCapturedContext: false);
 			PaperItemResult t = new PaperItemResult(order)
 			{
 				ChangedRecords = changedRecords

@@ -436,7 +436,7 @@ public partial class OrderService : IOrderService, IDisposable
         AuditLogRow? audit = wasLocked != isLockType
             ? await CreatePaperAudit(isLockType ? "paper.lock" : "paper.unlock", paper, token: token).ConfigureAwait(false)
             : null;
-        await SaveOrderChanges(paper, token, audits: AuditRows(audit)).ConfigureAwait(false);
+        await SaveOrderChanges(paper, token, audit: AuditRows(audit)).ConfigureAwait(false);
         return new PaperItemResult(paper);
     }
 

@@ -191,6 +191,28 @@ public partial class OrderService
     #endregion
 
     /// <summary>
+    /// A copy of the address, so the order does not share the contact's object; null stays null.
+    /// </summary>
+    private static OrderCustomerAddressInfo? CopyAddressInfo(OrderCustomerAddressInfo? address)
+    {
+        if (address == null)
+            return null;
+        return new OrderCustomerAddressInfo
+        {
+            AddressId = address.AddressId,
+            Guid = address.Guid,
+            Street = address.Street,
+            City = address.City,
+            PSC = address.PSC,
+            State = address.State,
+            StateCode = address.StateCode,
+            Lat = address.Lat,
+            Lng = address.Lng,
+            Note = address.Note,
+        };
+    }
+
+    /// <summary>
     /// Tells the sync that the receipt changed; the send runs in the background.
     /// </summary>
     private Task<bool> NotifyToSync(IDataObject entity, MessageTypeEnum messageTypeEnum = MessageTypeEnum.Save)
