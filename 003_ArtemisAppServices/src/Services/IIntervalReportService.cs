@@ -1,3 +1,4 @@
+using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Shared.Data;
 

@@ -1,4 +1,5 @@
 using System.Globalization;
+using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
 using Artemis.Identity;

@@ -1,4 +1,5 @@
 using Artemis.Bussiness.Data;
+using Artemis.Data;
 using Artemis.Bussiness.Papers;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,4 +1,5 @@
 using Artemis.Bussiness.Data;
+using Artemis.Data;
 using Artemis.MessagesModels;
 using Artemis.Services;
 using Artemis.Shared.Data;
@@ -163,10 +164,10 @@ public partial class OrderService
     #region split helpers
 
     /// <summary>
-    /// A selected record moves whole when all of it is selected or no quantity was chosen.
+    /// A selected record moves whole when its whole open quantity is selected.
     /// </summary>
     private static bool TakesWholeRecord(PaperCashRegisterRecordItem item)
-        => item.IsSelected && (item.IsFullSelected || item.SelectedQuantity == null);
+        => item.IsSelected && item.IsFullSelected;
 
     /// <summary>
     /// A copy of the record carrying the split-off quantity, as a new record.
