@@ -475,7 +475,7 @@ public partial class OrderService : IOrderService, IDisposable
         {
             deleteAudit.Add(await CreatePaperAudit("paper.payment_cancel", paper, data: AuditPaymentData(pay, true), token: token).ConfigureAwait(false));
         }
-        await DeleteOrderFromDatabase(paper, token, audits: AuditRows(deleteAudit)).ConfigureAwait(false);
+        await DeleteOrderFromDatabase(paper, token, audit: AuditRows(deleteAudit)).ConfigureAwait(false);
         return new PaperOperationResult(paperArgs.Order);
     }
 
