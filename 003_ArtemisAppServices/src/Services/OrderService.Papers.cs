@@ -77,4 +77,19 @@ public partial class OrderService
         await DeleteOrderFromDatabase(secondPaper, token, itemsMoved: true).ConfigureAwait(false);
         return new PaperOperationResult(paper);
     }
+
+    /// <summary>
+    /// Closes the sale into a fiscal paper the way finishMode says (the callers' form of the call).
+    /// </summary>
+    public Task<PaperOperationResult> CreateReceipt(PaperOperationArgs paperArgs, FiskalDevice? fiskalDevice,
+        CreateReceiptPaperPayment? paymentArgs, PaperFinishMode finishMode, CreateReceiptFromSaleArgs? args = null,
+        CancellationToken token = default)
+        => CreateReceiptFromSale(paperArgs, fiskalDevice, paymentArgs, finishMode, args ?? new CreateReceiptFromSaleArgs(), token);
+
+    /// <summary>
+    /// The interface's argument order of AddGoodsToOrder.
+    /// </summary>
+    public Task<PaperItemResult> AddGoodsToOrder(PaperOperationArgs paperArgs, GoodsToOrderArgs args,
+        CancellationToken token = default)
+        => AddGoodsToOrder(args, paperArgs, token);
 }
