@@ -112,6 +112,50 @@ public partial class OrderService
         PaperRefreshPricesArgs args, CancellationToken token = default)
         => RefreshPaperPrices(paperArgs, token, args ?? new PaperRefreshPricesArgs());
 
+    /// <summary>
+    /// Joins the records still in progress (nothing of them out yet, no parent or child records)
+    /// that have the same goods, name, place, note and price into one record.
+    /// </summary>
+    public async Task<PaperItemResult> GroupRecordsInPaper(PaperOperationArgs paperArgs,
+        CancellationToken token = default)
+    {
+        ArtOrder paper = paperArgs.Order;
+        if (paper.IsVirtualPaper)
+            paper = await SaveVirtualPaper(paperArgs, token).ConfigureAwait(false);
+        CheckPermissionUpdatePaper(paper);
+        if (!paper.ControllIsEditablePaper())
+            throw new MessageException(GetResourceText("POSServicesPaperIsClosed"), TraceEventType.Error, false);
+
+        await paper.LoadPaperData(_dbFactory, token).ConfigureAwait(false);
+        var groups = (paper.Records ?? new List<ArtOrderRecordItem>())
+            .Where(r => r.TotalQuantityOut == 0 && r.GetRecord().ParentRecordId == null && !r.ChildRecords.HasAny()
+                && r.ItemType != PaperItemType.JoinedItem && !r.IsTransportItem && !r.IsSurchageItem)
+            .GroupBy(r => (r.Goods?.Guid, r.Text, r.GroupName, r.InternalNote, r.Price?.RawPrice, r.Price?.RawDiscount, r.ItemType))
+            .Where(g => g.Count() > 1)
+            .ToList();
+
+        var changed = new List<ArtOrderRecordItem>();
+        foreach (var group in groups)
+        {
+            var records = group.OrderBy(r => r.ItemNo).ToList();
+            var first = records[0];
+            foreach (var other in records.Skip(1))
+            {
+                first.TotalQuantity += other.TotalQuantity;
+                paper.GetOrder().Records?.Remove(other.GetRecord());
+            }
+            changed.Add(first);
+        }
+
+        if (changed.Count > 0)
+        {
+            paper.ClearInternalCache();
+            paper.RefreshTotalPriceAndSetTotals();
+            await SaveOrderChanges(paper, token).ConfigureAwait(false);
+        }
+        return new PaperItemResult(paper) { ChangedRecords = changed };
+    }
+
     private async Task<ArtOrder> GetEditableRecordPaper(PaperOperationArgs paperArgs, ArtOrderRecordItem record, CancellationToken token)
     {
         CheckRecordIsUserEditable(record);
