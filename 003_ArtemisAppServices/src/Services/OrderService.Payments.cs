@@ -1,5 +1,6 @@
 using Artemis.Bussiness.Data;
 using Artemis.Data;
+using Artemis.Services;
 using Artemis.Bussiness.Papers;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.DependencyInjection;
@@ -46,6 +47,24 @@ public partial class OrderService
         static decimal Rate(decimal? course, decimal? quantity)
             => course is > 0 ? course.Value / (quantity is > 0 ? quantity.Value : 1m) : 1m;
     }
+
+    /// <summary>
+    /// The interface form of the terminal payment: the same call as TerminalPayment, with the
+    /// refunded payment given either by its guid or as the payment.
+    /// </summary>
+    public Task<Payment> CreateTerminalPayment(PaperOperationArgs paperArgs, CurrencyItem currency,
+        FiskalCashDesk paymentCashDesk, FiskalCashDeskPayment paymentKind, FiskalDevice fiskalDevice,
+        TerminalDevice terminalDevice, ArtUser currentUser, decimal? paymentValue, decimal? paperValue,
+        PaperPaymentState paymentPubState = null, string? refundId = null, decimal? tipPayedValue = null,
+        decimal? tipFinPaperPayedValue = null, TerminalPaymentType terminalPaymentOperation = TerminalPaymentType.Debit,
+        decimal? totalPayedValue = null, decimal? totalFinPaperPayedValue = null, bool countFinPaperPayedValue = true,
+        bool addPaymentToPaper = true, PaperTermPayment terminalPaymentDefinition = null, bool enableTransactions = true,
+        bool isCancelPayment = false, string? cancelPaymentId = null, Payment refundPayment = null,
+        CancellationToken token = default)
+        => TerminalPayment(terminalPaymentOperation, terminalDevice, token, isCancelPayment, paperArgs, paymentValue, paperValue,
+            paymentKind, currency, tipPayedValue, tipFinPaperPayedValue, totalFinPaperPayedValue, totalPayedValue, enableTransactions,
+            terminalPaymentDefinition, paymentCashDesk, addPaymentToPaper, countFinPaperPayedValue,
+            cancelPaymentId, refundId ?? refundPayment?.Guid, fiskalDevice, currentUser, paymentPubState);
 
     /// <summary>
     /// Shows a wait message while the terminal takes the payment; disposing it hides the message.
