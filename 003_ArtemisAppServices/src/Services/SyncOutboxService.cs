@@ -56,7 +56,7 @@ internal class SyncOutboxService
 
         progressInfo?.Report(new ProgressInfo(nameof(Receipt)));
         delivered &= await SendKindAsync(RecordType.Call_fin_papers,
-            (ids, ct) => _localDb.GetReceiptsByIds(ids, ct), r => r.RecId, r => r.Guid,
+            (ids, ct) => _localDb.GetReceiptsByIds(ids, ct), r => r.PaperId, r => r.Guid,
             (items, ct) => _apiSync.SyncPapersToServerAsync(items, ct), token).ConfigureAwait(false);
 
         progressInfo?.Report(new ProgressInfo(nameof(Payment)));
