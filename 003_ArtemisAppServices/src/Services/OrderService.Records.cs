@@ -233,6 +233,41 @@ public partial class OrderService
         record.TotalQuantity -= splitRecord.TotalQuantity;
     }
 
+    /// <summary>
+    /// The split-off order of a partial payment: a new order with the header, payments and tip of
+    /// the original and no records. ReleasePaymentsAndTipToSplitOrder then takes the payments and
+    /// tip off the original, so they stay on the split order only.
+    /// </summary>
+    private Task<ArtOrder> CreateCloneOrder(ArtOrder order)
+    {
+        var source = order.GetOrder();
+        var clone = System.Text.Json.JsonSerializer.Deserialize<Order>(
+            System.Text.Json.JsonSerializer.Serialize(source, Data.DataExtensions.JsonReadOptions), Data.DataExtensions.JsonReadOptions)!;
+        var now = DateTime.Now;
+        clone.PaperId = 0;
+        clone.Guid = GuidService.NewGuidToString();
+        clone.PaperNo = string.Empty;
+        clone.PaperNoInt = 0;
+        clone.Records = new List<OrderRecordItem>();
+        clone.Total = new OrderTotalPrice();
+        clone.TotalNotOut = new OrderTotalPrice();
+        clone.CreateDate = now;
+        clone.UpdateDate = now;
+        clone.Closed = false;
+
+        var result = new ArtOrder(clone, _dbFactory) { PaperGroupItem = order.PaperGroupItem };
+        return Task.FromResult(result);
+    }
+
+    private static void ReleasePaymentsAndTipToSplitOrder(ArtOrder order)
+    {
+        order.PaperPayments = null;
+        order.PaperTerminalTransactions = null;
+        order.GetOrder().Payed = 0;
+        order.GetOrder().Tip = null;
+        order.ClearInternalCache();
+    }
+
     #endregion
 
     /// <summary>
