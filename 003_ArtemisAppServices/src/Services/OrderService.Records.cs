@@ -259,6 +259,19 @@ public partial class OrderService
         return Task.FromResult(result);
     }
 
+    /// <summary>
+    /// The tip is paid like the sale: by the chosen cash desk and payment kind, else by the last
+    /// loaded payment of the order.
+    /// </summary>
+    private static (FiskalCashDesk? CashDesk, FiskalCashDeskPayment? Payment) ResolveTipSourcePayment(ArtOrder order,
+        FiskalCashDesk? paymentCashDesk, FiskalCashDeskPayment? payment)
+    {
+        if (paymentCashDesk != null && payment != null)
+            return (paymentCashDesk, payment);
+        var last = order.PaperPayments?.LastOrDefault(p => p.PaymentCashDesk != null && p.PaymentKind != null);
+        return last != null ? (last.PaymentCashDesk, last.PaymentKind) : (paymentCashDesk, payment);
+    }
+
     private static void ReleasePaymentsAndTipToSplitOrder(ArtOrder order)
     {
         order.PaperPayments = null;
