@@ -71,16 +71,9 @@ public partial class OrderService
     /// </summary>
     private async Task<IAsyncDisposable?> ShowTerminalWaitMessage(TerminalDevice terminalDevice)
     {
-        if (_messageService == null)
-            return null;
-        string ident = "terminal-wait-" + (terminalDevice?.Guid ?? string.Empty);
-        await _messageService.ShowInfoMessageAsync(GetResourceText("POSCashEmbeddedTerminalPaymentDefault"), terminalDevice?.Name, false, ident).ConfigureAwait(false);
-        return new TerminalWaitMessage(_messageService, ident);
-    }
-
-    private sealed class TerminalWaitMessage(ShowMessageService messageService, string ident) : IAsyncDisposable
-    {
-        public async ValueTask DisposeAsync() => await messageService.HideMessageByIdentAsync(ident).ConfigureAwait(false);
+        var cashEmbedded = await GetCashEmbedded().ConfigureAwait(false);
+        return await TerminalWaitMessage.ShowAsync(_messageService, terminalDevice, GetResourceText,
+            () => cashEmbedded.CancelActiveJobOnDevice(terminalDevice), _serviceProvider.GetService<IAnalyticsService>()).ConfigureAwait(false);
     }
 
     /// <summary>
