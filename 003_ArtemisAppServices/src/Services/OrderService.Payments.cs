@@ -97,4 +97,26 @@ public partial class OrderService
             return false;
         return paper.IsDeliveryTakeawayTable || paper.IsPaperAtDeliveryTable() || paper.GetTransportBaseType() != null;
     }
+
+    /// <summary>
+    /// Price list of the paper: delivery prices for papers at the delivery table (or a takeaway
+    /// table sold from the delivery menu) when custom delivery prices exist, the POS cash price
+    /// list for other papers at a table, else the default one; null without a paper.
+    /// </summary>
+    internal CallCachePriceType? GetPaperPriceType(ArtOrder paper, ArtSaleGlobalSettings globalSettings)
+    {
+        if (paper == null)
+            return null;
+        var delivery = globalSettings?.DeliverySettingsOrDefault();
+        if (delivery != null && delivery.IsCustomDeliveryPriceAvaible()
+            && (paper.IsPaperAtDeliveryTable() || (paper.Place != null && delivery.UseDeliveryMenuForTakeawayTable(paper.Place))))
+            return CallCachePriceType.DeliverySystem;
+        return paper.Place != null ? CallCachePriceType.PosCash : CallCachePriceType.Default;
+    }
+
+    /// <summary>
+    /// A record is priced by the price list of its paper.
+    /// </summary>
+    internal CallCachePriceType? GetPaperPriceType(ArtOrder paper, ArtOrderRecordItem record, ArtSaleGlobalSettings globalSettings)
+        => GetPaperPriceType(paper, globalSettings);
 }
