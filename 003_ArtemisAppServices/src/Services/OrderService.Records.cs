@@ -260,6 +260,53 @@ public partial class OrderService
     }
 
     /// <summary>
+    /// The split of DivideOrderRecordsAsync: a new order at the same table with the taken records
+    /// (moved from the old order) and the split-off parts (new records); both orders are saved.
+    /// The new order gets its own paper number; a customer split marks it as created by the
+    /// customer.
+    /// </summary>
+    private async Task<ArtOrder> SeparatingRecords(ArtOrder oldPaper, List<ArtOrderRecordItem> takesRecords,
+        List<ArtOrderRecordItem> createRecords, bool isCustomerSeparating, CancellationToken token)
+    {
+        var newPaper = await CreateCloneOrder(oldPaper).ConfigureAwait(false);
+        // The old order has no payments (checked by the caller), so the new one starts without any.
+        ReleasePaymentsAndTipToSplitOrder(newPaper);
+        newPaper.GetOrder().CustomerCreate = isCustomerSeparating || oldPaper.GetOrder().CustomerCreate;
+
+        int itemNo = 0;
+        foreach (var record in takesRecords.OrderBy(r => r.ItemNo))
+        {
+            oldPaper.GetOrder().Records?.Remove(record.GetRecord());
+            record.ItemNo = ++itemNo;
+            newPaper.AddRecordItem(record);
+        }
+        foreach (var record in createRecords)
+        {
+            record.ItemNo = ++itemNo;
+            newPaper.AddRecordItem(record);
+        }
+
+        oldPaper.ClearInternalCache();
+        oldPaper.RefreshTotalPriceAndSetTotals();
+        newPaper.ClearInternalCache();
+        newPaper.RefreshTotalPriceAndSetTotals();
+
+        var kind = await _dbFactory.GetKind(oldPaper.PaperKind?.Guid ?? string.Empty, token).ConfigureAwait(false);
+        if (kind != null)
+        {
+            var paperNo = await _paperNoGenerator.GetPaperNo(kind, newPaper.CreateDate, true, token).ConfigureAwait(false);
+            newPaper.PaperNo = paperNo.PaperNo;
+            newPaper.PaperNoInt = paperNo.PaperNoInt;
+        }
+
+        await SaveOrderChanges(oldPaper, token).ConfigureAwait(false);
+        await SaveOrderChanges(newPaper, token).ConfigureAwait(false);
+        if (kind != null)
+            StartPaperNoReservation(newPaper, kind);
+        return newPaper;
+    }
+
+    /// <summary>
     /// The tip is paid like the sale: by the chosen cash desk and payment kind, else by the last
     /// loaded payment of the order.
     /// </summary>
