@@ -56,11 +56,17 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     /// </summary>
     public event EventHandler<bool> IsInternetChanged;
 
+    /// <summary>
+    /// Raised when the page has been navigated to, with the navigation's parameters.
+    /// </summary>
+    public event EventHandler<INavigationParameters> AfterNavigate;
+
     private INavigationService _navigationService;
     private ILocalAuthService _authService;
     private IPersonService _personService;
     private ITenantContext _tenantContext;
     private ICultureTool _cultureTool;
+    private IServiceState _services;
 
     public BaseViewModel()
     {
@@ -81,6 +87,23 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     protected ITenantContext TenantContext => _tenantContext ??= GetService<ITenantContext>();
 
     protected ICultureTool CultureTool => _cultureTool ??= GetService<ICultureTool>();
+
+    protected IServiceState Services => _services ??= GetService<IServiceState>();
+
+    /// <summary>
+    /// The active tenant's name: its display name, else its subdomain, else its id.
+    /// </summary>
+    public string ActiveTenantDisplayName
+    {
+        get
+        {
+            var tenant = TenantContext?.ActiveTenant;
+            if (tenant == null)
+                return Settings.ActiveTenantSubdomain;
+            return !string.IsNullOrEmpty(tenant.DisplayName) ? tenant.DisplayName
+                : !string.IsNullOrEmpty(tenant.Subdomain) ? tenant.Subdomain : tenant.TenantId;
+        }
+    }
 
     /// <summary>
     /// The languages the app offers.
@@ -105,8 +128,17 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
         OnDisplayMessage(this, new DisplayMessageArgs { Key = key, Message = message, KeyFocus = keyFocus, Timeout = timeout });
     }
 
+    /// <summary>
+    /// A message with no field of its own: the page shows it in the snackbar.
+    /// </summary>
+    public void OnDisplayMessage(string message, TraceEventType messageType, TimeSpan? timeout = null)
+    {
+        OnDisplayMessage(this, new DisplayMessageArgs { Message = message, MessageType = messageType, Timeout = timeout });
+    }
+
     public virtual void OnNavigatedTo(INavigationParameters parameters)
     {
+        AfterNavigate?.Invoke(this, parameters);
     }
 
     public virtual void OnNavigatedFrom(INavigationParameters parameters)

@@ -8,8 +8,6 @@ using System.IO.Compression;
 using System.Text.Json;
 using Microsoft.Extensions.Options;
 using System.Timers;
-using State = Artemis.Shared.State;
-using Artemis.App.Services.API;
 using CommunityToolkit.Mvvm.Input;
 using static SQLite.TableMapping;
 using Artemis.App.Helpers;
@@ -26,6 +24,7 @@ namespace Artemis.App.Views.Setup
 
         public SetupBackupPage()
         {
+            BindingContext = new SetupBackupPageViewModel();
             // Loads the XAML-declared content, so it runs before anything else in the constructor.
             InitializeComponent();
         }
