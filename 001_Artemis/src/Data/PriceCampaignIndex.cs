@@ -1,4 +1,4 @@
-using Artemis.Services;
+using Artemis.Bussiness.Data;
 
 namespace Artemis.Data;
 
