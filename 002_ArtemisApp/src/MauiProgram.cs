@@ -78,7 +78,6 @@ public static class MauiProgram
         services.AddSingleton<AppShell>();
         services.AddTransient<SignInPage>();
         services.AddTransient<HomePage>();
-        services.AddTransient<HomePageViewModel>();
         services.AddTransient<BlazorViewPage>();
         services.AddTransient<WebViewPage>();
         services.AddTransient<SetupHomePage>();

@@ -198,7 +198,7 @@ public partial class BlazorViewPageViewModel : BaseViewModel
         // "/openapp".
         var parameters = NavigationService.ConsumeNavigationParameters();
 
-        if (parameters.GetValue<NavigationCommand>("command") == NavigationCommand.Navigate)
+        if (parameters?.GetValue<NavigationCommand>("command") == NavigationCommand.Navigate)
         {
             var navigateUrl = parameters.GetValue<string>("navigateUrl");
             if (navigateUrl != null) 
