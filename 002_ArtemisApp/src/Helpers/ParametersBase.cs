@@ -84,6 +84,15 @@ namespace Artemis.App.Helpers
 
 				return null;
 			}
+			set
+			{
+				// Setting replaces the first entry under the key, or adds one.
+				var index = _entries.FindIndex(x => string.Compare(x.Key, key, StringComparison.Ordinal) == 0);
+				if (index >= 0)
+					_entries[index] = new KeyValuePair<string, object>(key, value);
+				else
+					_entries.Add(new KeyValuePair<string, object>(key, value));
+			}
 		}
 
 		public void Add(string key, object value)

@@ -91,6 +91,11 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     protected IServiceState Services => _services ??= GetService<IServiceState>();
 
     /// <summary>
+    /// The active tenant keeps its data on this machine (no cloud backend).
+    /// </summary>
+    public bool IsLocalTenant => TenantContext?.IsActiveTenantLocal ?? false;
+
+    /// <summary>
     /// The active tenant's name: its display name, else its subdomain, else its id.
     /// </summary>
     public string ActiveTenantDisplayName
