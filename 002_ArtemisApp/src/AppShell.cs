@@ -24,8 +24,11 @@ public class AppShell : Shell
         "MnuItemUsers", "MnuItemCompany", "MnuItemCashDesk", "MnuItemPrintOutputBill", "MnuItemRooms", "MnuItemGoodsCategories",
     ];
 
-    public AppShell()
+    private readonly ILogger<AppShell> _logger;
+
+    public AppShell(ILogger<AppShell> logger)
     {
+        _logger = logger;
         FlyoutBehavior = FlyoutBehavior.Disabled;
 
         Items.Add(new ShellContent { Route = nameof(SignInPage), ContentTemplate = new DataTemplate(typeof(SignInPage)), FlyoutItemIsVisible = false });
@@ -45,7 +48,8 @@ public class AppShell : Shell
         Routing.RegisterRoute(nameof(BackupRestorePreviewPage), typeof(BackupRestorePreviewPage));
         Routing.RegisterRoute(nameof(BasicChooseFileInDirectoryPage), typeof(BasicChooseFileInDirectoryPage));
 
-        Navigated += (s, e) => App.Log?.LogInformation("Shell: {Page} shown ({Location}).", CurrentPage?.GetType().Name, e.Current?.Location);
+        ParentChanged += (s, e) => { if (Parent is Window) _logger.LogInformation("Shell: window created."); };
+        Navigated += (s, e) => _logger.LogInformation("Shell: {Page} shown ({Location}).", CurrentPage?.GetType().Name, e.Current?.Location);
 
         UpdateMenuUI();
     }
@@ -83,7 +87,7 @@ public class AppShell : Shell
         var item = Items.FirstOrDefault(x => x.CurrentItem?.CurrentItem?.Route == routeRegister);
         if (item == null)
         {
-            App.Log?.LogWarning("Shell: no menu item {Route}.", routeRegister);
+            _logger.LogWarning("Shell: no menu item {Route}.", routeRegister);
             return;
         }
 
