@@ -54,11 +54,6 @@ public static class MauiProgram
         services.AddSingleton(Preferences.Default);
         services.AddSingleton(SecureStorage.Default);
 
-        // Services of the lower parts that the app wires up
-        services.AddSingleton<Artemis.Services.ITenantContext, Artemis.App.Services.Services.TenantRegistry>();
-        services.AddScoped<Artemis.App.Services.Services.IAuthDataProvider, Artemis.App.Services.Services.AuthDataProvider>();
-        services.AddSingleton<Artemis.Services.ICustomPreferences, Artemis.App.Services.Helpers.CustomPreferences>();
-
         // The app's own services
         services.AddSingleton<DeviceSettings>();
         services.AddSingleton<IApiConfigBaseProvider>(sp => sp.GetRequiredService<DeviceSettings>());
