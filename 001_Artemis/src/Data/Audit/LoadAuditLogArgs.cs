@@ -1,9 +1,11 @@
+using Artemis.Bussiness.Data;
+
 namespace Artemis.Data;
 
 /// <summary>
 /// Filter and page of the audit log list. Every filter left empty is not applied.
 /// </summary>
-public class LoadAuditLogArgs
+public class LoadAuditLogArgs : ILoadPapersArgs
 {
     /// <summary> First local day shown (time of day is ignored). </summary>
     public DateTime? DateFrom { get; set; }
@@ -35,4 +37,10 @@ public class LoadAuditLogArgs
 
     /// <summary> All matching rows in one page (export). </summary>
     public bool LoadAllPages { get; set; }
+
+    /// <summary> Always the creation date; audit rows have no other date. </summary>
+    public PaperShowDateType PaperShowDate => PaperShowDateType.IssueDate;
+
+    /// <summary> Newest rows first. </summary>
+    public bool OrderAscending => false;
 }
