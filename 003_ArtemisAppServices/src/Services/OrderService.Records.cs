@@ -1,0 +1,376 @@
+using Artemis.Bussiness.Data;
+using Artemis.Data;
+using Artemis.MessagesModels;
+using Artemis.Services;
+using Artemis.Shared.Data;
+using AsyncAwaitBestPractices;
+using System.Diagnostics;
+using Tools;
+
+namespace Artemis.App.Services.Services;
+
+/// <summary>
+/// Record edits of an open order (note, quick note, place, price, discount), the paper discount,
+/// the permission checks and the record split helpers.
+/// </summary>
+public partial class OrderService
+{
+    #region record edits
+
+    public async Task<PaperItemResult> ChangeRecordNote(PaperOperationArgs paperArgs, ArtOrderRecordItem record, string? note,
+        CancellationToken token = default)
+    {
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        // A null note clears the free-text part; the quick notes stay.
+        record.SetPOSInternalNote(note ?? string.Empty);
+        return await SaveChangedRecord(paper, record, token).ConfigureAwait(false);
+    }
+
+    public async Task<PaperItemResult> ChangeRecordQuickNote(PaperOperationArgs paperArgs, ArtOrderRecordItem record, string note, bool addNote,
+        CancellationToken token = default)
+    {
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        if (addNote)
+            record.AddPOSQuickNote(note);
+        else
+            record.SetPOSQuickNotes(string.IsNullOrWhiteSpace(note) ? new List<string>() : new List<string> { note });
+        return await SaveChangedRecord(paper, record, token).ConfigureAwait(false);
+    }
+
+    public async Task<PaperItemResult> ChangeRecordPlace(PaperOperationArgs paperArgs, ArtOrderRecordItem record, string? place,
+        CancellationToken token = default)
+    {
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        record.GroupName = string.IsNullOrWhiteSpace(place) ? null : place;
+        return await SaveChangedRecord(paper, record, token).ConfigureAwait(false);
+    }
+
+    public async Task<PaperItemResult> ChangeRecordPrice(PaperOperationArgs paperArgs, ArtOrderRecordItem record, decimal? price,
+        CancellationToken token = default)
+    {
+        if (!_personService.PersonSettings.PermissionChangePaperItemPrice)
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false);
+
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        // The price goes through the same path as a quantity change of zero, so the line total,
+        // margin and discount checks are applied as for any other edit.
+        return await AddItemToPaper(paper, new AddPaperItemArgs()
+        {
+            OperationArgs = paperArgs,
+            Paper = paper,
+            Quantity = decimal.Zero,
+            QuantityIsTheChange = true,
+            UpdatedRecord = record,
+            GoodsId = record.Goods,
+            HasCustomPrice = price.HasValue,
+            RawUnitPriceDph = price,
+            ForceSetZeroRawItemPrice = price == decimal.Zero,
+        }, null, token).ConfigureAwait(false);
+    }
+
+    public async Task<PaperItemResult> ChangeRecordDiscount(PaperOperationArgs paperArgs, ArtOrderRecordItem record,
+        decimal? discount, CancellationToken token = default)
+    {
+        if (!_personService.PersonSettings.PermissionChangePaperItemDiscount)
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false);
+
+        var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
+        return await AddItemToPaper(paper, new AddPaperItemArgs()
+        {
+            OperationArgs = paperArgs,
+            Paper = paper,
+            Quantity = decimal.Zero,
+            QuantityIsTheChange = true,
+            UpdatedRecord = record,
+            GoodsId = record.Goods,
+            // A null discount removes the record discount.
+            RawDiscount = discount ?? decimal.Zero,
+        }, null, token).ConfigureAwait(false);
+    }
+
+    /// <summary>
+    /// The discount is preselected for the paper and applied to its records by a price refresh.
+    /// </summary>
+    public async Task<PaperItemResult> AddPaperDiscount(PaperOperationArgs paperArgs, AdDiscountToOrderArgs args,
+        CancellationToken token = default)
+    {
+        if (!_personService.PersonSettings.PermissionChangePaperItemDiscount)
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false);
+
+        ArtOrder paper = paperArgs.Order;
+        if (paper.IsVirtualPaper)
+            paper = await SaveVirtualPaper(paperArgs, token).ConfigureAwait(false);
+        CheckPermissionUpdatePaper(paper);
+
+        paper.PreselectedPaperDiscount = args?.Discount;
+        var result = await RefreshPaperPrices(paperArgs, token, new PaperRefreshPricesArgs { ChangePrices = true }).ConfigureAwait(false);
+        result.Message = null;
+        return result;
+    }
+
+    public Task<PaperItemResult> RefreshOrderPrices(PaperOperationArgs paperArgs,
+        PaperRefreshPricesArgs args, CancellationToken token = default)
+        => RefreshPaperPrices(paperArgs, token, args ?? new PaperRefreshPricesArgs());
+
+    /// <summary>
+    /// Joins the records still in progress (nothing of them out yet, no parent or child records)
+    /// that have the same goods, name, place, note and price into one record.
+    /// </summary>
+    public async Task<PaperItemResult> GroupRecordsInPaper(PaperOperationArgs paperArgs,
+        CancellationToken token = default)
+    {
+        ArtOrder paper = paperArgs.Order;
+        if (paper.IsVirtualPaper)
+            paper = await SaveVirtualPaper(paperArgs, token).ConfigureAwait(false);
+        CheckPermissionUpdatePaper(paper);
+        if (!paper.ControllIsEditablePaper())
+            throw new MessageException(GetResourceText("POSServicesPaperIsClosed"), TraceEventType.Error, false);
+
+        await paper.LoadPaperData(_dbFactory, token).ConfigureAwait(false);
+        var groups = (paper.Records ?? new List<ArtOrderRecordItem>())
+            .Where(r => r.TotalQuantityOut == 0 && r.GetRecord().ParentRecordId == null && !r.ChildRecords.HasAny()
+                && r.ItemType != PaperItemType.JoinedItem && !r.IsTransportItem && !r.IsSurchageItem)
+            .GroupBy(r => (r.Goods?.Guid, r.Text, r.GroupName, r.InternalNote, r.Price?.RawPrice, r.Price?.RawDiscount, r.ItemType))
+            .Where(g => g.Count() > 1)
+            .ToList();
+
+        var changed = new List<ArtOrderRecordItem>();
+        foreach (var group in groups)
+        {
+            var records = group.OrderBy(r => r.ItemNo).ToList();
+            var first = records[0];
+            foreach (var other in records.Skip(1))
+            {
+                first.TotalQuantity += other.TotalQuantity;
+                paper.GetOrder().Records?.Remove(other.GetRecord());
+            }
+            changed.Add(first);
+        }
+
+        if (changed.Count > 0)
+        {
+            paper.ClearInternalCache();
+            paper.RefreshTotalPriceAndSetTotals();
+            await SaveOrderChanges(paper, token).ConfigureAwait(false);
+        }
+        return new PaperItemResult(paper) { ChangedRecords = changed };
+    }
+
+    private async Task<ArtOrder> GetEditableRecordPaper(PaperOperationArgs paperArgs, ArtOrderRecordItem record, CancellationToken token)
+    {
+        CheckRecordIsUserEditable(record);
+        ArtOrder paper = paperArgs.Order;
+        if (paper.IsVirtualPaper)
+            paper = await SaveVirtualPaper(paperArgs, token).ConfigureAwait(false);
+        CheckPermissionUpdatePaper(paper);
+        if (!paper.ControllIsEditablePaper())
+            throw new MessageException(GetResourceText("POSServicesPaperIsClosed"), TraceEventType.Error, false);
+        return paper;
+    }
+
+    private async Task<PaperItemResult> SaveChangedRecord(ArtOrder paper, ArtOrderRecordItem record, CancellationToken token)
+    {
+        paper.RefreshTotalPriceAndSetTotals();
+        await SaveOrderChanges(paper, token).ConfigureAwait(false);
+        return new PaperItemResult(paper, record)
+        {
+            ChangedRecords = new List<ArtOrderRecordItem>() { record }
+        };
+    }
+
+    #endregion
+
+    #region permissions
+
+    /// <summary>
+    /// Orders are changed with the PermissionMktPaperUpdate permission; a missing one throws.
+    /// </summary>
+    private void CheckPermissionUpdatePaper(CallKindType kindType)
+    {
+        if (!_personService.PersonSettings.HasPermission("PermissionMktPaperUpdate"))
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false,
+                new object[] { $"Kind: {kindType}" });
+    }
+
+    private void CheckPermissionUpdatePaper(ArtOrder paper) => CheckPermissionUpdatePaper(paper.KindType);
+
+    public bool CheckPermissionDeletePaper(ArtOrder paper, bool throwEx)
+    {
+        bool allowed = _personService.PersonSettings.HasPermission("PermissionMktPaperDelete");
+        if (!allowed && throwEx)
+            throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false,
+                new object[] { $"Paper: {paper?.Guid}" });
+        return allowed;
+    }
+
+    #endregion
+
+    #region split helpers
+
+    /// <summary>
+    /// A selected record moves whole when its whole open quantity is selected.
+    /// </summary>
+    private static bool TakesWholeRecord(PaperCashRegisterRecordItem item)
+        => item.IsSelected && item.IsFullSelected;
+
+    /// <summary>
+    /// A copy of the record carrying the split-off quantity, as a new record.
+    /// </summary>
+    private static ArtOrderRecordItem CreateSplitRecord(ArtOrderRecordItem record, decimal quantity)
+    {
+        var split = record.CloneObject();
+        split.Guid = GuidService.NewGuidToString();
+        split.RecordId = 0;
+        split.TotalQuantity = quantity;
+        return split;
+    }
+
+    /// <summary>
+    /// The original record keeps what remains after the split-off record.
+    /// </summary>
+    private static void SetRecordByNewQuantity(ArtOrderRecordItem record, ArtOrderRecordItem splitRecord)
+    {
+        record.TotalQuantity -= splitRecord.TotalQuantity;
+    }
+
+    /// <summary>
+    /// The split-off order of a partial payment: a new order with the header, payments and tip of
+    /// the original and no records. ReleasePaymentsAndTipToSplitOrder then takes the payments and
+    /// tip off the original, so they stay on the split order only.
+    /// </summary>
+    private Task<ArtOrder> CreateCloneOrder(ArtOrder order)
+    {
+        var source = order.GetOrder();
+        var clone = System.Text.Json.JsonSerializer.Deserialize<Order>(
+            System.Text.Json.JsonSerializer.Serialize(source, Data.DataExtensions.JsonReadOptions), Data.DataExtensions.JsonReadOptions)!;
+        var now = DateTime.Now;
+        clone.PaperId = 0;
+        clone.Guid = GuidService.NewGuidToString();
+        clone.PaperNo = string.Empty;
+        clone.PaperNoInt = 0;
+        clone.Records = new List<OrderRecordItem>();
+        clone.Total = new OrderTotalPrice();
+        clone.TotalNotOut = new OrderTotalPrice();
+        clone.CreateDate = now;
+        clone.UpdateDate = now;
+        clone.Closed = false;
+
+        var result = new ArtOrder(clone, _dbFactory) { PaperGroupItem = order.PaperGroupItem };
+        return Task.FromResult(result);
+    }
+
+    /// <summary>
+    /// The split of DivideOrderRecordsAsync: a new order at the same table with the taken records
+    /// (moved from the old order) and the split-off parts (new records); both orders are saved.
+    /// The new order gets its own paper number; a customer split marks it as created by the
+    /// customer.
+    /// </summary>
+    private async Task<ArtOrder> SeparatingRecords(ArtOrder oldPaper, List<ArtOrderRecordItem> takesRecords,
+        List<ArtOrderRecordItem> createRecords, bool isCustomerSeparating, CancellationToken token)
+    {
+        var newPaper = await CreateCloneOrder(oldPaper).ConfigureAwait(false);
+        // The old order has no payments (checked by the caller), so the new one starts without any.
+        ReleasePaymentsAndTipToSplitOrder(newPaper);
+        newPaper.GetOrder().CustomerCreate = isCustomerSeparating || oldPaper.GetOrder().CustomerCreate;
+
+        int itemNo = 0;
+        foreach (var record in takesRecords.OrderBy(r => r.ItemNo))
+        {
+            oldPaper.GetOrder().Records?.Remove(record.GetRecord());
+            record.ItemNo = ++itemNo;
+            newPaper.AddRecordItem(record);
+        }
+        foreach (var record in createRecords)
+        {
+            record.ItemNo = ++itemNo;
+            newPaper.AddRecordItem(record);
+        }
+
+        oldPaper.ClearInternalCache();
+        oldPaper.RefreshTotalPriceAndSetTotals();
+        newPaper.ClearInternalCache();
+        newPaper.RefreshTotalPriceAndSetTotals();
+
+        var kind = await _dbFactory.GetKind(oldPaper.PaperKind?.Guid ?? string.Empty, token).ConfigureAwait(false);
+        if (kind != null)
+        {
+            var paperNo = await _paperNoGenerator.GetPaperNo(kind, newPaper.CreateDate, true, token).ConfigureAwait(false);
+            newPaper.PaperNo = paperNo.PaperNo;
+            newPaper.PaperNoInt = paperNo.PaperNoInt;
+        }
+
+        await SaveOrderChanges(oldPaper, token).ConfigureAwait(false);
+        await SaveOrderChanges(newPaper, token).ConfigureAwait(false);
+        if (kind != null)
+            StartPaperNoReservation(newPaper, kind);
+        return newPaper;
+    }
+
+    /// <summary>
+    /// The tip is paid like the sale: by the chosen cash desk and payment kind, else by the last
+    /// loaded payment of the order.
+    /// </summary>
+    private static (FiskalCashDesk? CashDesk, FiskalCashDeskPayment? Payment) ResolveTipSourcePayment(ArtOrder order,
+        FiskalCashDesk? paymentCashDesk, FiskalCashDeskPayment? payment)
+    {
+        if (paymentCashDesk != null && payment != null)
+            return (paymentCashDesk, payment);
+        var last = order.PaperPayments?.LastOrDefault(p => p.PaymentCashDesk != null && p.PaymentKind != null);
+        return last != null ? (last.PaymentCashDesk, last.PaymentKind) : (paymentCashDesk, payment);
+    }
+
+    private static void ReleasePaymentsAndTipToSplitOrder(ArtOrder order)
+    {
+        order.PaperPayments = null;
+        order.PaperTerminalTransactions = null;
+        order.GetOrder().Payed = 0;
+        order.GetOrder().Tip = null;
+        order.ClearInternalCache();
+    }
+
+    #endregion
+
+    /// <summary>
+    /// A copy of the address, so the order does not share the contact's object; null stays null.
+    /// </summary>
+    private static OrderCustomerAddressInfo? CopyAddressInfo(OrderCustomerAddressInfo? address)
+    {
+        if (address == null)
+            return null;
+        return new OrderCustomerAddressInfo
+        {
+            AddressId = address.AddressId,
+            Guid = address.Guid,
+            Street = address.Street,
+            City = address.City,
+            PSC = address.PSC,
+            State = address.State,
+            StateCode = address.StateCode,
+            Lat = address.Lat,
+            Lng = address.Lng,
+            Note = address.Note,
+        };
+    }
+
+    /// <summary>
+    /// Tells the sync that the receipt changed; the send runs in the background.
+    /// </summary>
+    private Task<bool> NotifyToSync(IDataObject entity, MessageTypeEnum messageTypeEnum = MessageTypeEnum.Save)
+    {
+        var tsk = _notifyService.Send(new EntityChangeMessage(entity, messageTypeEnum));
+        Action<Exception>? _onError = null;
+        bool _continueOnCapturedContext = false;
+        tsk.SafeFireAndForget(ref _onError, ref _continueOnCapturedContext);
+        return Task.FromResult(true);
+    }
+
+    /// <summary>
+    /// Releases the cached empty order of the sale screen.
+    /// </summary>
+    public void Dispose()
+    {
+        _emptyOrder?.Dispose();
+        _emptyOrder = null;
+        GC.SuppressFinalize(this);
+    }
+}
