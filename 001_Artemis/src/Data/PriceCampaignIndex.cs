@@ -139,14 +139,14 @@ public class PriceCampaignIndex
     }
 
     /// <summary>
-    /// The choices of a menu: the campaign's goods rules to join by hand, grouped by their parent
-    /// rule. isPOSPlace true leaves out the delivery-only rules; null keeps them.
+    /// The choices of a menu: the campaign's goods rules to join by hand (joined goods or rules
+    /// under a parent rule), grouped by their parent rule. isPOSPlace true leaves out the delivery-only rules; null keeps them.
     /// </summary>
     public IReadOnlyList<MenuChoiceGroup> GetMenuChoiceGroups(int campaignId, bool? isPOSPlace)
     {
         return RulesOf(campaignId)
             .Where(r => r.Active && !r.IsAutoJoined && !string.IsNullOrWhiteSpace(r.GoodsGuid)
-                        && ((CatRecordJoinedFlags)r.JoinedFlags & CatRecordJoinedFlags.JoinGoods) != 0
+                        && (((CatRecordJoinedFlags)r.JoinedFlags & CatRecordJoinedFlags.JoinGoods) != 0 || r.ParentRuleId != null)
                         && FitsPlace(r, isPOSPlace != true))
             .GroupBy(r => r.ParentRuleId ?? 0)
             .Select(g => new MenuChoiceGroup
