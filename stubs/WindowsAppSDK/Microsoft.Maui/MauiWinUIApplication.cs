@@ -67,6 +67,8 @@ public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPla
         windowHandler.SetMauiContext(windowContext);
         window.Handler = windowHandler;
         ConnectDialogs(window);
+        if (window is Microsoft.Maui.Controls.Window controlsWindow)
+            HeadlessShell.Attach(controlsWindow);
 
         platformWindow.Activated += (s, e) => window.Activated();
         platformWindow.Closed += (s, e) =>
