@@ -12,10 +12,11 @@ public static class AuthRoutes
     {
         var tenant = store.State.Tenant;
 
-        // The address answers as this tenant's backend only for its own app ident.
+        // The address answers as this tenant's backend only for its own app ident, which it
+        // names in the reply.
         app.MapGet("/api/app/Auth/isValidUrl", (HttpContext context) =>
             IsTenant(context, tenant)
-                ? Reply.Ok<string?>(null)
+                ? Results.Json(new { response = (string?)null, appIdent = tenant.AppIdent }, CloudStore.Json)
                 : Reply.Error(404, "Unknown app ident."));
 
         // username/password: the user's e-mail and password (checked against User.Hash);

@@ -16,6 +16,11 @@ public class ApiResponseBase
     public ApiErrorResponse? Error { get; set; }
 
     /// <summary>
+    /// The app ident of the tenant whose address the backend confirmed (reply of isValidUrl).
+    /// </summary>
+    public string? AppIdent { get; set; }
+
+    /// <summary>
     /// True when the reply carries no error; the offline flag is checked separately by callers.
     /// </summary>
     public bool IsOk() => Error is null;

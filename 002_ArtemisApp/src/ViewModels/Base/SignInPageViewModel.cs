@@ -466,7 +466,7 @@ namespace  Artemis.App.ViewModels.Base
                     var loginCredentials = await AuthService.LoginUserPin(
                         pin, deviceToken,
                         IsInternet && !single,
-                        appIdent, Settings.DeviceID, CancellationToken.None).ConfigureAwait(false);
+                        appIdent, Settings.DeviceID, token: CancellationToken.None).ConfigureAwait(false);
 
                     // Local tenant: credentials for the signed user are created locally.
                     if (single && loginCredentials?.User?.Guid != null && loginCredentials.UserCredentials == null)
@@ -826,7 +826,7 @@ namespace  Artemis.App.ViewModels.Base
 
                     // Variant email and password - online (IsInternet = false means allow offline login)
                     loginCredentials = await authService.LoginUser(email!, Password.Trim(), IsInternet,
-                        appIdent, Settings.DeviceID, CancellationToken.None).ConfigureAwait(false);
+                        appIdent, Settings.DeviceID, token: CancellationToken.None).ConfigureAwait(false);
                     // Offline login should only work for an already known application ident.
                     if (loginCredentials?.IsOffline==true && !string.Equals(appIdent, Settings.AppIdent, StringComparison.InvariantCultureIgnoreCase))
                     {
