@@ -24,6 +24,7 @@ public static class MauiProgram
     {
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>();
+        builder.ConfigureMauiHandlers(handlers => handlers.AddHandler<WebViewHybrid, Platforms.Windows.CustomWebViewHandler>());
 
         // Backend addresses: BackendUrl, BackendUrlAuth, ChatAiUrl; an environment variable
         // ARTEMIS_BackendUrl (and so on) overrides the address the user signed in to.
@@ -66,6 +67,9 @@ public static class MauiProgram
         services.AddSingleton<IServiceState, ServiceState>();
         services.AddSingleton<IBackupDataService, BackupDataService>();
         services.AddSingleton<ApiServices>();
+        services.AddSingleton<Artemis.Services.INotifyService, NotifyService>();
+        services.AddSingleton<IAnalyticsService, AnalyticsService>();
+        services.AddSingleton<Artemis.Services.IBuildInfoProps, BuildInfoProps>();
         services.AddSingleton<IGoogleOAuthTokenProvider, GoogleOAuthTokenProvider>();
         services.AddSingleton<GoogleOAuthFlowService>();
 

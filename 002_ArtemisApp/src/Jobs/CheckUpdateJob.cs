@@ -179,10 +179,10 @@ public class CheckUpdateJob : IJob
         if (!string.IsNullOrEmpty(dsn))
             additionalParameters.Add(new KeyValuePair<string, string>("dsn", dsn));
         additionalParameters.Add(new KeyValuePair<string, string>("dma", DeviceInfoTool.GetDeviceManufacturer()));
-        // Only KVP devices report their real model; every other device reports its device type
-        // name.
+        // A device of no known terminal type (a PC) reports its real model; a known terminal
+        // reports its device type name.
         additionalParameters.Add(new KeyValuePair<string, string>("dmo",
-            DeviceInfoTool.GetDeviceType() == DeviceInfoTool.DevTypeEnum.KVP
+            DeviceInfoTool.GetDeviceType() == DeviceInfoTool.AndroidDevices.None
                 ? DeviceInfoTool.GetDeviceModel()
                 : DeviceInfoTool.GetDeviceType().ToString()));
         additionalParameters.Add(new KeyValuePair<string, string>("gdb", Settings.DbGuid ?? string.Empty));
