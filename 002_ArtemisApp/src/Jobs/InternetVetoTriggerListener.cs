@@ -1,3 +1,4 @@
+using System.Reflection;
 using Quartz;
 
 namespace Artemis.App.Jobs;
@@ -10,9 +11,24 @@ public class InternetVetoTriggerListener : ITriggerListener
   private readonly string RequiresInternetKey;
   public string Name => "InternetVeto";
 
-  public InternetVetoTriggerListener(string requiresInternetKey = "requires_internet")
+  private const string DefaultRequiresInternetKey = "requires_internet";
+
+  public InternetVetoTriggerListener(string requiresInternetKey = DefaultRequiresInternetKey)
   {
     RequiresInternetKey = requiresInternetKey;
+  }
+
+  /// <summary>
+  /// Flags a job whose type requires internet (its static JobIsInternetRequired) in the job's data
+  /// under the default key, unless the data already says; the scheduler stores a copy of the
+  /// data, so this is called before the job is stored.
+  /// </summary>
+  public static void CheckJobJobData(IJobDetail? job)
+  {
+    if (job == null || job.JobDataMap.ContainsKey(DefaultRequiresInternetKey))
+      return;
+    var required = job.JobType.GetProperty("JobIsInternetRequired", BindingFlags.Public | BindingFlags.Static)?.GetValue(null) as bool?;
+    job.JobDataMap.Put(DefaultRequiresInternetKey, required ?? false);
   }
 
   public Task<bool> VetoJobExecution(ITrigger trigger, IJobExecutionContext context, CancellationToken ct = default)

@@ -52,7 +52,7 @@ abstract class JobSyncBase<TJob> : IJob where TJob : IJob, IJobSyncBaseProperty
       // work gets null.
       if(!ctx.MergedJobDataMap.TryGetString(ProgressIdKey,out var progressIdText))
         progressIdText=null;
-      var progressId = progressIdText.ParseGuid();
+      var progressId = GuidService.ParseGuid(progressIdText);
       IProgress<ProgressInfo>? progress = null;
       ProgressSink?.TryGet(progressId, out progress);
       Logger.LogInformation("{Job} started {Key}", typeof(TJob).Name,ctx.JobDetail.Key);

@@ -1101,7 +1101,7 @@ internal sealed class BackupDataService : IBackupDataService
         {
             // No active tenant or no tenant context means there is nowhere to apply the profile,
             // and the step is skipped silently.
-            var tenantContext = Helpers.AppServices.ServiceProvider?.GetService<ITenantContext>();
+            var tenantContext = AppServices.ServiceProvider?.GetService<ITenantContext>();
             var current = tenantContext?.ActiveTenant;
             if (tenantContext is null || current is null)
                 return; //nema kam nastavovat

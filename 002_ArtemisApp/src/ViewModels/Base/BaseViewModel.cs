@@ -67,6 +67,7 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     private ITenantContext _tenantContext;
     private ICultureTool _cultureTool;
     private IServiceState _services;
+    private ISaleInitialService _saleService;
 
     public BaseViewModel()
     {
@@ -89,6 +90,8 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     protected ICultureTool CultureTool => _cultureTool ??= GetService<ICultureTool>();
 
     protected IServiceState Services => _services ??= GetService<IServiceState>();
+
+    protected ISaleInitialService SaleService => _saleService ??= GetService<ISaleInitialService>();
 
     /// <summary>
     /// The active tenant keeps its data on this machine (no cloud backend).
@@ -128,9 +131,9 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
         DisplayMessage?.Invoke(sender, e);
     }
 
-    public void OnDisplayMessage(string key, string message, string? keyFocus = null, TimeSpan? timeout = null)
+    public void OnDisplayMessage(string key, string message, string? keyFocus = null, TimeSpan? displayDuration = null)
     {
-        OnDisplayMessage(this, new DisplayMessageArgs { Key = key, Message = message, KeyFocus = keyFocus, Timeout = timeout });
+        OnDisplayMessage(this, new DisplayMessageArgs { Key = key, Message = message, KeyFocus = keyFocus, Timeout = displayDuration });
     }
 
     /// <summary>
@@ -139,6 +142,51 @@ public partial class BaseViewModel : ObservableObject, INavigationHandler
     public void OnDisplayMessage(string message, TraceEventType messageType, TimeSpan? timeout = null)
     {
         OnDisplayMessage(this, new DisplayMessageArgs { Message = message, MessageType = messageType, Timeout = timeout });
+    }
+
+    /// <summary>
+    /// Opens the manual whose key the page's help item passes (the web's help page when none).
+    /// </summary>
+    [RelayCommand]
+    private async Task Help(string? manualKey)
+    {
+        if (Settings.UnattendMode)
+            return;
+        string urlPath = WebUrl.GetURL(string.IsNullOrEmpty(manualKey) ? "pos-mobile.pomoc.android" : manualKey) + WebUrl.GetSupportParams();
+        await WebUrl.OpenURL(urlPath);
+    }
+
+    /// <summary>
+    /// Tells the page that every property may have changed.
+    /// </summary>
+    protected void RefreshUIAll() => OnPropertyChanged(string.Empty);
+
+    /// <summary>
+    /// Asks the user on the main thread; with no cancel button, showing the alert counts as
+    /// acceptance. False when the dialog cannot be shown.
+    /// </summary>
+    protected static async Task<bool> DisplayConfirmSafeAsync(string title, string message, string accept, string? cancel)
+    {
+        try
+        {
+            return await MainThread.InvokeOnMainThreadAsync(async () =>
+            {
+                Page? page = Shell.Current ?? Application.Current?.Windows.FirstOrDefault()?.Page;
+                if (page == null)
+                    return false;
+                if (cancel == null)
+                {
+                    await page.DisplayAlert(title, message, accept);
+                    return true;
+                }
+                return await page.DisplayAlert(title, message, accept, cancel);
+            });
+        }
+        catch (Exception ex)
+        {
+            LogTools.LogError(nameof(BaseViewModel), $"DisplayConfirmSafeAsync: {title}: {ex}");
+            return false;
+        }
     }
 
     public virtual void OnNavigatedTo(INavigationParameters parameters)

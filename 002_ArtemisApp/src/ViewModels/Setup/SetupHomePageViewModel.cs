@@ -656,7 +656,7 @@ namespace Artemis.App.ViewModels.Setup
             if (AutoStart && !App.Services.CheckPermissionCanDrawOverlays())
             {
                 //If not granted permission ask
-                App.Services.OpenSettingsDrawOverlays(forceOpenPermissive: true);
+                App.Services.OpenSettingsDrawOverlays(true);
                 return;
             }
 

@@ -3,6 +3,7 @@ using Artemis.App.Models;
 using Artemis.App.ModelsMessages;
 using Artemis.App.Properties;
 using Artemis.Data;
+using Artemis.Services;
 
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
@@ -766,7 +767,7 @@ App.Log?.LogError("Sync error " + ex.ToString(), ex);
 	}
 
 	/// <summary>
-	/// Sums rows per outbox state; Sending and SendingAfterStored share one counter, and unknown
+	/// Sums rows per outbox state; Boarding and Ready (being sent) share one counter, and unknown
 	/// states are dropped. Throws if DBProvider cannot be resolved.
 	/// </summary>
 	public async Task<JobStatsCount> GetJobStatsAsync(CancellationToken token = default)
@@ -782,11 +783,11 @@ App.Log?.LogError("Sync error " + ex.ToString(), ex);
 					sssC.NewCount += item.Count;
 					break;
 
-				case SyncOutboxStateEnum.Sending:
-				case SyncOutboxStateEnum.SendingAfterStored:
+				case SyncOutboxStateEnum.Boarding:
+				case SyncOutboxStateEnum.Ready:
 					sssC.SendingCount += item.Count;
 					break;
-				case SyncOutboxStateEnum.Retry:
+				case SyncOutboxStateEnum.RetrySent:
 					sssC.RetryCount += item.Count;
 					break;
 				case SyncOutboxStateEnum.Done:

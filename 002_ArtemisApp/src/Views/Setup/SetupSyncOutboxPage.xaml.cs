@@ -147,7 +147,7 @@ public partial class SetupSyncOutboxPage : BaseContentPage
     private void InitializeComponent()
     {
         Page = this;
-        SetBinding(TitleProperty, nameof(SetupSyncOutboxPageViewModel.Title));
+        this.SetBinding(TitleProperty, nameof(SetupSyncOutboxPageViewModel.Title));
 
         var runItem = new ToolbarItem { Order = ToolbarItemOrder.Primary, Priority = 1 };
         runItem.SetBinding(MenuItem.TextProperty, Translate("TbRun"));
@@ -334,5 +334,25 @@ public partial class SetupSyncOutboxPage : BaseContentPage
         layoutGrid.Children.Add(statsColumn);
 
         Content = new ScrollView { Content = layoutGrid };
+    }
+
+    /// <summary>
+    /// A job row (built by <see cref="dp"/>); its run button finds this page under the name
+    /// "Page" and runs its view model's RunJobCommand.
+    /// </summary>
+    private object LoadJobTemplate()
+    {
+        if (this.FindByName<object>(nameof(Page)) == null)
+        {
+            var nameScope = new Microsoft.Maui.Controls.Internals.NameScope();
+            Microsoft.Maui.Controls.Internals.NameScope.SetNameScope(this, nameScope);
+            ((Microsoft.Maui.Controls.Internals.INameScope)nameScope).RegisterName(nameof(Page), Page);
+        }
+        return new dp { root = this }.LoadDataTemplate();
+    }
+
+    private sealed partial class dp
+    {
+        internal SetupSyncOutboxPage root;
     }
 }

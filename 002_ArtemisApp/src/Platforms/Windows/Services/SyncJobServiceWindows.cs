@@ -264,7 +264,7 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
     {
         var data = msg.Value;
         // Deletes and messages without an entity are ignored here. Only saves reach the outbox.
-        if (data == null || data.Entity == null || data.MessageType == MessageTypeEnum.Delete)
+        if (data == null || data.Entity == null || data.MessageType == MessageTypeEnum.Deleted)
         {
             return;
         }
@@ -282,7 +282,7 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
             // the thread pool means the awaited work does not need the caller's context to
             // complete.
             msgUpdate = Task.Run(() => SaleInitialService.UpdateEntityInSyncOutbox(data.Entity, data.MessageType == MessageTypeEnum.Save 
-                ? SyncOutboxOperationEnum.Save 
+                ? SyncOutboxOperationEnum.Upsert 
                 : SyncOutboxOperationEnum.Delete)).GetAwaiter().GetResult();
         }
         // A job run is requested only when the outbox actually changed and cloud sync is enabled.
@@ -589,13 +589,13 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
                 .WithIdentity(key)
                 .StoreDurably(T.JobUseStoreDurably)
                 .Build();
+            InternetVetoTriggerListener.CheckJobJobData(job);
 
             // Backup and restore jobs run on demand (and from the auto-backup trigger) with the
             // data their caller hands in, so they are stored without a trigger of their own.
             if (key.Group == "backup")
             {
                 await _scheduler.AddJob(job, true).ConfigureAwait(false);
-                InternetVetoTriggerListener.CheckJobJobData(job);
                 return job;
             }
 
@@ -617,7 +617,6 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
             {
                 await _scheduler.TriggerJob(key).ConfigureAwait(false);
             }
-            InternetVetoTriggerListener.CheckJobJobData(job);
             return job;
         }
         catch (Exception e)
