@@ -232,7 +232,7 @@ public partial class HomePageViewModel : BaseViewModel
             }
             decimal other = total - cash - card;
 
-            var statsData = await SaleService.DataProvider.GetCurrentReportsStats().ConfigureAwait(false);
+            var statsData = await SaleService.DataProvider.GetCurrentReportsStats(null, null).ConfigureAwait(false);
             var papers = statsData?.DayReports ?? new List<CashRegisterReport>();
             int papersCount = papers.Sum(r => r.PapersCount);
             int refundsCount = papers.Sum(r => r.Refunds.Count);
@@ -265,7 +265,7 @@ public partial class HomePageViewModel : BaseViewModel
                     LoadAllPages = false
                 })
                 .ConfigureAwait(false);
-            int openOrdersCount = ordersResult?.Count ?? 0;
+            int openOrdersCount = ordersResult?.TotalCount ?? 0;
 
             MainThread.BeginInvokeOnMainThread(() =>
             {
