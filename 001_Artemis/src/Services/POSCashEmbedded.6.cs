@@ -66,6 +66,7 @@ namespace Artemis.Services
                 _answers = response.ResponseBill?.ReturnedAnswerCollection;
                 _bill = response.ResponseBill;
                 _sevrerResponses = response.ResponseJob?.ServerAnswer;
+                IsFiskalPaper = _bill != null && !_bill.NonFiscal;
                 SetResponse();
             }
             public PrintResponse(Bill bill) : this(bill, null)
@@ -76,6 +77,7 @@ namespace Artemis.Services
                 _answers = bill?.ReturnedAnswerCollection;
                 _bill = bill;
                 _defaultMessage = defaultMessage;
+                IsFiskalPaper = _bill != null && !_bill.NonFiscal;
                 SetResponse();
             }
             public PrintResponse(CommServerAnswer[] responseCollection)
