@@ -26,6 +26,13 @@ namespace Artemis.Data
 
 		public int? PersonTypeFilter { get; set; }
 
+		/// <summary>
+		/// Only users of this group (UserGroupHelper.GetGroup).
+		/// </summary>
+		public int? GroupFilter { get; set; }
+
+		public bool IncludeSystemAccounts { get; set; }
+
 		public UsersOrderBy OrderBy { get; set; }
 
 		public bool LoadAllPages { get; set; }

@@ -1,6 +1,6 @@
 #nullable enable
 using Artemis.Bussiness.Data;
-using Artemis.Shared.API;
+using Artemis.Shared.Api;
 using Tools;
 using Tools.Collections;
 using System.Collections.Specialized;
