@@ -5,7 +5,7 @@ using Artemis.Services;
 using Artemis.Shared;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.Logging;
-using Tools.Enums;
+using Artemis.Bussiness.Data;
 
 namespace Artemis.App.Services.Services
 {

@@ -1,4 +1,5 @@
 using System.Text.Json;
+using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Identity;
 using Artemis.Services;

@@ -241,7 +241,7 @@ internal class PluReportService : Artemis.Services.IPluReportService
 
     /// <inheritdoc />
     public Task MarkExported(string guid, CancellationToken token = default)
-        => _dbFactory.SetPluReportSyncState(guid, Artemis.Shared.Data.PluReportSyncState.Exported, DateTime.Now, token);
+        => _dbFactory.SetPluReportSyncState(guid, (int)Artemis.Shared.Data.PluReportSyncState.Exported, DateTime.Now, token);
 
     /// <inheritdoc />
     public string ExportXml(Artemis.Shared.Data.PluReport report)
