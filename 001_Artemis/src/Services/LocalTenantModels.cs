@@ -35,6 +35,34 @@ public class LocalTenantCreateOptions
     /// <summary>Uzivatelske jmeno v profilu (nahrazuje server URL).</summary>
     public string Name { get; set; } = string.Empty;
 
+    /// <summary>Name of the workspace shown in the tenant list; Name when empty.</summary>
+    public string? DisplayName { get; set; }
+
+    /// <summary>Company of the new workspace; DisplayName when empty.</summary>
+    public string? CompanyName { get; set; }
+
+    public string? Ico { get; set; }
+
+    public string? Dic { get; set; }
+
+    public string? IcDph { get; set; }
+
+    public bool IsVatPayer { get; set; }
+
+    /// <summary>
+    /// The legislative of the workspace: 1 Czech, 0 otherwise.
+    /// </summary>
+    public int Legislative { get; set; }
+
+    /// <summary>
+    /// Login and password of the first administrator; a PIN login is allowed only when AdminPin is set.
+    /// </summary>
+    public string AdminLogin { get; set; } = string.Empty;
+
+    public string AdminPassword { get; set; } = string.Empty;
+
+    public string? AdminPin { get; set; }
+
     /// <summary>
     /// Store is the default, so a restaurant has to be chosen explicitly.
     /// </summary>
