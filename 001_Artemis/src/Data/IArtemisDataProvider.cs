@@ -137,7 +137,7 @@ namespace Artemis.Data
     Task<bool> SaveUser(User user, CancellationToken token = default);
     Task<User> GetUser(string guid, CancellationToken token = default);
     Task<User> LoginUser(string email, string password, CancellationToken token = default);
-    Task<User> LoginUserPin(string pin, CancellationToken token = default);
+    Task<User> LoginUserPin(string pin, string? preferUserGuid = null, CancellationToken token = default);
     ApplicationSettingsWrapper ApplicationSettings { get; }
     Task<bool> RunSync(CancellationToken token = default);
     string GetDatabaseName();

@@ -33,6 +33,11 @@ namespace Artemis.Data
 
 		public bool ShowOnlySaleBan { get; set; }
 
+		/// <summary>
+		/// Leaves out goods with a sale ban (ignored when ShowOnlySaleBan is set).
+		/// </summary>
+		public bool ExcludeSaleBan { get; set; }
+
 		public GoodsOrderBy OrderBy { get; set; }
 
 		public bool LoadAllPages { get; set; }

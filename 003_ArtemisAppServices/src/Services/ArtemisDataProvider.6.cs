@@ -254,7 +254,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
             // Rows with state below Sent are counted, so every state ordered before Sent counts as
             // pending. OldestTicks falls back to 0 only when no create_date is set in a group;
             // groups with no rows do not appear at all.
-            return await conn.QueryAsync<SyncOutboxPendingCount>(sql, (int)SyncOutboxStateEnum.Sent) ?? [];
+            return await conn.QueryAsync<SyncOutboxPendingCount>(sql, (int)SyncOutboxStateEnum.Done) ?? [];
         }
         catch (Exception ex)
         {

@@ -7,6 +7,7 @@ using Artemis.Shared.Services;
 using SQLite;
 using System.Collections.Concurrent;
 using System.Text.Json;
+using Microsoft.Extensions.Logging;
 
 namespace Artemis.App.Services.Services;
 

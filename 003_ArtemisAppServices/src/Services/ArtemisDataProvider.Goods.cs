@@ -162,6 +162,4 @@ internal partial class ArtemisDataProvider
 
     Task IArtemisDataProvider.UpdateOrderAndReceipt(ArtReceipt receipt, ArtOrder order, bool deleteMktPaper, bool countPaperInReport, ArtReceipt refundedPaper, CancellationToken token) =>
         UpdateOrderAndReceipt(receipt, order, deleteMktPaper, countPaperInReport, refundedPaper, null, token);
-
-    Task<User> IArtemisDataProvider.LoginUserPin(string pin, CancellationToken token) => LoginUserPin(pin, null, token);
 }

@@ -110,7 +110,7 @@ public class LocalAuthService : ILocalAuthService
 			// Only 401 and 404 end the login outright. Any other non-offline error leaves
 			// loginUpdate null, and because isOffline is false the local database is not tried
 			// either.
-			ApiResponseData<LoginUserCredentials?> loginResUser = await ApiAuth.LoginUserAsync(email, password, ApiLoginGrantTypes.DevicePassEmail, appIdent, deviceId, token)
+			ApiResponseData<LoginUserCredentials?> loginResUser = await ApiAuth.LoginUserAsync(email, password, ApiLoginGrantTypes.password, appIdent, deviceId, token)
 			    .ConfigureAwait(false);
 			isOffline = loginResUser.IsOffline;
 			if (loginResUser.IsOk())
@@ -271,7 +271,7 @@ public class LocalAuthService : ILocalAuthService
 		catch (Exception ex)
 		{
 			_logger.LogException(ex);
-			return new DeviceRegistrationResult(DeviceRegistrationStatus.ExceptionOccurred, message: ex.Message);
+			return new DeviceRegistrationResult(DeviceRegistrationStatus.ExceptionOccurred, ErrorMessage: ex.Message);
 		}
 
 		return DeviceRegistrationResult.Registered();
@@ -459,7 +459,7 @@ public class LocalAuthService : ILocalAuthService
 	public async Task<EnsureCredentialsResult> EnsureDeviceAuthAsync(string appIdent, string deviceId, string subjectId, CancellationToken token = default)
 	{
 		if (string.IsNullOrWhiteSpace(appIdent) || string.IsNullOrWhiteSpace(deviceId) || string.IsNullOrWhiteSpace(subjectId))
-			return new EnsureCredentialsResult(null, EnsureCredentialsStatus.InvalidCredentials);
+			return new EnsureCredentialsResult(null, EnsureCredentialsStatus.Missing);
 
 		// Acquired before the try so that a cancelled wait throws out of the method without
 		// reaching the finally and releasing a lock it never took.
@@ -473,7 +473,7 @@ public class LocalAuthService : ILocalAuthService
 			if (!string.IsNullOrWhiteSpace(existing?.AccessToken)
 				&& string.Equals(existing.AppIdent, appIdent, StringComparison.OrdinalIgnoreCase)
 				&& existing.IsValidToken())
-				return new EnsureCredentialsResult(existing, EnsureCredentialsStatus.Existing);
+				return new EnsureCredentialsResult(existing, EnsureCredentialsStatus.AlreadyActive);
 
 			CredentialsTokenBase? current = _apiConfig?.Credentials;
 			if (string.IsNullOrWhiteSpace(current?.AccessToken))
@@ -482,10 +482,10 @@ public class LocalAuthService : ILocalAuthService
 				// they were saved under that same guid.
 				CredentialsTokenBase? stored = await GetCredentialsFromPreferences(deviceId).ConfigureAwait(false);
 				if (stored is null)
-					return new EnsureCredentialsResult(null, EnsureCredentialsStatus.InvalidCredentials);
+					return new EnsureCredentialsResult(null, EnsureCredentialsStatus.Missing);
 
 				if (!string.Equals(stored.AppIdent, appIdent, StringComparison.OrdinalIgnoreCase))
-					return new EnsureCredentialsResult(stored, EnsureCredentialsStatus.ForbiddenAppIdent);
+					return new EnsureCredentialsResult(stored, EnsureCredentialsStatus.AppIdentMismatch);
 
 				// Stored credentials are installed before the refresh attempt, so they stay in
 				// memory even when the refresh fails.
@@ -502,16 +502,16 @@ public class LocalAuthService : ILocalAuthService
 				}
 
 				// Null from the refresh means either no refresh was needed or it failed; the
-				// token's own validity decides between RegistrationFailed and
+				// token's own validity decides between RefreshFailed and
 				// RegistrationRequired.
 				if (!current.IsValidToken())
 					return new EnsureCredentialsResult(current, EnsureCredentialsStatus.RegistrationRequired);
 
-				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.RegistrationFailed);
+				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.RefreshFailed);
 			}
 
 			if (!string.Equals(current.AppIdent, appIdent, StringComparison.OrdinalIgnoreCase))
-				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.ForbiddenAppIdent);
+				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.AppIdentMismatch);
 
 			CredentialsTokenBase? refreshedExisting = await RefreshTokensIfNeedAsync(appIdent, subjectId, deviceId, current, token).ConfigureAwait(false);
 			if (refreshedExisting is not null && refreshedExisting.IsValidToken() && string.Equals(refreshedExisting.AppIdent, appIdent, StringComparison.OrdinalIgnoreCase))
@@ -523,7 +523,7 @@ public class LocalAuthService : ILocalAuthService
 			// Same ambiguity as above: a still-valid token is reported as Existing whether the
 			// refresh was skipped or failed.
 			if (current.IsValidToken())
-				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.Existing);
+				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.AlreadyActive);
 
 			return new EnsureCredentialsResult(current, EnsureCredentialsStatus.RegistrationRequired);
 		}

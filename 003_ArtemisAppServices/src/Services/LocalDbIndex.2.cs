@@ -311,7 +311,7 @@ namespace Artemis.App.Services.Services
 
                     switch (args.OrderBy)
                     {
-                        case GoodsOrderBy.OrderByPLU:
+                        case GoodsOrderBy.PLU:
                             q = args.OrderAscending ? q.OrderBy(g => g.PLU) : q.OrderByDescending(g => g.PLU);
                             break;
                         // Any order other than PLU, including unknown values, sorts by Name.
@@ -356,13 +356,13 @@ namespace Artemis.App.Services.Services
 
             switch (args.OrderBy)
             {
-                case UsersOrderBy.OrderByEmail:
+                case UsersOrderBy.Email:
                     items = args.OrderAscending ? items.OrderBy(u => u.Email) : items.OrderByDescending(u => u.Email);
                     break;
-                case UsersOrderBy.OrderByName:
+                case UsersOrderBy.Name:
                     items = args.OrderAscending ? items.OrderBy(u => u.Name) : items.OrderByDescending(u => u.Name);
                     break;
-                case UsersOrderBy.OrderBySurname:
+                case UsersOrderBy.Surname:
                 // Surname is the fallback sort for any unrecognised order value.
                 default:
                     items = args.OrderAscending ? items.OrderBy(u => u.Surname) : items.OrderByDescending(u => u.Surname);

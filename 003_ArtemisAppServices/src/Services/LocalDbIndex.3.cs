@@ -334,7 +334,7 @@ namespace Artemis.App.Services.Services
                     EntityId = endity.RecId,
                     Operation = operation,
                     CreateDate = createDate,
-                    State = SyncOutboxStateEnum.WaitingToSend,
+                    State = SyncOutboxStateEnum.New,
                     Data = null,
                     ETAG = null,
                 });

@@ -12,7 +12,7 @@ namespace Artemis.App.Services.Services
         internal async Task<HashSet<string>> GetHybridTaskOrderGuids(HybridOrderTaskOp op, CancellationToken token = default)
         {
             // Pending here means a State below 99. Rows at or above it are finished and excluded.
-            var rows = await Execute(db => db.QueryAsync<DBSyncOutbox>($"SELECT * FROM {DataExtensions.GetTableName<DBSyncOutbox>()} WHERE {DataExtensions.GetCollumnName<DBSyncOutbox>("EntityType")} = ? AND {DataExtensions.GetCollumnName<DBSyncOutbox>("State")} < ?", (int)DBSyncOutbox.EntityTypeEnum.HybridOrderTask, 99), token).ConfigureAwait(false);
+            var rows = await Execute(db => db.QueryAsync<DBSyncOutbox>($"SELECT * FROM {DataExtensions.GetTableName<DBSyncOutbox>()} WHERE {DataExtensions.GetCollumnName<DBSyncOutbox>("EntityType")} = ? AND {DataExtensions.GetCollumnName<DBSyncOutbox>("State")} < ?", (int)RecordType.Order, 99), token).ConfigureAwait(false);
 
             return ToHybridTaskRows(rows)
                 .Where(r => r.Task.Op == op && !string.IsNullOrWhiteSpace(r.Task.Guid))
@@ -60,7 +60,7 @@ namespace Artemis.App.Services.Services
 
         static List<HybridOrderTaskRow> ReadPendingHybridRows(DBTransaction tran)
         {
-            var rows = tran.ExecuteQuery<DBSyncOutbox>($"SELECT * FROM {DataExtensions.GetTableName<DBSyncOutbox>()} WHERE {DataExtensions.GetCollumnName<DBSyncOutbox>("EntityType")} = ? AND {DataExtensions.GetCollumnName<DBSyncOutbox>("State")} < ? ORDER BY {DataExtensions.GetCollumnName<DBSyncOutbox>("Id")} ASC", (int)DBSyncOutbox.EntityTypeEnum.HybridOrderTask, HybridTaskPendingBelowState);
+            var rows = tran.ExecuteQuery<DBSyncOutbox>($"SELECT * FROM {DataExtensions.GetTableName<DBSyncOutbox>()} WHERE {DataExtensions.GetCollumnName<DBSyncOutbox>("EntityType")} = ? AND {DataExtensions.GetCollumnName<DBSyncOutbox>("State")} < ? ORDER BY {DataExtensions.GetCollumnName<DBSyncOutbox>("Id")} ASC", (int)RecordType.Order, HybridTaskPendingBelowState);
             return ToHybridTaskRows(rows);
         }
 
