@@ -100,7 +100,7 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
 			const string sql = @"SELECT state AS State, COUNT(1) AS Count
                     FROM sync_outbox
                     GROUP BY state";
-			SQLiteConnection conn = await _dbFactory.GetDatabaseConnection<SQLiteConnection>().ConfigureAwait(false);
+			SQLiteAsyncConnection conn = await _dbFactory.GetDatabaseConnection<SQLiteConnection>().ConfigureAwait(false);
 			return await conn.QueryAsync<JobStateCount>(sql) ?? [];
 		}
 		catch (Exception exc2)

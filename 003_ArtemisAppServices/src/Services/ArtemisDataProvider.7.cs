@@ -31,7 +31,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider
             // retried by later calls. Concurrent callers after the first get a completed task
             // while the loads may still be running.
             _cacheIsLoaded = true;
-            var loadActions = new[]
+            var loadActions = new Task[]
             {
                 LoadCurrenciesCache(token),
                 LoadKindsCache(token),

@@ -8,6 +8,8 @@ using SQLite;
 using System.Collections.Concurrent;
 using System.Text.Json;
 using Microsoft.Extensions.Logging;
+using Tools;
+using Artemis.App.Services.Data;
 
 namespace Artemis.App.Services.Services;
 

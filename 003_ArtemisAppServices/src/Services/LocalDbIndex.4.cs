@@ -143,7 +143,7 @@ internal partial class LocalDbIndex
     private static string? SerializePrintTaskData(PrintQueueTaskData? data)
     {
         if (data == null) return null;
-        return JsonSerializer.Serialize(data, ArtemisApiJson.Options);
+        return JsonSerializer.Serialize(data, Artemis.Shared.Api.ApiJsonExtensions.JsonOptions);
     }
 
     private static PrintQueueTaskData? DeserializePrintTaskData(string? data)
@@ -152,7 +152,7 @@ internal partial class LocalDbIndex
         if (string.IsNullOrWhiteSpace(data)) return null;
         try
         {
-            return JsonSerializer.Deserialize<PrintQueueTaskData>(data, ArtemisApiJson.Options);
+            return JsonSerializer.Deserialize<PrintQueueTaskData>(data, Artemis.Shared.Api.ApiJsonExtensions.JsonOptions);
         }
         catch
         {

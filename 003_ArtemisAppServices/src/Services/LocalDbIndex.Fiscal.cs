@@ -31,7 +31,7 @@ internal partial class LocalDbIndex
 
             if (reserve)
             {
-                await InsertBaseValue(tmpCounter, token).ConfigureAwait(false);
+                await InsertBaseValue<DBKindCounter>(tmpCounter, token).ConfigureAwait(false);
             }
             tmpItem = tmpCounter;
 
@@ -71,7 +71,7 @@ internal partial class LocalDbIndex
 
             c.Count = newCount;
 
-            await InsertBaseValue(c, token).ConfigureAwait(false);
+            await InsertBaseValue<DBKindCounter>(c, token).ConfigureAwait(false);
         }
         finally
         {

@@ -20,4 +20,12 @@ internal partial class LocalDbIndex
             }
         }, token);
     }
+
+    /// <summary>
+    /// Joined goods groups (menus, extras) by their ids; ids not stored are skipped.
+    /// </summary>
+    internal Task<List<JoinedGoodsGroup>?> GetJoinedGroups(List<string> joinedGroupIds, CancellationToken token = default)
+    {
+        return GetListItems<JoinedGoodsGroup, DBJoinedGoodsGroup>(g => joinedGroupIds.Contains(g.JoinedGroupId), null, token);
+    }
 }

@@ -43,8 +43,8 @@ namespace Artemis.App.Services.Services
 
                     var openMonthReport = GetFirstOpenMonthReport(tran, receipt.PrintDevice, receipt.PaperCurrency, groupType ?? receipt.CashReportGroup, paperDate ?? (receipt.SuppliedDate ?? receipt.CreateDate));
                     var addMonthReportResult = (!addValues)
-                                                    ? reportCounter.RemovePaperFromReport(openMonthReport, receipt, ArtCashRegisterReportType.OpenMonth, groupType ?? receipt.CashReportGroup, paperDate ?? (receipt.SuppliedDate ?? receipt.CreateDate), addDayReportResult.wasCounted)
-                                                    : reportCounter.CountPaperToReport(openMonthReport, receipt, ArtCashRegisterReportType.OpenMonth, groupType ?? receipt.CashReportGroup, paperDate ?? (receipt.SuppliedDate ?? receipt.CreateDate), addDayReportResult.wasCounted);
+                                                    ? reportCounter.RemovePaperFromReport(openMonthReport, receipt, ArtCashRegisterReportType.OpenMonth, groupType ?? receipt.CashReportGroup, paperDate ?? (receipt.SuppliedDate ?? receipt.CreateDate), addDayReportResult.ReportWasChanged)
+                                                    : reportCounter.CountPaperToReport(openMonthReport, receipt, ArtCashRegisterReportType.OpenMonth, groupType ?? receipt.CashReportGroup, paperDate ?? (receipt.SuppliedDate ?? receipt.CreateDate), addDayReportResult.ReportWasChanged);
                     tran.InsertItem(new DBCashRegisterReport(addMonthReportResult.Report));
                 }
             }
@@ -70,7 +70,7 @@ namespace Artemis.App.Services.Services
                     var openMonthReport = GetFirstOpenMonthReport(tran, payment.FiskalInfo, payment.PaperCurrency, groupType ?? payment.CashReportGroup, paperDate ?? (payment.RequestDate ?? payment.CreateDate));
                     // As with receipts, the month report is told whether the day report counted
                     // the payment.
-                    var addMonthReportResult = reportCounter.CountIncomeOutcomeToReport(openMonthReport, payment, ArtCashRegisterReportType.OpenMonth, groupType ?? payment.CashReportGroup, paperDate ?? (payment.RequestDate ?? payment.CreateDate), addDayReportResult.wasCounted);
+                    var addMonthReportResult = reportCounter.CountIncomeOutcomeToReport(openMonthReport, payment, ArtCashRegisterReportType.OpenMonth, groupType ?? payment.CashReportGroup, paperDate ?? (payment.RequestDate ?? payment.CreateDate), addDayReportResult.ReportWasChanged);
                     tran.InsertItem(new DBCashRegisterReport(addMonthReportResult.Report));
                 }
             }
@@ -105,7 +105,7 @@ namespace Artemis.App.Services.Services
 
         internal Task<List<CashRegisterReport>> GetOpenDayReports(PaperDeviceReference device, KindCurrencyInfoBase currency, CancellationToken token = default)
         {
-            return GetReports(ArtCashRegisterReportType.OpenDay, CallStateCashReportType.Created, device, currency, null, token);
+            return GetReports(ArtCashRegisterReportType.OpenDay, CallStateCashReportType.Open, device, currency, null, token);
         }
 
         internal async Task<List<CashRegisterReport>> GetReports(ArtCashRegisterReportType reportType, CallStateCashReportType reportState, PaperDeviceReference device, KindCurrencyInfoBase currency, List<PaperDeviceReference>? devices, CancellationToken token = default)
@@ -328,7 +328,7 @@ namespace Artemis.App.Services.Services
                 // OnlyForAllUsers takes precedence, and ForUserGuid is ignored when it is set.
                 if (args.OnlyForAllUsers)
                 {
-                    int userModeAll = (int)ArtCashRegisterReportForUserMode.ForAllUsers;
+                    int userModeAll = (int)ArtCashReportUserReportType.All;
 
                     q = q.Where(r => r.ForUserMode == userModeAll);
                 }

@@ -80,7 +80,7 @@ namespace Artemis.App.Services.Services
             return result;
         }
 
-        static string SerializeHybridTask(HybridOrderTask task) => JsonSerializer.Serialize(task, Artemis.Shared.ArtemisApiJson.Options);
+        static string SerializeHybridTask(HybridOrderTask task) => JsonSerializer.Serialize(task, Artemis.Shared.Api.ApiJsonExtensions.JsonOptions);
 
         /// <summary>
         /// Any deserialization failure yields null instead of an exception, so one bad row cannot
@@ -89,7 +89,7 @@ namespace Artemis.App.Services.Services
         static HybridOrderTask DeserializeHybridTask(string data)
         {
             if (string.IsNullOrWhiteSpace(data)) return null;
-            try { return JsonSerializer.Deserialize<HybridOrderTask>(data, Artemis.Shared.ArtemisApiJson.Options); }
+            try { return JsonSerializer.Deserialize<HybridOrderTask>(data, Artemis.Shared.Api.ApiJsonExtensions.JsonOptions); }
             catch { return null; }
         }
 

@@ -27,7 +27,7 @@ internal partial class LocalDbIndex
         string? userGuid = args.User?.Guid;
         return RunTransaction(tran =>
         {
-            var header = report.GetReportHeader();
+            var header = report.GetHeader();
             tran.InsertItem(new DBCashReportHeader(header));
 
             var open = tran.Connection.Table<DBCashRegisterReport>()

@@ -207,7 +207,7 @@ internal partial class LocalDbIndex
             SystemType = 1,
         };
 
-        return InsertBaseValue(tokenDb, token);
+        return InsertBaseValue<DBToken>(tokenDb, token);
     }
 
 

@@ -471,7 +471,7 @@ namespace Artemis.App.Services.Services
                                 {
                                     Code = e.ToLower(),
                                     GoodsGuid = g.Guid,
-                                    SystemType = (int)SystemCodeType.System
+                                    SystemType = (int)ArtGoodsItemCodeType.PLU
                                 });
                             }
                         });
@@ -485,7 +485,7 @@ namespace Artemis.App.Services.Services
                                 {
                                     Code = e.ToLower(),
                                     GoodsGuid = g.Guid,
-                                    SystemType = (int)SystemCodeType.EAN
+                                    SystemType = (int)ArtGoodsItemCodeType.EAN
                                 });
                             }
                         });
@@ -499,7 +499,7 @@ namespace Artemis.App.Services.Services
                                 {
                                     Code = e.ToLower(),
                                     GoodsGuid = g.Guid,
-                                    SystemType = (int)SystemCodeType.PackageEAN
+                                    SystemType = (int)ArtGoodsItemCodeType.PackageEAN
                                 });
                             }
                         });
