@@ -38,6 +38,18 @@ namespace Artemis.Data
 
 		public SaleRoomTable? SelectedRoom { get; set; }
 
+		public SpecialFinPapersFilter SpecialFilter { get; set; }
+
+		/// <summary>
+		/// Hides the plain receipts (no specific symbol, no VAT group) unless the special filter lists them.
+		/// </summary>
+		public bool ExcludePostponePapers { get; set; }
+
+		/// <summary>
+		/// True when the special filter itself lists the plain receipts (Bon, BonAndNotBon).
+		/// </summary>
+		public bool SpecialFilterShowsPostponePapers => SpecialFilter is SpecialFinPapersFilter.Bon or SpecialFinPapersFilter.BonAndNotBon;
+
 		public object Clone() => MemberwiseClone();
 
 		public LoadFinPapersArgs CloneItem() => (LoadFinPapersArgs)Clone();

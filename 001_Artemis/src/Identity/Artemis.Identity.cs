@@ -47,4 +47,10 @@ public interface IPersonService : IAuthPerson
     /// guidOwner may be null when the permission is not bound to an object.
     /// </summary>
     Task<bool> GetPersonTokenPermission(CallTokenPermissionType permissionType, ITokenPermissionObject? guidOwner);
+
+    /// <summary>
+    /// Takes the signed-in user's data as synced from the server (role, pin, active flag), so new
+    /// permissions apply without signing in again.
+    /// </summary>
+    void RefreshLoggedUser(Artemis.Shared.Data.User user);
 }

@@ -325,13 +325,13 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
             foreach (var row in all)
             {
                 maxTreeId = Math.Max(maxTreeId, row.TreeId);
-                maxGroupId = Math.Max(maxGroupId, row.GroupId ?? 0);
+                maxGroupId = Math.Max(maxGroupId, row.GroupId);
                 if (row.Group != null)
                     maxGroupId = Math.Max(maxGroupId, row.Group.GroupId);
                 foreach (var sub in row.ChildGroups ?? Enumerable.Empty<GoodsTreeGroup>())
                 {
                     maxTreeId = Math.Max(maxTreeId, sub.TreeId);
-                    maxGroupId = Math.Max(maxGroupId, sub.GroupId ?? 0);
+                    maxGroupId = Math.Max(maxGroupId, sub.GroupId);
                     if (sub.Group != null)
                         maxGroupId = Math.Max(maxGroupId, sub.Group.GroupId);
                 }

@@ -14,4 +14,18 @@ internal partial class ArtemisDataProvider
         var d = _orderStates ?? await LoadOrderStatesCache(token).ConfigureAwait(false);
         return d?.Values.FirstOrDefault(s => s.SystemType == (int)systemType);
     }
+
+    /// <summary>
+    /// True when the goods is stored and active now; a joined item of an inactive goods is not offered.
+    /// </summary>
+    private async Task<bool> CheckCurrentJoinedGoodsActiveState(IOrderGoodsInfo? goodsInfo, CancellationToken token = default)
+    {
+        if (string.IsNullOrWhiteSpace(goodsInfo?.Guid))
+        {
+            return false;
+        }
+
+        var goods = await _dbFactory.GetGoods(goodsInfo.Guid, token).ConfigureAwait(false);
+        return goods is { Active: true };
+    }
 }

@@ -120,9 +120,9 @@ internal partial class LocalDbIndex : BaseDatabase, IDisposable {
             q = q.Where(o => o.DeviceGuid == args.FiskalDevice.Guid);
         }
 
-        var receiptKindType = (int)PaperSystemType.Receipt;
-        var vatGroupNone = (int)PaperVatGroup.VatNone;
-        var vatGroupRequested = (int)PaperVatGroup.RequestVat;
+        var receiptKindType = (int)CallKindType.CustomerReceipt;
+        var vatGroupNone = (int)CallFinPaperVatGroup.None;
+        var vatGroupRequested = (int)CallFinPaperVatGroup.DeviceRequested;
 
         if (args.SpecialFilter != SpecialFinPapersFilter.ShowAll) {
             // Refund and storno views keep papers of every system type; all other special filters

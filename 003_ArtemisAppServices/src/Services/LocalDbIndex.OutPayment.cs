@@ -180,8 +180,8 @@ namespace Artemis.App.Services.Services
 
         internal Task<List<Payment>> GetReportCashInOutPayments(PaperDeviceReference device, string? reportGuid, CancellationToken token = default)
         {
-            var receiptCashOwn = (int)ArtReceiptType.CashOwnReceipt;
-            var expenseCashOwn = (int)ArtExpenseType.CashOwnExpense;
+            var receiptCashOwn = (int)CallKindType.AccountReceiptCashOwn;
+            var expenseCashOwn = (int)CallKindType.AccountExpenseCashOwn;
 
             var invoicePayment = (int)PPPaymentType.InvoicePayment;
             var invoiceToDevice = (int)PPPaymentType.InvoiceToDevice;
@@ -382,8 +382,8 @@ namespace Artemis.App.Services.Services
             // An empty or null list returns an empty result without querying.
             if (!reportGuids.HasAny()) return Task.FromResult(new List<Payment>());
 
-            var receiptCashOwn = (int)ArtReceiptType.CashOwnReceipt;
-            var expenseCashOwn = (int)ArtExpenseType.CashOwnExpense;
+            var receiptCashOwn = (int)CallKindType.AccountReceiptCashOwn;
+            var expenseCashOwn = (int)CallKindType.AccountExpenseCashOwn;
 
             var invoicePayment = (int)PPPaymentType.InvoicePayment;
             var invoiceToDevice = (int)PPPaymentType.InvoiceToDevice;
