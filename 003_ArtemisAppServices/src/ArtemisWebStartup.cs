@@ -78,6 +78,7 @@ namespace Artemis.App.Services
             services.AddScoped<IReportEmailDispatcher, ReportEmailDispatcher>();
             services.AddScoped<IPaperEmailDispatcher, PaperEmailDispatcher>();
             services.AddScoped<IOrderService, OrderService>();
+            services.AddScoped<Artemis.Services.SaleService>();
             // State is a singleton, so it outlives the scoped HybridOrdersService instances that
             // use it.
             services.AddSingleton<HybridOrdersState>();

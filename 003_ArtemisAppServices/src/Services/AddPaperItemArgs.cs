@@ -43,7 +43,7 @@ namespace Artemis.App.Services.Services
 
         public bool InsertAndRunSyncJob { get; set; }
         public bool DoesNotSubmitInsert { get; set; } = false;
-        internal List<Data.AuditLogRow> AuditRows { get; set; }
+        internal List<Artemis.Data.AuditLogRow> AuditRows { get; set; }
 
         public int? AdminPersonId { get; set; }
         public int? AdminDeviceId { get; set; }

@@ -1,24 +1,11 @@
-using Artemis.Api.Models.Enums;
-using Artemis.App.Services.Services.Delivery;
-using Artemis.App.Services.Services.ExternalOrders;
-using Artemis.App.Services.Services.ExternalOrders.WordPress;
-using Artemis.App.Services.Services.ExternalOrders.UberEats;
-using Artemis.App.Services.Services.ExternalOrders.Wolt;
 using Artemis.Bussiness;
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
-using Artemis.Api.Models.Services;
-using Artemis.Api.Models.POS;
-using Artemis.Api.Models.EquipmentV2;
-using Artemis.Api.Models.Delivery.Planning;
-using Artemis.Api.Models.Delivery.Status;
-using Artemis.Api.Data.Events;
 using Artemis.Data;
 using Artemis.Localization;
 using Artemis.Services;
 using Artemis.Shared.Api;
 using Artemis.Shared.Data;
-using Artemis.Shared.POS;
 using Artemis.Shared.Services;
 using Tools;
 using Tools.ConvertObjects;
@@ -30,17 +17,6 @@ using Microsoft.Extensions.Logging;
 using MimeKit;
 using Polly;
 using Polly.Retry;
-using Artemis.Api.Data.Configurations.Delivery.Status;
-using Artemis.Api.Data.Data.Delivery.Pricing;
-using Artemis.Api.Data.Delivery;
-using Artemis.Api.Data.Delivery.Status;
-using Artemis.Api.Data.Devices;
-using Artemis.Api.Data.External.WordPress;
-using Artemis.Api.Data.External.WordPress.Orders;
-using Artemis.Api.Data.Functions.FAPM.Caching.Menu;
-using Artemis.Api.Data.Functions.Order;
-using Artemis.Api.Data.Printer;
-using Artemis.Api.Data.Users;
 
 namespace Artemis.App.Services.Services;
 
@@ -77,8 +53,8 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 
         // Non-super-administrators need at least one of the two fiscal-paper permissions, or the
         // sale is refused. Otherwise the requested finish mode is coerced to a mode the cashier is
-        // allowed to use: a postpone request without the postpone right becomes Posting, and a
-        // non-postpone request without the receipt right becomes Receipt.
+        // allowed to use: a postpone request without the postpone right becomes Receipt, and a
+        // non-postpone request without the receipt right becomes Posting.
         if (!_personService.IsSuperAdministratorLogin)
         {
             var pSet = _personService.PersonSettings;
@@ -86,10 +62,10 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
                 throw new MessageException(GetResourceText("POSServiceCreateFinEcrNotAllowed"), TraceEventType.Error);
             if (finishMode.EndsPaperAsPostpone())
             {
-                if (!pSet.PermissionMktToFinPostpone) finishMode = PaperFinishMode.Posting;
+                if (!pSet.PermissionMktToFinPostpone) finishMode = PaperFinishMode.Receipt;
             }
             else if (!pSet.PermissionMktToFinEcrPaper)
-                finishMode = PaperFinishMode.Receipt;
+                finishMode = PaperFinishMode.Posting;
         }
 
         // Captured after the permission check, so the coerced finish mode decides whether the

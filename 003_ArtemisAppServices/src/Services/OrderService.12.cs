@@ -2,7 +2,6 @@ using Artemis.Bussiness.Data;
 using Artemis.Services;
 using Artemis.Shared.Data;
 using Artemis.Shared.Services;
-using Artemis.Shared.WebSockets;
 using AsyncAwaitBestPractices;
 using Microsoft.Maui.Devices.Sensors;
 using Microsoft.Win32;
@@ -142,9 +141,8 @@ namespace Artemis.App.Services.Services
             try
             {
                 cashEmbedded = await GetCashEmbedded().ConfigureAwait(false);
-                // PrintTerminalData is synchronous, so it runs on the thread pool to keep the
-                // caller's thread free.
-                var cashEmbeddedPrintResponse = await Task.Run(cashEmbedded.PrintTerminalData).ConfigureAwait(false);
+                // The terminal call runs on the thread pool to keep the caller's thread free.
+                var cashEmbeddedPrintResponse = await Task.Run(() => cashEmbedded.DoPayOnTerminal(terminalDevice, valuePayedByTerminal ?? 0, paymentUID, paymentReference, paymentCurrencySym, paymentTaskId, valueTipPayedByTerminal, token)).ConfigureAwait(false);
                 var paymentData = await ProcessTerminalPayment(
                         cashEmbeddedPrintResponse,
                         paperArgs,

@@ -1,16 +1,7 @@
-using Artemis.App.Services.Services.Devices;
-using Artemis.App.Services.Services.Locations;
 using Artemis.Services;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Data.Mktg;
 using Artemis.Bussiness.Papers;
-using Artemis.Bussiness.Results;
-using Artemis.Bussiness.Voucher;
 using Artemis.Data;
-using Artemis.Data.Services;
-using Artemis.Data.Services.Ext;
-using Artemis.Data.Paper;
-using Artemis.Services.Ext;
 using Tools;
 
 

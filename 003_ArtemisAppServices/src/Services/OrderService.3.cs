@@ -17,7 +17,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Tools;
-using Tools.Exception;
 
 
 namespace Artemis.App.Services.Services;

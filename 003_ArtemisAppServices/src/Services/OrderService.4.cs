@@ -1,13 +1,10 @@
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
-using Artemis.Bussiness.Prepares;
-using Artemis.Bussiness.Stocks;
 using Artemis.Data;
 using Artemis.Identity;
 using Artemis.Services;
 using Artemis.Shared.Api;
 using Artemis.Shared.Data;
-using Artemis.Shared.KindTypes;
 using Artemis.Shared.Services;
 using Microsoft.AspNetCore.Components.Authorization;
 using Microsoft.Extensions.Logging;

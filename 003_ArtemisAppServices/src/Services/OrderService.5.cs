@@ -1,45 +1,18 @@
 using Artemis.App;
-using Artemis.App.Models.Polling;
-using Artemis.Bussiness.Bons;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.DeliveryServices;
-using Artemis.Bussiness.ExportService;
 using Artemis.Bussiness.Papers;
-using Artemis.Bussiness.Register;
-using Artemis.Bussiness.ServiceProviders;
-using Artemis.Comm;
 using Artemis.Data;
-using Artemis.Data.Cash;
-using Artemis.Data.Orders;
-using Artemis.Data.Payment;
-using Artemis.Data.Search;
-using Artemis.Local;
-using Artemis.Local.Service;
 using Artemis.Services;
 using Artemis.Shared;
-using Artemis.Shared.API;
-using Artemis.Shared.Comm;
 using Artemis.Shared.Data;
-using Artemis.Shared.Data.API;
-using Artemis.Shared.Extensions;
-using Artemis.Shared.Helpers;
 using Artemis.Shared.Services;
-using CommunityToolkit.Maui.Storage;
-using Data.Internal.Company;
-using Localization.Resources.Localization;
 using MimeKit;
 using Polly;
 using Polly.Retry;
 using Sarah;
 using Sarah.Comm;
 using Tools;
-using Tools.API.Interfaces;
-using Tools.API.Responses;
 using Tools.ConvertObjects;
-using Tools.Exceptions;
-using Tools.Exceptions.ArtemisRepository;
-using Tools.Extensions;
-using Tools.XMLConvert;
 
 namespace Artemis.App.Services.Services;
 
@@ -270,7 +243,7 @@ public partial class OrderService : IOrderService, IDisposable
                 }
                 else
                 {
-                    finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.InCash;
+                    finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.Cash;
                 }
             }
             else
@@ -280,17 +253,17 @@ public partial class OrderService : IOrderService, IDisposable
                     finPaper.PrePayment = new();
                 }
 
-                finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.InCash;
+                finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.Cash;
             }
 
-            if (finPaper.PaperPayments?.Count > 1 && finPaper.PrePayment.PaymentType != (int)CallPrePaymentType.InCash)
+            if (finPaper.PaperPayments?.Count > 1 && finPaper.PrePayment.PaymentType != (int)CallPrePaymentType.Cash)
             {
                 foreach (var p in finPaper.PaperPayments)
                 {
                     var dbItem = await _dbFactory.GetPaymentKind(p.Payment?.PaymentKind?.Guid ?? string.Empty, token).ConfigureAwait(false);
-                    if (dbItem is not null && dbItem.GetCallKindPrePaymentType() == CallPrePaymentType.InCash)
+                    if (dbItem is not null && dbItem.GetCallKindPrePaymentType() == CallPrePaymentType.Cash)
                     {
-                        finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.InCash;
+                        finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.Cash;
                         break;
                     }
                 }
@@ -307,7 +280,7 @@ public partial class OrderService : IOrderService, IDisposable
                 }
                 else
                 {
-                    finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.InCash;
+                    finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.Cash;
                 }
             }
             else
@@ -317,7 +290,7 @@ public partial class OrderService : IOrderService, IDisposable
                     finPaper.PrePayment = new();
                 }
 
-                finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.InCash;
+                finPaper.PrePayment.PaymentType = (int)CallPrePaymentType.Cash;
             }
         }
 

@@ -1,10 +1,8 @@
 using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
 using Artemis.Bussiness.Data;
-using Artemis.Bussiness.Goods;
 using Artemis.Services;
 using Artemis.Shared.Data;
-using static Artemis.Bussiness.Goods.JoinedCategorySync;
 
 namespace Artemis.App.Services.Services;
 

@@ -1,25 +1,14 @@
-using Artemis.App.Constants;
-using Artemis.Bussiness.Chains;
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
-using Artemis.Bussiness.ServiceClients;
 using Artemis.Data;
 using Artemis.Services;
 using Artemis.Shared.Api;
-using Artemis.Shared.API;
 using Artemis.Shared.Data;
-using Artemis.Shared.Feedings;
 using Artemis.Shared.Services;
 using Tools;
 using Tools.ConvertObjects;
 using Tools.Diagnostics;
-using Tools.Exception;
 using System.Diagnostics;
-using Tools.Reflection;
-using Artemis.Data.Prepares;
-using Tools.Threading.Locking;
-using Artemis.Bussiness.Prepares;
-using Tools.Serialization.Json;
 
 namespace Artemis.App.Services.Services;
 

@@ -2,7 +2,6 @@ using System.Diagnostics;
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
-using Artemis.Helpers;
 using Artemis.Identity;
 using Artemis.Localization;
 using Artemis.Services;
@@ -11,8 +10,6 @@ using Artemis.Shared.Data;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
 using Tools.Diagnostics;
-using Tools.Exception;
-using Tools.Security.Cryptography;
 using static Tools.Diagnostics.DiagnosticsServices;
 
 namespace Artemis.App.Services.Services;
