@@ -1,3 +1,4 @@
+using Artemis.Bussiness.Bons;
 using Artemis.Data;
 using Artemis.Services;
 using Artemis.Shared.Api;

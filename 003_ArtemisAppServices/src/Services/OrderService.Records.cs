@@ -3,6 +3,7 @@ using Artemis.Data;
 using Artemis.MessagesModels;
 using Artemis.Services;
 using Artemis.Shared.Data;
+using Artemis.Shared.Services;
 using AsyncAwaitBestPractices;
 using System.Diagnostics;
 using Tools;
