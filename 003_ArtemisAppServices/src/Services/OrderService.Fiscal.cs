@@ -1,5 +1,10 @@
 using Artemis.Bussiness.Data;
 using Artemis.Data;
+using Artemis.Legislatives;
+using Artemis.Legislatives.CZ;
+using Artemis.Legislatives.DE;
+using Artemis.Legislatives.Other;
+using Artemis.Legislatives.SK;
 using Artemis.MessagesModels;
 using Artemis.Services;
 using Artemis.Shared.Data;
@@ -98,7 +103,7 @@ public partial class OrderService
         {
             paper.PrintState = PaperPrintState.None;
             await _dbFactory.UpdateReceipt(receipt, token).ConfigureAwait(false);
-            return new OperationMessageResult();
+            return new OperationMessageResult(null, null);
         }
 
         string? notSentMessage = null;
@@ -136,11 +141,39 @@ public partial class OrderService
     }
 
     private OperationMessageResult NoDeviceResult()
-        => new OperationMessageResult { Message = GetResourceText("PaperPrintNoDeviceMsg"), MessageType = TraceEventType.Error };
+        => new OperationMessageResult(GetResourceText("PaperPrintNoDeviceMsg"), TraceEventType.Error);
 
     // A missing answer means the device could not be reached.
     private OperationMessageResult ToMessageResult(POSCashEmbedded.PrintResponse? response, PrinterDevice device)
         => response == null
-            ? new OperationMessageResult { Message = $"{GetResourceText("PaperPrintNoDeviceMsg")} {device?.Name}".Trim(), MessageType = TraceEventType.Error }
-            : new OperationMessageResult { Message = response.Message, MessageType = response.MessageType };
+            ? new OperationMessageResult($"{GetResourceText("PaperPrintNoDeviceMsg")} {device?.Name}".Trim(), TraceEventType.Error)
+            : new OperationMessageResult(response.Message, response.MessageType);
+
+    /// <summary>
+    /// The legislative of the venue: eKasa (SK), EET (CZ), the German one, else the general one.
+    /// </summary>
+    private IMFLegislative GetLegislative(ArtSaleGlobalSettings globalSettings)
+    {
+        if (globalSettings.IsSlovakLegislative())
+            return _serviceProvider.GetRequiredService<EKasaEmbedded>();
+        if (globalSettings.IsCzechlegislative())
+            return _serviceProvider.GetRequiredService<EETEmbedded>();
+        if (globalSettings.Legislative.GetLegislative() == CountryLegislativeType.Germany)
+            return _serviceProvider.GetRequiredService<DEEmbedded>();
+        return _serviceProvider.GetRequiredService<MFEmbedded>();
+    }
+
+    /// <summary>
+    /// Checks the order before its fiscal paper is made, by the rules of the venue's legislative.
+    /// validate false skips the check.
+    /// </summary>
+    private async Task ControlOrderBeforeCreateFin(PaperOperationArgs paperArgs, FiskalDevice fiskalDevice, CreateReceiptPaperPayment paymentArgs,
+        PaperFinishMode finishMode, CreateReceiptFromSaleArgs args, bool validate, CancellationToken token)
+    {
+        if (!validate)
+            return;
+
+        var globalSettings = await LoadGlobalSettings(token).ConfigureAwait(false);
+        await GetLegislative(globalSettings).ControlOrderBeforeCreateFin(paperArgs, fiskalDevice, args, token).ConfigureAwait(false);
+    }
 }

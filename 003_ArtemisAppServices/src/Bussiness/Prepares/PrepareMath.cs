@@ -1,3 +1,4 @@
+using Artemis.Bussiness.Data;
 using Artemis.Shared.Data;
 
 namespace Artemis.Bussiness.Prepares;
@@ -14,6 +15,8 @@ public static class PrepareMath
     /// </summary>
     public static decimal PreparePrint(OrderRecordItem record)
         => record == null ? 0m : record.TotalQuantityPrinted - record.TotalQuantityPrintedStorno;
+
+    public static decimal PreparePrint(ArtOrderRecordItem record) => PreparePrint(record?.GetRecord());
 
     /// <summary>
     /// Quantity the next bon prints: positive for new pieces, negative for a storno.
