@@ -152,15 +152,6 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
         return _dbFactory.GetPrintQueueTargetCodes(token);
     }
 
-    public Task<List<Receipt>> GetPapersWithPrintIssue(DateTime sinceUtc, int limit = 50, CancellationToken token = default)
-    {
-        return _dbFactory.GetPapersWithPrintIssue(sinceUtc, limit, token);
-    }
-
-    public Task<int> GetUnprintedCount(DateTime papersSinceUtc, CancellationToken token = default)
-    {
-        return _dbFactory.GetUnprintedCount(papersSinceUtc, token);
-    }
     #endregion
 
     #region transakcne volania pre utralodo (checkout / storno)

@@ -485,9 +485,9 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
 
     // Cennikove hlavicky s kontaktom - vyhodnocuju sa v case predaja.
     static bool IsCustomerCataloqueType(int systemType)
-        => systemType is (int)SystemCatalogQueue.caPersonCatalogue
-            or (int)SystemCatalogQueue.caMCenterCatalogue
-            or (int)SystemCatalogQueue.caEmployeeCatalogue;
+        => systemType is (int)CallCataloqueType.CustomerCataloque
+            or (int)CallCataloqueType.DeliveryCustomerCataloque
+            or (int)CallCataloqueType.SaleCustomerCataloque;
 
     /// <summary>
     /// Mapa skupina -> rodic (kluce case-insensitive). Skupina na hlavnej vetve

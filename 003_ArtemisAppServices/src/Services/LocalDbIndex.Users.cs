@@ -105,16 +105,6 @@ internal partial class LocalDbIndex
     }
 
     /// <summary>
-    /// Gets template seed user (temporary template user SALES_MANAGER) (the first available user in this state)
-    /// </summary>
-    /// <param name="token">Cancellation token</param>
-    /// <returns>Seed user or null</returns>
-    internal Task<User?> GetTemplateSeedUser(CancellationToken token = default)
-    {
-        return GetUser(u => u.PersonType == (int)PersonsNomenclature.Person.SALES_MANAGER, token: token);
-    }
-
-    /// <summary>
     /// When several users share the email and hash, the active one is ordered first.
     /// </summary>
     internal Task<User?> GetLoginUser(string email, string password, CancellationToken token = default)
