@@ -25,4 +25,11 @@ public static class UserPermissionsHelper
             own.PersonTypeInt = (int)PersonSettings.PersonType.User;
         }
     }
+
+    /// <summary>
+    /// A logged-in user with the POSVychystat permission (administrators have it) may use the
+    /// prepare display.
+    /// </summary>
+    public static bool HasPreparesPermission(User? user)
+        => user != null && user.Settings.HasPermission("POSVychystat");
 }
