@@ -125,7 +125,7 @@ class BonPrintService : IBonPrintService
 						: null
 				}, null, token).ConfigureAwait(false);
 			// Failures are only logged. Enqueueing must not break the payment flow that calls it.
-			await _notifyService.Send(new RunJobSyncMessage(RunJobTypeEnum.BonPrintJob, manual: true))
+			await _notifyService.Send(new RunJobSyncMessage(RunJobTypeEnum.BonPrintJob, Force: true))
 				.ConfigureAwait(false);
 		}
 		catch (Exception ex)
@@ -437,7 +437,7 @@ class BonPrintService : IBonPrintService
 	{
 		try
 		{
-			await _notifyService.Send(new RunJobSyncMessage(RunJobTypeEnum.BonPrintJob, manual: true))
+			await _notifyService.Send(new RunJobSyncMessage(RunJobTypeEnum.BonPrintJob, Force: true))
 				.ConfigureAwait(false);
 		}
 		catch (Exception ex)
@@ -757,7 +757,7 @@ class BonPrintService : IBonPrintService
 		if (plan.Delivery != null && plan.Delivery.ShouldPrint)
 		{
 			var delivery = plan.Delivery;
-			var response = await cashEmbedded.SendOrderToDevice(order, delivery.Records, delivery.Printer, sender)
+			var response = await cashEmbedded.SendOrderToDevice(order, delivery.Records, delivery.Printer, sender, null)
 				.ConfigureAwait(false);
 			var message = response?.ToOperationMessageResult();
 

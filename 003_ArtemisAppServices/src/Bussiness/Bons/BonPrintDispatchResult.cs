@@ -48,4 +48,10 @@ public class BonPrintFailure
 
     /// <summary>The task was given up, no more attempts follow.</summary>
     public bool GaveUp { get; set; }
+
+    /// <summary>
+    /// The same failure again: same printer, cause and message (the key notifications are
+    /// de-duplicated by).
+    /// </summary>
+    public string Signature => $"{DeviceCode}|{Reason}|{Message}";
 }
