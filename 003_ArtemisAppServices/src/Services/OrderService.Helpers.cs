@@ -1,4 +1,8 @@
+using System.Diagnostics;
+using Artemis.Bussiness.Data;
 using Artemis.Services;
+using Artemis.Shared.Data;
+using Tools;
 
 namespace Artemis.App.Services.Services;
 
@@ -38,5 +42,64 @@ public partial class OrderService
         }
 
         return new List<string> { text };
+    }
+
+    /// <summary>
+    /// A campaign row that could not be added or changed leaves the rest of the operation going:
+    /// its error is handed to the caller on the result (a MessageException keeps its own type).
+    /// </summary>
+    private static void OnCampaignItemException(PaperOperationResult result, Exception exc)
+    {
+        if (result == null || exc == null)
+        {
+            return;
+        }
+
+        result.Exception = exc;
+        result.Message = exc.Message;
+        result.MessageType = exc is MessageException messageException
+            ? messageException.EventType
+            : TraceEventType.Warning;
+    }
+
+    /// <summary>
+    /// The receipt row of an order row: the same row data and child rows, with the tax type of
+    /// the goods when the row has none.
+    /// </summary>
+    private Task<ReceiptRecordItem> CreateRecord(ArtOrderRecordItem record, bool isVatPayer)
+    {
+        var source = record.GetRecord();
+        var json = Newtonsoft.Json.JsonConvert.SerializeObject(source);
+        var receiptRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<ReceiptRecordItem>(json) ?? new ReceiptRecordItem();
+        receiptRecord.ItemTaxType ??= record.GetGoodsFromDef()?.GetGoodsItemTaxTypeInt(isVatPayer);
+        return Task.FromResult(receiptRecord);
+    }
+
+    /// <summary>
+    /// Order states the till can set, in step order (ItemNo): system types from fromType to
+    /// toType, only active ones when onlyActive, those allowed at a delivery table or elsewhere,
+    /// hidden ones only with includeHidden, and those of the order's transport kind (all of them
+    /// when allTransportsIfNone and none matches).
+    /// </summary>
+    private async Task<List<PaperOrderState>> GetPOSOrderStates(CallStateIntMktOrderType fromType, CallStateIntMktOrderType toType,
+        bool onlyActive, bool isDeliveryTable, bool includeHidden, CallKindType transportType, bool allTransportsIfNone,
+        CancellationToken token = default)
+    {
+        var all = await _dbFactory.GetAllOrderStates(token).ConfigureAwait(false) ?? new List<PaperOrderState>();
+        var states = all
+            .Where(x => x.SystemType >= (int)fromType && x.SystemType <= (int)toType)
+            .Where(x => !onlyActive || x.Active)
+            .Where(x => isDeliveryTable ? !x.IsOnlyNonDeliveryState() : !x.IsOnlyDeliveryState())
+            .Where(x => includeHidden || !x.IsHideState())
+            .OrderBy(x => x.ItemNo).ThenBy(x => x.SystemType)
+            .ToList();
+
+        if (transportType == CallKindType.None)
+        {
+            return states;
+        }
+
+        var matching = states.Where(x => x.MatchTransportKindType(transportType)).ToList();
+        return matching.Count > 0 || !allTransportsIfNone ? matching : states;
     }
 }
