@@ -271,7 +271,7 @@ public partial class OrderService : IOrderService, IDisposable
             {
                 var bonSvc = _serviceProvider.GetService<IBonPrintService>();
                 if (bonSvc != null)
-                    await bonSvc.EnqueueAsync(order, token, closeOrDelete: true, paymentSnapshot: bonSnapshot).ConfigureAwait(false);
+                    await bonSvc.EnqueueAsync(order, token, atPayment: true, snapshot: bonSnapshot).ConfigureAwait(false);
             }
 
             // The cloud task closes the remote order only when the local order is deleted on
