@@ -255,5 +255,50 @@ namespace Artemis.Data
     Task<bool> UpdateOrderPaperNo(string orderGuid, string paperNo, int paperNoInt, CancellationToken token = default);
     Task UpdatePluReport(PluReport report, CancellationToken token = default);
     Task UpsertIntervalReport(IntervalReport report, CancellationToken token = default);
+
+    Task UpdateOrder(Order order, OrderCloudMeta cloudMeta = null, CancellationToken token = default, IReadOnlyCollection<AuditLogRow> audit = null);
+    Task DeleteOrder(Order order, CancellationToken token = default, IReadOnlyCollection<AuditLogRow> audit = null);
+    Task UpdateReceipt(ArtReceipt paper, CancellationToken token = default, IReadOnlyCollection<AuditLogRow> audit = null);
+    Task UpdateOrderAndReceipt(ArtReceipt receipt, ArtOrder order, bool deleteMktPaper, bool countPaperInReport, ArtReceipt refundedPaper = null, OrderCloudMeta cloudMeta = null, CancellationToken token = default, IReadOnlyCollection<AuditLogRow> audit = null);
+
+    Task<int> EnqueuePrintTask(PrintQueueRow task, CancellationToken token = default);
+    Task<List<PrintQueueRow>> GetPendingPrintTasks(PrintTaskKind? kind = null, int limit = 50, CancellationToken token = default);
+    Task<List<PrintQueueRow>> GetFailedPrintTasks(PrintTaskKind? kind = null, CancellationToken token = default);
+    Task<int> GetPendingPrintTaskCount(PrintTaskKind? kind = null, CancellationToken token = default);
+    Task<List<PrintQueueRow>> GetPrintQueue(int limit = 200, CancellationToken token = default);
+    Task<bool> HasPendingPrintTask(string entityGuid, PrintTaskKind kind, CancellationToken token = default);
+    Task SetPrintTaskState(int id, PrintQueueState state, bool incrementRetry = false, string lastError = null, PrintFailureReason reason = PrintFailureReason.None, string targetCode = null, CancellationToken token = default);
+    Task SetPrintTaskDevice(int id, int? deviceItemNo, string targetCode = null, CancellationToken token = default);
+    Task<int> CleanupPrintQueue(DateTime olderThanUtc, CancellationToken token = default);
+
+    Task AddAuditLogs(IReadOnlyCollection<AuditLogRow> rows, CancellationToken token = default);
+    Task<SearchListResult<AuditLogRow>> SearchAuditLogs(LoadAuditLogArgs args, CancellationToken token = default);
+    Task<List<AuditLogRow>> GetAuditLogUsers(CancellationToken token = default);
+    Task<List<AuditLogRow>> GetAuditLogsForEntity(RecordType entityType, string entityGuid, int limit = 500, CancellationToken token = default);
+    Task<List<AuditLogRow>> GetPendingAuditLogs(int max, CancellationToken token = default);
+
+    Task EnqueueHybridTask(HybridOrderTask task, CancellationToken token = default);
+    Task<HybridOrdersSettings> GetHybridOrdersSettings(CancellationToken token = default);
+    Task<BonPrintSettings> GetBonPrintSettings(CancellationToken token = default);
+    Task InsertOrderHistory(Order order, OrderCloudMeta meta, CancellationToken token = default);
+    Task<OrderCloudMeta> GetOrderCloudMeta(string guid, CancellationToken token = default);
+    Task<OrderCloudMeta?> GetOrderHistoryCloudMeta(string guid, CancellationToken token = default);
+    Task UpdateOrderLocalDirty(Order order, CancellationToken token = default, IReadOnlyCollection<AuditLogRow> audit = null);
+    Task DecrementMenuPortionLocal(int ruleId, decimal quantity, CancellationToken token = default);
+    Task UpdateMenuPortionStates(IReadOnlyList<MenuPortionState> states, CancellationToken token = default);
+    Task<PriceCampaignIndex> GetPriceCampaignIndex(CancellationToken token = default);
+    /// <summary>
+    /// The orders of the given rooms or tables as the order index holds them.
+    /// </summary>
+    Task<List<ArtOrder>> GetOrderListForIndexAsync(List<SaleRoomTable> roomsOrTables, CancellationToken token = default);
+
+    Task<IntervalReport> GetIntervalReportByPeriod(int periodNo, CancellationToken token = default);
+    Task<List<Payment>> GetInvoicePaymentsForIntervalReport(DateTime from, DateTime toExclusive, CancellationToken token = default);
+    Task<List<int>> GetReceiptIdsForIntervalReport(DateTime from, DateTime toExclusive, CancellationToken token = default);
+    Task<List<Receipt>> GetReceiptsByIds(List<int> paperIds, CancellationToken token = default);
+    Task<List<SyncOutboxStuckItem>> GetSyncOutboxStuck(int maxRetries, CancellationToken token = default);
+    Task<int> ResetSyncOutboxStuck(IReadOnlyCollection<int> outboxIds, int maxRetries, CancellationToken token = default);
+    Task<SearchListResult<IntervalReport>> SearchIntervalReports(LoadIntervalReportsArgs args, CancellationToken token = default);
+    Task<SearchListResult<CashReportHeader>> SearchCashReports(LoadCashReportsArgs args, CancellationToken token = default);
   }
 }
