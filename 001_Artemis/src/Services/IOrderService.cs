@@ -387,6 +387,30 @@ public interface IOrderService
         CancellationToken token = default);
 
     /// <summary>
+    /// Fiscalizes a postponed ECR paper on the given fiscal device (the receipt's own when null).
+    /// </summary>
+    Task<OperationMessageResult> SendPostopneEcrToFiskal(ArtSaleGlobalSettings globalSettings, ArtReceipt receipt,
+        FiskalDevice? fiskalDevice, CancellationToken token = default);
+
+    /// <summary>
+    /// First print attempt of a new fiscal paper; on success the paper is also e-mailed when
+    /// sendEmail is set.
+    /// </summary>
+    Task<OperationMessageResult> SendFinPaperFirstAttempt(ArtSaleGlobalSettings globalSettings, ArtReceipt receipt,
+        PrinterDevice device, bool sendEmail, CancellationToken token = default);
+
+    /// <summary>
+    /// Hands the receipt to synchronization, whatever its print state.
+    /// </summary>
+    Task NotifyReceiptToSync(ArtReceipt receipt);
+
+    /// <summary>
+    /// Moves the order to newState and saves it; the result's Order carries the state it now has.
+    /// </summary>
+    Task<PaperOperationResult> SetOrderState(PaperOperationArgs paperArgs, PaperOrderState newState,
+        CancellationToken token = default);
+
+    /// <summary>
     /// Sends a copy of an existing ECR receipt to the fiscal device; the receipt must be complete
     /// as for SendPostopneEcrToFiskal.
     /// </summary>
