@@ -113,7 +113,7 @@ public class ArtOrderRecordItem :
     }
     public static bool operator ==(ArtOrderRecordItem x, ArtOrderRecordItem y)
     {
-        return x.IsEquals(y);
+        return x is null && y is null || x.IsEquals(y);
     }
     public static bool operator !=(ArtOrderRecordItem x, ArtOrderRecordItem y)
     {
@@ -122,7 +122,7 @@ public class ArtOrderRecordItem :
 
     public static bool operator ==(OrderRecordItem x, ArtOrderRecordItem y)
     {
-        return x.IsEquals(y);
+        return x is null && y is null || x.IsEquals(y);
     }
     public static bool operator !=(OrderRecordItem x, ArtOrderRecordItem y)
     {
@@ -131,13 +131,19 @@ public class ArtOrderRecordItem :
 
     public static bool operator ==(ArtOrderRecordItem x, OrderRecordItem y)
     {
-        return x.IsEquals(y);
+        return x is null && y is null || x.IsEquals(y);
     }
 
     public static bool operator !=(ArtOrderRecordItem x, OrderRecordItem y)
     {
         return x is not null || y is not null ? !x.IsEquals(y) : false;
     }
+
+    /// <summary>
+    /// Wraps the record. It also makes a comparison with a plain null pick the
+    /// (ArtOrderRecordItem, OrderRecordItem) operator instead of being ambiguous.
+    /// </summary>
+    public static implicit operator ArtOrderRecordItem(OrderRecordItem record) => record == null ? null : new ArtOrderRecordItem(record);
 
     public int GetHashCode([DisallowNull] ArtOrderRecordItem obj)
     {
