@@ -397,6 +397,52 @@ namespace Artemis
             collection.Insert(index, modelToInsert);
         }
 
+        /// <summary>
+        /// Puts back the order's tip to pay as it was before a terminal payment, less the tip the
+        /// terminal took (tipTerminal). Returns true when the tip changed, so the order must be saved.
+        /// </summary>
+        public static bool RestorePaperTipToPayAfterTerminal(ArtOrder order, decimal paperTipToPay, decimal? tipTerminal)
+        {
+            if (order == null)
+                return false;
+            var restoredTip = paperTipToPay - (tipTerminal ?? 0);
+            if ((order.PaperTipToPay ?? 0) == restoredTip)
+                return false;
+            order.SetPaperTipToPay(restoredTip);
+            return true;
+        }
+
+        /// <summary>
+        /// The cash desks a paper can use on the device: a delivery paper the delivery desks when
+        /// the device has any, otherwise the device's desks. Null without a device.
+        /// </summary>
+        public static List<FiskalCashDesk> GetCashDesksForPaper(FiskalDevice device, bool isDeliveryPaper)
+        {
+            if (device == null)
+                return null;
+            if (isDeliveryPaper && device.DeliveryCashDesks != null && device.DeliveryCashDesks.Count > 0)
+                return device.DeliveryCashDesks;
+            return device.CashDesks;
+        }
+
+        /// <summary>
+        /// Every cash desk of the device (desks, delivery desks and the credit desk), each guid once.
+        /// </summary>
+        public static List<FiskalCashDesk> GetAllCashDesks(FiskalDevice device)
+        {
+            var ret = new List<FiskalCashDesk>();
+            if (device == null)
+                return ret;
+            foreach (var desk in (device.CashDesks ?? new List<FiskalCashDesk>())
+                         .Concat(device.DeliveryCashDesks ?? new List<FiskalCashDesk>())
+                         .Append(device.CreditCashDesk))
+            {
+                if (desk != null && !ret.Any(d => string.Equals(d.Guid, desk.Guid, StringComparison.InvariantCultureIgnoreCase)))
+                    ret.Add(desk);
+            }
+            return ret;
+        }
+
         public static bool IsTipPaymentKind(this FiskalCashDeskPayment kind, FiskalCashDesk cashDesk)
         {
             return

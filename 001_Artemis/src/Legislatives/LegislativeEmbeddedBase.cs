@@ -556,7 +556,7 @@ public abstract class LegislativeEmbeddedBase
         {
             response.HasResponses();
         }
-        return partResult ?? new OperationMessageResult(null, null);
+        return partResult ?? new OperationMessageResult();
     }
 
 

@@ -78,5 +78,5 @@ namespace Artemis.Services
 
     }
 
-    public record OperationMessageResult(string? Message, TraceEventType? MessageType);
+    public record OperationMessageResult(string? Message = null, TraceEventType? MessageType = null);
 }

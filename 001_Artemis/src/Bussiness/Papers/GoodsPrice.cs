@@ -608,6 +608,29 @@ namespace Artemis.Bussiness.Papers
         public GoodsItemPrice CampaignPriceRule { get; set; }
 
         /// <summary>
+        /// The price campaign that gave this price; null for a price without a campaign.
+        /// </summary>
+        public int? CampaignId { get; set; }
+
+        /// <summary>
+        /// The crossed-out price of a campaign price: the old unit price, when the campaign price
+        /// has one.
+        /// </summary>
+        public decimal? CampaignOldPrice => CampaignId != null && IsOldUnitPrice ? OldUnitPrice : null;
+
+        public decimal? CampaignOldPriceDph => CampaignId != null && IsOldUnitPrice ? OldUnitPriceDph : null;
+
+        /// <summary>
+        /// The menu rule the price comes from (a daily menu), with the rule's text for the record and
+        /// whether its portions are sold out.
+        /// </summary>
+        public int? MenuRecordId { get; set; }
+
+        public string MenuText { get; set; }
+
+        public bool MenuUnavailable { get; set; }
+
+        /// <summary>
         /// Own settings win, then the document header settings, then the currency's settings from
         /// the data provider. Only the last is cached in the field, so header settings are read on
         /// every access.
