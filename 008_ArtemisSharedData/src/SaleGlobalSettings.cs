@@ -23,6 +23,11 @@ public class SaleGlobalSettings
     /// Sending of PLU and interval reports by e-mail; null sends nothing.
     /// </summary>
     public AutoReportSettings? AutoReports { get; set; }
+    /// <summary>
+    /// The venue's SMTP mail account for sending papers and reports; null or without Host/From
+    /// sends nothing.
+    /// </summary>
+    public EmailSmtpSettings? EmailSmtp { get; set; }
 
     /// <summary>
     /// True for settings that were never loaded (no supplier, currency and legislative).
@@ -263,6 +268,30 @@ public class ApplicationLegislative
 public class SendPapersToEmailSettings
 {
     public bool EnableSentToEmail { get; set; }
+}
+
+/// <summary>
+/// SMTP account of the venue. The password is not kept here (it has its own store). Port and
+/// TimeoutSeconds null mean the sender's defaults; the Last* values tell how the last send went.
+/// </summary>
+public class EmailSmtpSettings
+{
+    /// <summary>
+    /// <see cref="EmailSmtpProfile"/> the settings were filled from; Custom for hand-entered ones.
+    /// </summary>
+    public int Profile { get; set; }
+    public string? Host { get; set; }
+    public int? Port { get; set; }
+    public EmailSecurity Security { get; set; }
+    public string? UserName { get; set; }
+    public string? From { get; set; }
+    public string? FromName { get; set; }
+    public string? ReplyTo { get; set; }
+    public int? TimeoutSeconds { get; set; }
+    public bool AllowInvalidCert { get; set; }
+    public DateTime? LastSuccessUtc { get; set; }
+    public DateTime? LastErrorUtc { get; set; }
+    public string? LastError { get; set; }
 }
 
 /// <summary>
