@@ -7,8 +7,6 @@ using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Localization;
 using Artemis.Shared.Data;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Localization;
 using Tools;
 
 namespace Artemis.App.Services.Services;
@@ -204,7 +202,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
     /// error, so callers can rely on getting a value.
     /// </summary>
     public async ValueTask<PaperOrderState> GetOrderState(CallStateIntMktOrderType systemType, CancellationToken token = default) =>
-        await GetOrderStateOrNull(systemType, token).ConfigureAwait(false) ?? throw new LocalizedException(_serviceProvider.GetService<IStringLocalizer<ArtemisLang>>()?["USI_2000_Error_CannotReadOrderStateinLocalDatabase"] ?? "USI_2000_Error_CannotReadOrderStateinLocalDatabase");
+        await GetOrderStateOrNull(systemType, token).ConfigureAwait(false) ?? throw new LocalizedException(Goods.USI_2000_Error_CannotReadOrderStateinLocalDatabase);
 
 
     public async ValueTask<PaperBillState> GetBillState(string guid, CancellationToken token = default)

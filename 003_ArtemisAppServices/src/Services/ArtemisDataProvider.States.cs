@@ -28,4 +28,21 @@ internal partial class ArtemisDataProvider
         var goods = await _dbFactory.GetGoods(goodsInfo.Guid, token).ConfigureAwait(false);
         return goods is { Active: true };
     }
+
+    /// <summary>
+    /// The orders of each room or table, with the minimal paper data the order index shows.
+    /// </summary>
+    public async Task<List<ArtOrder>> GetOrderListForIndexAsync(List<SaleRoomTable> roomsOrTables, CancellationToken token = default)
+    {
+        var result = new List<ArtOrder>();
+        foreach (var roomOrTable in roomsOrTables ?? new List<SaleRoomTable>())
+        {
+            foreach (var order in await GetOrdersFromRoom(roomOrTable, token).ConfigureAwait(false) ?? new List<Order>())
+            {
+                result.Add(await new ArtOrder(order, this).LoadMinimalPaperData(this, token).ConfigureAwait(false));
+            }
+        }
+
+        return result;
+    }
 }
