@@ -46,6 +46,8 @@ public static class MauiProgram
 
         services.AddArtemisSharedApi(builder.Configuration);
         services.AddMauiArtemis(builder.Configuration);
+        // The app's one signed-in user; AddMauiArtemis hands the same instance out as IPersonService.
+        services.AddSingleton<IAuthPerson, Artemis.Identity.PersonService>();
         services.AddHttpClient();
 
         services.AddQuartz();
