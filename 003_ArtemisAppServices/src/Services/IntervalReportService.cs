@@ -5,6 +5,7 @@ using Artemis.Data;
 using Artemis.Identity;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.Localization;
+using Artemis.Shared.Services;
 using Tools;
 
 namespace Artemis.App.Services.Services;

@@ -273,13 +273,13 @@ internal class ReportEmailDispatcher:IReportEmailDispatcher
         // The stored value is cast directly to the enum. A value that matches no member produces
         // no attachment, and the mail is sent with an empty list.
         AutoReportFormat format = (AutoReportFormat)settings!.EmailFormat;
-        if(format == AutoReportFormat.Xml || format == AutoReportFormat.CsvAndXml)
+        if(format == AutoReportFormat.Xml || format == AutoReportFormat.Both)
         {
             // XML export v UTF-8 bez BOM
             byte[] xmlBytes = new UTF8Encoding(false).GetBytes(exportXml());
             result.Add(new EmailSendAttachment(fileNameBase + ".xml","application/xml",xmlBytes));
         }
-        if(format == AutoReportFormat.Csv || format == AutoReportFormat.CsvAndXml)
+        if(format == AutoReportFormat.Csv || format == AutoReportFormat.Both)
         {
             // CSV export v kodovani CP1250
             byte[] csvBytes = Encoding.GetEncoding(1250).GetBytes(exportCsv());
