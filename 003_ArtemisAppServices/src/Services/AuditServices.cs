@@ -355,7 +355,7 @@ namespace Artemis.App.Services.Services
             // A string is stored as given, not JSON-encoded, so it is not wrapped in quotes; blank
             // text becomes null.
             if (data is string text) return NullIfEmpty(text);
-            return JsonSerializer.Serialize(data, data.GetType(), ArtemisApiJson.Options);
+            return JsonSerializer.Serialize(data, data.GetType(), Artemis.Shared.Api.ApiJsonExtensions.JsonOptions);
         }
 
         private static string? NullIfEmpty(string? value)

@@ -140,7 +140,7 @@ namespace Artemis.App.Services.Services
         {
             var _transportType = order.GetTransportBaseType();
             // With no transport kind, or NoValue, all states stay available.
-            if (!_transportType.HasValue || _transportType.Value == CallKindType.NoValue)
+            if (!_transportType.HasValue || _transportType.Value == CallKindType.None)
                 return states;
 
             var _filtered = states.Where(s => s.MatchTransportKindType(_transportType.Value)).ToList();

@@ -4,7 +4,9 @@ using Artemis.Shared.Data;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Microsoft.Maui.Storage;
+using Artemis.Shared.Services;
 using Tools;
+using Tools.Models;
 
 namespace Artemis.App.Services.Services;
 

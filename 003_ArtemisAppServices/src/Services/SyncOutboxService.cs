@@ -164,7 +164,7 @@ internal class SyncOutboxService
                 ApprovedById = r.ApprovedById,
                 ApprovedByGuid = r.ApprovedByGuid,
                 ApprovedByName = r.ApprovedByName,
-                EntityType = r.EntityType,
+                EntityType = r.EntityType.ToString(),
                 EntityGuid = r.EntityGuid,
                 EntityLabel = r.EntityLabel,
                 RecordGuid = r.RecordGuid,
