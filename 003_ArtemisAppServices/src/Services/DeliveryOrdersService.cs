@@ -139,7 +139,7 @@ namespace Artemis.App.Services.Services
         private static List<PaperOrderState> FilterStatesForTransport(List<PaperOrderState> states, ArtOrder order)
         {
             var _transportType = order.GetTransportBaseType();
-            // With no transport kind, or NoValue, all states stay available.
+            // With no transport kind, or None, all states stay available.
             if (!_transportType.HasValue || _transportType.Value == CallKindType.None)
                 return states;
 
