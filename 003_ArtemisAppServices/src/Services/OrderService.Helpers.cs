@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using System.Diagnostics;
 using Artemis.Bussiness.Data;
 using Artemis.Services;
@@ -101,5 +102,62 @@ public partial class OrderService
 
         var matching = states.Where(x => x.MatchTransportKindType(transportType)).ToList();
         return matching.Count > 0 || !allTransportsIfNone ? matching : states;
+    }
+
+    /// <summary>
+    /// The sale tree node of the group the row was sold from; null when the row names no group
+    /// or the group is not in the tree.
+    /// </summary>
+    private async Task<GoodsTreeGroup?> LoadGoodsTreeItem(ArtOrderRecordItem record, GoodsItem goods, CancellationToken token = default)
+    {
+        string? groupGuid = record?.GroupInfo?.Guid;
+        if (string.IsNullOrWhiteSpace(groupGuid) || goods == null)
+        {
+            return null;
+        }
+
+        return await _dbFactory.GetTreeGroup(groupGuid, token).ConfigureAwait(false);
+    }
+
+    /// <summary>
+    /// The joined groups offered with goods, with their offerable goods (GetCheckedJoinedGroups).
+    /// </summary>
+    private async Task<ObservableCollection<IGroupJoinedGroupRecord>> LoadJoinedGoodsJoinedGroups(List<GoodsGroupJoined> joinedGroups, CancellationToken token = default)
+    {
+        var result = new ObservableCollection<IGroupJoinedGroupRecord>();
+        await foreach (IGroupJoinedGroupRecord group in GetCheckedJoinedGroups(joinedGroups, token).ConfigureAwait(false))
+        {
+            result.Add(group);
+        }
+
+        return result;
+    }
+
+    /// <summary>
+    /// Moves the order to <paramref name="newState"/> and saves it (a virtual order is only
+    /// changed in memory); the result's Order carries the state it now has.
+    /// </summary>
+    public async Task<PaperOperationResult> SetOrderState(PaperOperationArgs paperArgs, PaperOrderState newState, CancellationToken token = default)
+    {
+        ArtOrder order = paperArgs.Order;
+        if (newState == null)
+        {
+            return new PaperOperationResult(order);
+        }
+
+        if (!order.IsVirtualPaper)
+        {
+            await order.LoadPaperData(_dbFactory, token).ConfigureAwait(false);
+        }
+
+        order.SetPaperState(newState);
+        order.PaperStateItem = newState;
+
+        if (!order.IsVirtualPaper)
+        {
+            await SaveOrderChanges(order, token).ConfigureAwait(false);
+        }
+
+        return new PaperOperationResult(order);
     }
 }
