@@ -429,4 +429,14 @@ public interface IOrderService
     Task<OperationMessageResult> SendPrintPaperToDevice(ArtSaleGlobalSettings globalSettings,
         ArtReceipt receipt, PrinterDevice device, bool usePaperPreselctedDevice = false,
         CancellationToken token = default);
+
+    /// <summary>
+    /// Saves the order's prepare state without the close steps.
+    /// </summary>
+    Task SavePrepareState(ArtOrder paper, CancellationToken token = default);
+
+    /// <summary>
+    /// Saves the printed-bon state of the order.
+    /// </summary>
+    Task SaveBonPrinted(ArtOrder paper, CancellationToken token = default);
 }

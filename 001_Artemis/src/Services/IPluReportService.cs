@@ -35,4 +35,9 @@ public interface IPluReportService
     /// Call this after a successful export so that the report is marked as exported.
     /// </summary>
     Task MarkExported(string guid, CancellationToken token = default);
+
+    /// <summary>
+    /// The file name, without extension, the report is exported under.
+    /// </summary>
+    string GetExportFileName(PluReport report);
 }
