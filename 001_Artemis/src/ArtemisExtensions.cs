@@ -348,6 +348,15 @@ namespace Artemis
             return false;
         }
 
+        /// <summary>
+        /// The fiscal device sends the paper's e-mail itself (e-mailing ECR papers is enabled), so
+        /// the program sends none.
+        /// </summary>
+        public static bool PaperEmailIsSentByDevice(this ArtSaleGlobalSettings globalSett, FiskalDevice device)
+        {
+            return device != null && globalSett.EnableSendEcrPapersToEmail();
+        }
+
         public static OrderKindInfo GetParentKindInfo(this OrderKindInfo kindInfo)
         {
             // Returns a stub carrying only the parent's guid and id, not a full kind; null when
@@ -413,6 +422,40 @@ namespace Artemis
         }
 
         /// <summary>
+        /// Tip a terminal part payment charges with its value: a part that refunds an earlier
+        /// payment gives back the order's tip still to pay (negative on a refund order); any other
+        /// part charges none, its tip is booked with the paper's tip payment.
+        /// </summary>
+        public static decimal GetRefundTerminalPartTip(ArtOrder order, IPaperCreatePayment partPayment)
+        {
+            if (order == null || partPayment?.RefundPayment == null || partPayment.TerminalDevice == null)
+                return 0;
+            var tip = order.PaperTipToPay ?? 0;
+            return tip < 0 ? tip : 0;
+        }
+
+        /// <summary>
+        /// Change to give back when the paper is overpaid: total less paid (so of the opposite
+        /// sign to the total, e.g. total 8, paid 10 gives -2); null when the paid value does not go
+        /// beyond the total.
+        /// </summary>
+        public static decimal? GetPaperCashOutValue(decimal totalValue, decimal payedValue)
+        {
+            if (Math.Abs(payedValue) <= Math.Abs(totalValue) || (totalValue != 0 && Math.Sign(payedValue) != Math.Sign(totalValue)))
+                return null;
+            return totalValue - payedValue;
+        }
+
+        /// <summary>
+        /// The value paid by the parts falls short of the total to pay, on the total's side of
+        /// zero (a refund total is negative): total 10, paid 9 is underpaid, total -10, paid -9 too.
+        /// </summary>
+        public static bool IsRestUnderpaid(this decimal payedValue, decimal totalValue)
+        {
+            return totalValue >= 0 ? payedValue < totalValue : payedValue > totalValue;
+        }
+
+        /// <summary>
         /// The cash desks a paper can use on the device: a delivery paper the delivery desks when
         /// the device has any, otherwise the device's desks. Null without a device.
         /// </summary>
@@ -441,6 +484,14 @@ namespace Artemis
                     ret.Add(desk);
             }
             return ret;
+        }
+
+        /// <summary>
+        /// The payment kind is in use; a kind that does not say (Active unset) counts as in use.
+        /// </summary>
+        public static bool IsActivePayment(this FiskalCashDeskPayment kind)
+        {
+            return kind != null && (kind.Active ?? true);
         }
 
         public static bool IsTipPaymentKind(this FiskalCashDeskPayment kind, FiskalCashDesk cashDesk)

@@ -20,5 +20,9 @@ namespace Artemis
         PriceListCook = 100003,
         VAT_EET = 100004,
         VAT_STD = 100005,
+        /// <summary>
+        /// Employee price: a line priced by it takes the employee VAT (POSFinPaperChangeDPHType.EmployeeDph).
+        /// </summary>
+        EmplDph = 100006,
     }
 }

@@ -92,6 +92,25 @@ public class Order : PaperBase
 /// </summary>
 public class OrderTotalPrice
 {
+    public OrderTotalPrice()
+    {
+    }
+
+    /// <summary>
+    /// A copy of the total, so the copy can change without touching the source.
+    /// </summary>
+    public OrderTotalPrice(OrderTotalPrice total) : this()
+    {
+        if (total == null)
+            return;
+        Total = total.Total;
+        Tax = total.Tax;
+        TotalDph = total.TotalDph;
+        Settlement = total.Settlement;
+        Base = total.Base;
+        Quantity = total.Quantity;
+    }
+
     /// <summary>
     /// Total without VAT.
     /// </summary>

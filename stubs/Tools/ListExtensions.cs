@@ -46,6 +46,16 @@ public static class ListExtensions
     }
 
     /// <summary>
+    /// Appends the item to the list and returns it; a null list gives a new list holding the item.
+    /// </summary>
+    public static List<T> AddItem<T>(this List<T>? list, T item)
+    {
+        list ??= new List<T>();
+        list.Add(item);
+        return list;
+    }
+
+    /// <summary>
     /// Runs <paramref name="action"/> on each item; a null sequence does nothing.
     /// </summary>
     public static void Iter<T>(this IEnumerable<T>? source, Action<T> action)

@@ -21,7 +21,7 @@ namespace Artemis.Services
         /// <summary>
         /// Číselná hodnota var. symbolu
         /// </summary>
-        public static string GetVarSym(string paperNo, int length)
+        public static string GetVarSym(string paperNo, int length = 10)
         {
             // Returns the digits of a paper number for use as a payment reference. If the input is
             // empty after trimming and conversion, it is returned unchanged.

@@ -107,7 +107,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
                 terminalPaymentValue = paymentArgs?.PaymentValue?.TotalValueToPay ?? 0;
             if (terminalPaymentValue != 0)
             {
-                CurrencyItem currency = await _dbFactory.GetCurrency(paymentCashDesk.Currency?.Guid ?? string.Empty, cancellationToken: token).ConfigureAwait(false);
+                CurrencyItem currency = await _dbFactory.GetCurrency(paymentCashDesk.Currency?.Guid ?? string.Empty, token: token).ConfigureAwait(false);
                 if (currency != null)
                 {
                     var tipTerminalToShow = paymentArgs?.PaymentValue?.TipValueToPay ?? 0;
@@ -205,7 +205,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
         // Splitting happens only when records were passed in and at least one visible record is
         // selected. Otherwise orderToPay stays the same object as order.
         if (args.Records is { Count: > 0 } && args.Records.HasAny() &&
-            order.POSVisibleRecords.HasAny(i => i.IsSelected))
+            args.Records.HasAny(i => i.IsSelected))
         {
             // From here on, payments, rounding, tip and state apply to the clone, while the
             // original keeps the unselected items.
@@ -244,7 +244,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
                     ControlGoodsActive = false
                 };
 
-                var result = await AddPaperItem(dividedArgs, cancellationToken: token).ConfigureAwait(false);
+                var result = await AddPaperItem(dividedArgs, null, token).ConfigureAwait(false);
 
                 var newRecord = result?.DividedRecordsInfo
                     ?.Where(d => d.NewRecord != null && !d.DoesNotInsertRecordToPaper)
@@ -302,13 +302,13 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
                         var itemCashDesk = item.PaymentCashDesk;
                         if (paymentKind == null)
                         {
-                            paymentKind = await _dbFactory.GetPaymentKind(item.Payment?.PaymentKind?.Guid ?? string.Empty,cancellationToken: token).ConfigureAwait(false);
+                            paymentKind = await _dbFactory.GetPaymentKind(item.Payment?.PaymentKind?.Guid ?? string.Empty,token: token).ConfigureAwait(false);
                             item.PaymentKind = paymentKind;
                         }
 
                         if (itemCashDesk == null)
                         {
-                            itemCashDesk = await _dbFactory.GetCashDeskKind(item.Payment?.PaymentKind?.ParentGuid ?? string.Empty,cancellationToken: token)
+                            itemCashDesk = await _dbFactory.GetCashDeskKind(item.Payment?.PaymentKind?.ParentGuid ?? string.Empty,token: token)
                                 .ConfigureAwait(false);
                             item.PaymentCashDesk = itemCashDesk;
                         }
@@ -396,7 +396,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
         {
             var (tipCashDesk, tipPayment) = ResolveTipSourcePayment(orderToPay, paymentCashDesk, payment);
 
-            var tipCurrency = await _dbFactory.GetCurrency(tipCashDesk?.Currency?.Guid ?? orderToPay.PaperCurrency?.Guid ?? string.Empty, cancellationToken: token).ConfigureAwait(false);
+            var tipCurrency = await _dbFactory.GetCurrency(tipCashDesk?.Currency?.Guid ?? orderToPay.PaperCurrency?.Guid ?? string.Empty, token: token).ConfigureAwait(false);
             if (tipCurrency != null)
                 await CreateTipPayment(globalSettings, orderToPay, tipCurrency, tipCashDesk, tipPayment, fiskalDevice,
                         terminalDevice, totalTipToPayForFinance, token)
@@ -424,7 +424,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 
                 if (differenceValue != 0)
                 {
-                    CurrencyItem currency = await _dbFactory.GetCurrency(paymentCashDesk.Currency?.Guid ?? string.Empty, cancellationToken: token).ConfigureAwait(false);
+                    CurrencyItem currency = await _dbFactory.GetCurrency(paymentCashDesk.Currency?.Guid ?? string.Empty, token: token).ConfigureAwait(false);
                     if (currency != null)
                         await CreatePayment(globalSettings, orderToPay, currency, paymentCashDesk, payment, fiskalDevice, terminalDevice, CurrentUser,
                                 null, differenceValue, null, null, null, true, null, null, null, true, true, null, token)
@@ -475,7 +475,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
                                 TraceEventType.Error, true)
                             ;
                     }
-                    itemCurrency = await _dbFactory.GetCurrency(cash.CashDesk.Currency?.Guid ?? string.Empty, cancellationToken: token).ConfigureAwait(false);
+                    itemCurrency = await _dbFactory.GetCurrency(cash.CashDesk.Currency?.Guid ?? string.Empty, token: token).ConfigureAwait(false);
 
                     if (itemCurrency != null)
                         await CreatePayment(globalSettings, orderToPay, itemCurrency, cash.CashDesk, cash.Payment,
@@ -496,7 +496,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 
             var payedState = await _dbFactory.GetPaperPayedStateType(deliveryPayment || !orderToPay.PaperPayments.HasAny() 
                     ? (CallStateIntFinPaperPaymentType)OrderState.Cached 
-                    : (CallStateIntFinPaperPaymentType)OrderState.Released, cancellationToken: token)
+                    : (CallStateIntFinPaperPaymentType)OrderState.Released, token: token)
                 .ConfigureAwait(false);
             if (payedState != null)
                 orderToPay.SetPayedState(payedState);
@@ -564,7 +564,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
                 {
                     var posCE = await GetCashEmbedded().ConfigureAwait(false);
                     if (deliveryPayment)
-                        _= await posCE.SendDeliveryListToDevice(artReceipt, fiskalDevice, CurrentUser, cancellationToken: token).ConfigureAwait(false);
+                        _= await posCE.SendDeliveryListToDevice(artReceipt, fiskalDevice, CurrentUser, token: token).ConfigureAwait(false);
                     else
                     {
                         var result = await SendFiskalizeFinPaperOnly(posCE, globalSettings, artReceipt, fiskalDevice, true, false, token).ConfigureAwait(false);

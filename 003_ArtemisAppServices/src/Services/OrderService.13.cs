@@ -30,7 +30,7 @@ public partial class OrderService
 		{
 			throw new MessageException(GetResourceText("POSOrderRecordsSeparatingPaperHasVouchers"), System.Diagnostics.TraceEventType.Error, false);
 		}
-		if (oldPaper.LockType > default(PaperLockType))
+		if (oldPaper.LockType > default(CallPaperLockType))
 		{
 			throw new MessageException(GetResourceText("POSOrderRecordsSeparatingPaperIsLocked"), System.Diagnostics.TraceEventType.Error, false);
 		}
@@ -115,7 +115,7 @@ public partial class OrderService
 							// quantity; if the goods definition is missing, fractions are allowed.
 							if (!(rec.GetGoodsFromDef()?.CanSaleFractionalQuantity ?? true))
 							{
-								if (Artemis.Bussiness.Papers.PaperMath.Round(recSourceItem.SelectedQuantity ?? default) != recSourceItem.SelectedQuantity)
+								if (Artemis.Bussiness.Papers.PaperMath.Round(recSourceItem.SelectedQuantity ?? default, 0) != recSourceItem.SelectedQuantity)
 									throw new MessageException(string.Format(GetResourceText("MktPaperAddPaperItemError04"), rec.Code, rec.Text, recSourceItem.SelectedQuantity.PrintDecimalToStr()), System.Diagnostics.TraceEventType.Error, false);
 							}
 

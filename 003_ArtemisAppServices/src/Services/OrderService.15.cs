@@ -68,7 +68,7 @@ namespace Artemis.App.Services.Services
 			}
 			// Checked after the edit-mode test, so an order that is editable but locked by a user
 			// reports its paper number.
-			if (order.LockType != Enums.PaperLock.No)
+			if (order.LockType != CallPaperLockType.None)
 			{
 				throw new MessageException(string.Format(GetResourceText("MktPaperIsLocked"), order.PaperNo), TraceEventType.Warning);
 			}
@@ -104,7 +104,7 @@ namespace Artemis.App.Services.Services
 							// time, so it is swapped for its complement transport; without a
 							// complement the request is refused rather than saved on the wrong
 							// transport.
-							PaperTransport paperTransport2 = ((attr.ComplementType == CallKindType.Unknown) ? null : transports.FirstOrDefault((PaperTransport r) => r.SystemType == (int)attr.ComplementType));
+							PaperTransport paperTransport2 = ((attr.ComplementType == CallKindType.None) ? null : transports.FirstOrDefault((PaperTransport r) => r.SystemType == (int)attr.ComplementType));
 							if (paperTransport2 == null)
 							{
 								throw new MessageException(string.Format(GetResourceText("POSServicesDeliveryInTimeTransportMissing"), paperTransport.Name), TraceEventType.Warning);
@@ -119,7 +119,7 @@ namespace Artemis.App.Services.Services
 						{
 							// An "in time" transport without a requested time is swapped back to
 							// its complement when one exists; otherwise it is kept as it is.
-							PaperTransport paperTransport3 = ((attr.ComplementType == CallKindType.Unknown) ? null : transports.FirstOrDefault((PaperTransport r) => r.SystemType == (int)attr.ComplementType));
+							PaperTransport paperTransport3 = ((attr.ComplementType == CallKindType.None) ? null : transports.FirstOrDefault((PaperTransport r) => r.SystemType == (int)attr.ComplementType));
 							if (paperTransport3 != null)
 							{
 								paperTransport = paperTransport3;
@@ -245,7 +245,7 @@ namespace Artemis.App.Services.Services
 					InternalLogEventType = TraceEventType.Warning
 				};
 			}
-			if (order.LockType != Enums.PaperLock.No)
+			if (order.LockType != CallPaperLockType.None)
 			{
 				throw new MessageException(string.Format(GetResourceText("MktPaperIsLocked"), order.PaperNo), TraceEventType.Warning);
 			}

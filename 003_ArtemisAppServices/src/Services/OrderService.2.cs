@@ -31,7 +31,7 @@ public partial class OrderService : IOrderService, IDisposable
         var childRecs = record.ChildRecords?.Where(c=>c.TotalQuantityNoOut!=0).ToList() ?? new List<ArtOrderRecordItem>();
         // Only plain record children can be matched against rules; any other item type among them
         // fails the check at once.
-        if (childRecs.Any(c=>c.ItemType!=PaperItemType.Record))
+        if (childRecs.Any(c=>c.ItemType!=PaperItemType.Normal))
             return false;
         // When the settings add the original record's joined items and the record has original
         // goods, its children cannot be compared with the current rules.
@@ -41,7 +41,7 @@ public partial class OrderService : IOrderService, IDisposable
         // empty, so the check passes only when there are no children.
         IList<ICampaignRule> rules = null;
         if(addedGoods.IsCatParentAutoGoods==true)
-            rules = await _dbFactory.CurrentJoinedGoods(addedGoods, paper.PaperCurrency, paper.Place != null ? paperPriceType == CallCachePriceType.Gross : null, true, false,token: token).ConfigureAwait(false);
+            rules = await _dbFactory.CurrentJoinedGoods(addedGoods, paper.PaperCurrency, paper.Place != null ? paperPriceType == CallCachePriceType.Gross : null, true, false, false, false, token).ConfigureAwait(false);
         // Only rules flagged as fast joined records and carrying joined goods take part in the
         // comparison.
         var fixedRules = rules?.Where(r => r.FastJoinedRecord && r.JoinedGoodsInfo != null).ToList() ?? new List<ICampaignRule>();

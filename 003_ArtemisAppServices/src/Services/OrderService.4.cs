@@ -200,7 +200,7 @@ public partial class OrderService : IOrderService, IDisposable
             // currency is used without a tax exception.
             CallCachePriceType? priceType = paper == null ? null : GetPaperPriceType(paper, globalSettings);
             int? priceGroupNo = paper?.CustomerPerson?.PriceGroupNo;
-            KindCurrencyInfoBase currency = paper?.PaperCurrency ?? globalSettings.DomesticCurrency;
+            KindCurrencyInfoBase currency = paper?.PaperCurrency ?? (KindCurrencyInfoBase)globalSettings.DomesticCurrency;
             bool taxException = paper?.TaxException ?? false;
             
             foreach ((string lookupGuid, GoodsPrice? listPrice) in await new GoodsPriceCreator(_dbFactory, globalSettings, appSettings)
@@ -422,8 +422,8 @@ public partial class OrderService : IOrderService, IDisposable
             && !oldMktState.IsDeliveryBoyState()
             && !oldMktState.IsDeliveryPostpone())
         {
-            PaperOrderState? cleared = (await GetPOSOrderStates(CallStateIntMktOrderType.Processed,
-                CallStateIntMktOrderType.Processed, true, paper.IsPaperAtDeliveryTable(), false, paper.GetTransportBaseType().GetValueOrDefault(), true, token).ConfigureAwait(false)).LastOrDefault();
+            PaperOrderState? cleared = (await GetPOSOrderStates(CallStateIntMktOrderType.Precessed,
+                CallStateIntMktOrderType.Precessed, true, paper.IsPaperAtDeliveryTable(), false, paper.GetTransportBaseType().GetValueOrDefault(), true, token).ConfigureAwait(false)).LastOrDefault();
             ChangePOSPaperState(paper, cleared, false, false, false, false);
         }
 
@@ -535,10 +535,9 @@ public partial class OrderService : IOrderService, IDisposable
             return new PaperOperationResult(paper);
         }
         await paper.LoadPaperData(_dbFactory, token).ConfigureAwait(false);
-        // Managed quantities are cleared before saving. The save is told to clear the minimum
-        // quantity check so that check does not stop it.
+        // Managed quantities are cleared before saving.
         paper.ClearManagedQuantities();
-        await SaveOrderChanges(paper, token, clearManagedCheckMinQuantity: true).ConfigureAwait(false);
+        await SaveOrderChanges(paper, token).ConfigureAwait(false);
 
         return new PaperOperationResult(paper);
     }

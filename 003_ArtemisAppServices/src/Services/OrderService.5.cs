@@ -118,7 +118,7 @@ public partial class OrderService : IOrderService, IDisposable
         finPaper.Note = args.MktPaper.Note;
         // A storno order does not pass its name on, neither as the receipt name nor as a print
         // text further down.
-        if (args.MktPaper.KindType != CallKindType.Storno)
+        if (args.MktPaper.KindType != CallKindType.StornoPaper)
         {
             finPaper.Name = args.MktPaper.Name;
         }
@@ -319,7 +319,7 @@ public partial class OrderService : IOrderService, IDisposable
                 SystemType = kTx.TextSystemType,
                 Text = kTx.Text
             }).ToList();
-        if (!string.IsNullOrWhiteSpace(args.MktPaper.Name) && args.MktPaper.KindType != CallKindType.Storno)
+        if (!string.IsNullOrWhiteSpace(args.MktPaper.Name) && args.MktPaper.KindType != CallKindType.StornoPaper)
         {
             texts = texts.AddItem(new()
             {
@@ -350,7 +350,7 @@ public partial class OrderService : IOrderService, IDisposable
                 if (o.IsCorrectPayment())
                 {
                     filtered.Add(o.GetPayment());
-                    args.MktPaper.RemovePayment(o, false);
+                    args.MktPaper.RemovePayment(o);
                 }
             }
 
@@ -398,7 +398,7 @@ public partial class OrderService : IOrderService, IDisposable
             args.MktPaper.Closed = true;
             args.MktPaper.ReturnDate = now;
             args.MktPaper.CloseDate ??= now;
-            deleteOrder = args.MktPaper.PaperState?.SystemType == (int)CallOrderType.CookedOut;
+            deleteOrder = args.MktPaper.PaperState?.SystemType == (int)CallStateIntMktOrderType.CookedOut;
         }
 
         // When this receipt refunds another one, the original receipt records the link back to it.

@@ -76,7 +76,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 		options.Quantity = PaperMath.Round(options.Quantity, paper.RoundSettings.Quantity);
 
 		//control record with voucher
-		if (record != null && record.SystemType == (int)PaperRecordType.Voucher)
+		if (record != null && record.SystemType == (int)PaperItemType.VoucherItem)
 		{
 			// A voucher line whose quantity would not change returns without error, before the
 			// VoucherId check.
@@ -94,7 +94,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 		}
 
 		//control item with vouchers
-		if (record is { ItemType: PaperItemType.Voucher } && paper.Vouchers > 0)
+		if (record is { ItemType: PaperItemType.VoucherItem } && paper.Vouchers > 0)
 		{
 			throw new AddPaperItemException(
 				this.GetResourceText("MktPaperRecourdWithApplyVoucherCannotBeManaged"),
@@ -162,7 +162,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 		{
 			if (addedGoods.GoodsType == CallGoodsType.Chit)
 			{
-				if (paper.POSVisibleRecords.HasAny(r => r.ItemType != PaperItemType.Chit))
+				if (paper.POSVisibleRecords.HasAny(r => r.ItemType != PaperItemType.KreditItem))
 				{
 					throw new AddPaperItemException(string.Format(this.GetResourceText("MktPaperAddPaperAddKreditToPaperError"), addedGoods.Code, addedGoods.Name, paper.PaperNo), TraceEventType.Error, false)
 					{
@@ -173,7 +173,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 
 			if (addedGoods.GoodsType != CallGoodsType.Chit)
 			{
-				if (paper.POSVisibleRecords.HasAny(r => r.ItemType == PaperItemType.Chit))
+				if (paper.POSVisibleRecords.HasAny(r => r.ItemType == PaperItemType.KreditItem))
 				{
 					throw new AddPaperItemException(string.Format(this.GetResourceText("MktPaperAddPaperAddItemToKreditPaperError"), addedGoods.Code, addedGoods.Name, paper.PaperNo), TraceEventType.Error, false)
 					{
@@ -185,11 +185,11 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 
 		if (addedGoods.GoodsType == CallGoodsType.Chit)
 		{
-			options.ItemType = PaperItemType.Chit;
+			options.ItemType = PaperItemType.KreditItem;
 		}
 		else if (addedGoods.GoodsType == CallGoodsType.Text && options.ItemType.InList(default(PaperItemType), PaperItemType.Normal))
 		{
-			options.ItemType = PaperItemType.Text;
+			options.ItemType = PaperItemType.TextItem;
 		}
 
 		// The same separation applies to gift vouchers, which count as such only when the goods
@@ -198,11 +198,11 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 		{
 			bool isGiftVoucher =
 				addedGoods.GoodsType.InList(CallGoodsType.GiftVoucher) &&
-				(options.ItemType == PaperItemType.GiftVoucher || record is { ItemType: PaperItemType.GiftVoucher });
+				(options.ItemType == PaperItemType.VoucherSaleGiftItem || record is { ItemType: PaperItemType.VoucherSaleGiftItem });
 			if (isGiftVoucher)
 			{
 				if (paper.POSVisibleRecords.HasAny(
-					    r => r.ItemType != PaperItemType.GiftVoucher))
+					    r => r.ItemType != PaperItemType.VoucherSaleGiftItem))
 				{
 					throw new AddPaperItemException(string.Format(this.GetResourceText("MktPaperAddPaperAddGiftVoucherToPaperError"), addedGoods.Code, addedGoods.Name, paper.PaperNo), TraceEventType.Error, false)
 					{
@@ -214,7 +214,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 			if (!isGiftVoucher)
 			{
 				if (paper.POSVisibleRecords.HasAny(
-					    r => r.ItemType == PaperItemType.GiftVoucher))
+					    r => r.ItemType == PaperItemType.VoucherSaleGiftItem))
 				{
 					throw new AddPaperItemException(string.Format(this.GetResourceText("MktPaperAddPaperAddItemToGiftVoucherPaperError"), addedGoods.Code, addedGoods.Name, paper.PaperNo), TraceEventType.Error, false)
 					{
@@ -899,7 +899,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 			}
 		}
 
-		if (record != null && record.SystemType == (int)PaperRecordType.Voucher)
+		if (record != null && record.SystemType == (int)PaperItemType.VoucherItem)
 		{
 			if (record.VoucherId != null)
 			{
@@ -1093,7 +1093,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 
 			if (options.ChangeRecordDphType == null)
 			{
-				if (goodsPrice?.PriceSystemType == (int)PriceSystemType.EmplDph)
+				if (goodsPrice?.PriceSystemType == (int)CallCachePriceType.EmplDph)
 				{
 					options.ChangeRecordDphType = POSFinPaperChangeDPHType.EmployeeDph;
 				}

@@ -134,5 +134,5 @@ public class SaleGoodsCampaignPrice
     /// </summary>
     public decimal? OldUnitPriceDph { get; set; }
 
-    public string? CampaignId { get; set; }
+    public int? CampaignId { get; set; }
 }

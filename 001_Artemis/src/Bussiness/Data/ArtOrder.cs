@@ -50,7 +50,7 @@ public class ArtOrder : IEqualityComparer<ArtOrder>, IDisposable, IObjectGuidOwn
     public OrderStateInfo PaperState { get => _order.PaperState; }
     public OrderStateInfo PayedState { get => _order.PayedState; }
     public OrderPaymentInfo PrePayment { get => _order.PrePayment; }
-    public OrderTransportInfo PreTransport { get => _order.PreTransport; }
+    public OrderTransportInfo PreTransport { get => _order.PreTransport; set { _order.PreTransport = value; _preTransportKind = null; } }
     public decimal? Discount { get => _order.Discount; set => _order.Discount = value; }
     public decimal? Payed { get => _order.Payed; set => _order.Payed = value; }
     public decimal? Deposit { get => _order.Deposit; set => _order.Deposit = value; }
@@ -755,6 +755,14 @@ public class ArtOrder : IEqualityComparer<ArtOrder>, IDisposable, IObjectGuidOwn
     #endregion "Updatetable properties"
 
     #region "Linked items"
+
+    /// <summary>
+    /// The order's transport is an in-time one (delivered at a time the customer asked for).
+    /// </summary>
+    public bool IsInTimeTransport()
+    {
+        return PreTransport != null && ((CallKindType)PreTransport.SystemType).GetAttribute<CallKindTransportAttribute>(new()).IsInTimeTransport;
+    }
 
     public CallKindType? GetTransportBaseType()
     {

@@ -427,6 +427,20 @@ public class ArtOrderRecordItem :
     /// </summary>
     public decimal TotalQuantityNoOut => TotalQuantity - _orderRecordItem.TotalQuantityOut;
     /// <summary>
+    /// Child lines with a quantity not yet out.
+    /// </summary>
+    public int CountNoOut => ChildRecords?.Count(r => r.TotalQuantityNoOut != decimal.Zero) ?? 0;
+    /// <summary>
+    /// Child lines with a quantity not yet out that still stand in their first state, nothing of
+    /// them out; CountNoOut above it means a child line is partly out and still open.
+    /// </summary>
+    public decimal FirstStatusOut0Count => ChildRecords?.Count(r => r.TotalQuantityNoOut != decimal.Zero && r.TotalQuantityOut == decimal.Zero) ?? 0;
+    /// <summary>
+    /// Part of the line is already out (billed with its VAT), so its delivery VAT change may not
+    /// change any more.
+    /// </summary>
+    public bool DisableChangeRecordDeliveryDph => TotalQuantityOut != decimal.Zero;
+    /// <summary>
     /// Compares counts only, so a cache that was never built (null) against a stored list reports
     /// false.
     /// </summary>
