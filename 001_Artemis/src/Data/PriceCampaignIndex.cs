@@ -166,6 +166,60 @@ public class PriceCampaignIndex
     }
 
     /// <summary>
+    /// The rule that prices the goods at the given moment: of the active price rules (menu and
+    /// joined rules aside) of the goods or of its group or a group above it, in campaigns valid
+    /// then and open to the price group, the one of the campaign of highest priority, then the
+    /// closest one (the goods before the deepest group), then the rule of highest priority. Null
+    /// when none applies.
+    /// </summary>
+    public PriceCampaignCandidate? GetPriceRule(string goodsGuid, string? groupGuid, int? priceGroupNo, DateTime at)
+    {
+        var groups = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        for (var g = groupGuid; !string.IsNullOrWhiteSpace(g) && groups.Add(g);)
+            g = _groupParents.TryGetValue(g, out var parent) ? parent : null;
+
+        return _byCampaign.Values.SelectMany(r => r)
+            .Where(r => r.Active && (r.Price != null || r.Discount != null) && r.ParentRuleId == null
+                        && ((CatRecordJoinedFlags)r.JoinedFlags & (CatRecordJoinedFlags.JoinGoods | CatRecordJoinedFlags.AutoJoined)) == 0
+                        && (r.IsGoodsRule
+                            ? string.Equals(r.GoodsGuid, goodsGuid, StringComparison.OrdinalIgnoreCase)
+                            : r.GroupGuid != null && groups.Contains(r.GroupGuid))
+                        && FitsPriceGroup(r, priceGroupNo) && IsValidAt(r, at))
+            .OrderByDescending(r => r.CampaignPriority)
+            .ThenByDescending(r => r.GroupDepth)
+            .ThenByDescending(r => r.RulePriority)
+            .ThenBy(r => r.RuleId)
+            .FirstOrDefault();
+    }
+
+    /// <summary>
+    /// A campaign without price groups is for every customer, save a customer's price list, which
+    /// is only for the price groups it names.
+    /// </summary>
+    private static bool FitsPriceGroup(PriceCampaignCandidate rule, int? priceGroupNo)
+    {
+        if (rule.PriceGroupNos == null || rule.PriceGroupNos.Count == 0)
+            return !rule.IsCustomerType;
+        return priceGroupNo != null && rule.PriceGroupNos.Contains(priceGroupNo.Value);
+    }
+
+    /// <summary>
+    /// The campaign is valid at the moment: within its dates (ValidTo is the moment it ends), on
+    /// one of its week days (bit 1 Monday to bit 64 Sunday; none set is every day) and within its
+    /// daily window (a window ending before it starts runs over midnight).
+    /// </summary>
+    private static bool IsValidAt(PriceCampaignCandidate rule, DateTime at)
+    {
+        if ((rule.ValidFrom != null && at < rule.ValidFrom) || (rule.ValidTo != null && at >= rule.ValidTo))
+            return false;
+        if (rule.ValidDays is { } days && days != 0 && (days & (1 << (((int)at.DayOfWeek + 6) % 7))) == 0)
+            return false;
+        int minutes = (int)at.TimeOfDay.TotalMinutes;
+        int from = rule.ValidTimeFrom ?? 0, to = rule.ValidTimeTo ?? 24 * 60;
+        return from <= to ? minutes >= from && minutes < to : minutes >= from || minutes < to;
+    }
+
+    /// <summary>
     /// The next moment after now at which an active campaign starts or stops being valid (its
     /// dates or its daily window); null when none changes.
     /// </summary>

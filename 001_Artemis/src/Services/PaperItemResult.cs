@@ -105,6 +105,12 @@ namespace Artemis.Services
             /// Nový přidaná položka
             /// </summary>
             public ArtOrderRecordItem NewAddedRecord { get; set; }
+
+            /// <summary>
+            /// The new record hangs under a new parent line, which takes it into the paper; it is
+            /// not inserted into the paper by itself.
+            /// </summary>
+            public bool DoesNotInsertRecordToPaper => NewAddedRecord?.Parent != null;
         }
     }
 }

@@ -564,7 +564,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
                 {
                     var posCE = await GetCashEmbedded().ConfigureAwait(false);
                     if (deliveryPayment)
-                        _= await posCE.SendDeliveryListToDevice(artReceipt, fiskalDevice, CurrentUser, token: token).ConfigureAwait(false);
+                        _= await posCE.SendDeliveryListToDevice(artReceipt, fiskalDevice, CurrentUser, (_, type, message) => resultFromPrint.AddMessage(message, type), token: token).ConfigureAwait(false);
                     else
                     {
                         var result = await SendFiskalizeFinPaperOnly(posCE, globalSettings, artReceipt, fiskalDevice, true, false, token).ConfigureAwait(false);

@@ -105,6 +105,49 @@ namespace Artemis.Bussiness.Papers
         }
 
         /// <summary>
+        /// Prices of goods already loaded, paired with each goods' Guid: the list price of the
+        /// price type (the delivery price, else the standard one) for one piece, with the price
+        /// campaign rule valid at the moment for the price group applied (its price, the list
+        /// price then stands as the old one, or its discount) and CampaignId set. Goods without
+        /// a list price are left out.
+        /// </summary>
+        public async Task<List<(string Guid, GoodsPrice? Price)>> GetLoadedGoodsPrices(List<GoodsItem> goods, int? priceGroupNo, DateTime day,
+                                                    KindCurrencyInfoBase currency, bool taxExemption, CallCachePriceType? priceType, CancellationToken token = default)
+        {
+            var ret = new List<(string Guid, GoodsPrice? Price)>();
+            if (goods == null || goods.Count < 1)
+                return ret;
+
+            var campaigns = await _dataProvider.GetPriceCampaignIndex(token).ConfigureAwait(false) ?? PriceCampaignIndex.Empty;
+            foreach (var item in goods.Where(g => g != null))
+            {
+                GoodsItemPrice listPrice = priceType == CallCachePriceType.DeliverySystem ? item.DeliveryPrice ?? item.Price : item.Price;
+                if (listPrice == null)
+                    continue;
+
+                var price = new GoodsPrice();
+                var rule = campaigns.GetPriceRule(item.Guid, item.Group?.Guid, priceGroupNo, day);
+                decimal? campaignDiscount = rule?.Discount ?? (rule?.PricesAsDiscount == true ? rule.Price : null);
+                if (rule == null)
+                {
+                    price.SetPrice(listPrice.Price, item, null, listPrice.Dph, currency, listPrice.Discount, listPrice.IsLocked, false, 1, taxExemption);
+                }
+                else if (rule.Price == null || rule.PricesAsDiscount)
+                {
+                    price.SetPrice(listPrice.Price, item, null, listPrice.Dph, currency, campaignDiscount, rule.Locked || listPrice.IsLocked, rule.Bargain, 1, taxExemption);
+                }
+                else
+                {
+                    price.SetPrice(rule.Price, item, null, rule.Dph ?? listPrice.Dph, currency, rule.Discount, rule.Locked, rule.Bargain, 1, taxExemption);
+                    price.OldUnitPriceCurrencyNoRound = listPrice.Price;
+                }
+                price.CampaignId = rule?.CampaignId;
+                ret.Add((item.Guid, price));
+            }
+            return ret;
+        }
+
+        /// <summary>
         /// Only the delivery price type has a fallback, to the standard price. Every other type,
         /// including null, has none.
         /// </summary>
