@@ -2,7 +2,10 @@ using Artemis.Bussiness.Data;
 using Artemis.Shared.Data;
 
 namespace Artemis.Data;
-public record CashInOutResult(ArtPayment Payment, bool EnablePrint);
+/// <summary>
+/// WasWarning: the device answered with a warning that was already shown to the user.
+/// </summary>
+public record CashInOutResult(ArtPayment Payment, bool EnablePrint, bool WasWarning = false);
 /// <summary>
 /// Required members must be set in the object initializer. IsIncome is false unless set, and Price
 /// is zero unless set.
@@ -20,4 +23,8 @@ public record CashInOutCreatArgs
     public User? User { get; init; }
     public decimal Price { get; init; }
     public string? Reason { get; init; }
+    /// <summary>
+    /// Saves the payment without sending it to the fiscal device, whatever the settings say.
+    /// </summary>
+    public bool SkipSendToDevice { get; init; }
 }

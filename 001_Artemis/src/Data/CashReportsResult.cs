@@ -18,6 +18,10 @@ public record CashReportsResult
 	public Shared.Data.CashReportHeader? DayReportPaper { get;private set; } = null;
 	public Dictionary<string, ArtUser>? AdminPersons { get; private set; }
 	public string? CustomTitle { get; set; }
+	/// <summary>
+	/// Date of the earliest paper the loaded day reports cover; null when none was loaded.
+	/// </summary>
+	public DateTime? PapersFrom { get; init; }
 	public ArtCashReportShowType ReportType=> _loadArgs.ReportType;
 	public bool GroupToPersons => _loadArgs.GroupToPersons;
 	public bool GroupToStates => _loadArgs.GroupToStates;
@@ -305,7 +309,7 @@ public record CashReportsResult
 	/// </summary>
 	public virtual bool Equals(CashReportsResult? other)
 	{
-		return (object)this == other || other != null && EqualityContract == other.EqualityContract && EqualityComparer<LoadCashReportArgs>.Default.Equals(_loadArgs, other._loadArgs) && EqualityComparer<List<ArtCashRegisterAccountKindReportItem>>.Default.Equals(RegistersSummary, other.RegistersSummary) && EqualityComparer<Shared.Data.CashReportHeader>.Default.Equals(DayReportPaper, other.DayReportPaper) && EqualityComparer<Dictionary<string, ArtUser>>.Default.Equals(AdminPersons, other.AdminPersons) && EqualityComparer<string>.Default.Equals(CustomTitle, other.CustomTitle) && EqualityComparer<decimal?>.Default.Equals(_totalPriceValue, other._totalPriceValue) && EqualityComparer<Dictionary<PaymentSummaryType, SummaryPaymentType>>.Default.Equals(_summaryPayments, other._summaryPayments);
+		return (object)this == other || other != null && EqualityContract == other.EqualityContract && EqualityComparer<LoadCashReportArgs>.Default.Equals(_loadArgs, other._loadArgs) && EqualityComparer<List<ArtCashRegisterAccountKindReportItem>>.Default.Equals(RegistersSummary, other.RegistersSummary) && EqualityComparer<Shared.Data.CashReportHeader>.Default.Equals(DayReportPaper, other.DayReportPaper) && EqualityComparer<Dictionary<string, ArtUser>>.Default.Equals(AdminPersons, other.AdminPersons) && EqualityComparer<string>.Default.Equals(CustomTitle, other.CustomTitle) && PapersFrom == other.PapersFrom && EqualityComparer<decimal?>.Default.Equals(_totalPriceValue, other._totalPriceValue) && EqualityComparer<Dictionary<PaymentSummaryType, SummaryPaymentType>>.Default.Equals(_summaryPayments, other._summaryPayments);
 	}
 
 	/// <summary>
@@ -383,6 +387,7 @@ public record CashReportsResult
 		DayReportPaper = original.DayReportPaper;
 		AdminPersons = original.AdminPersons;
 		CustomTitle = original.CustomTitle;
+		PapersFrom = original.PapersFrom;
 		_totalPriceValue = original._totalPriceValue;
 		_summaryPayments = original._summaryPayments;
 	}

@@ -55,7 +55,7 @@ namespace Artemis.App.Services.Services
 
         public bool RefreshPaper { get; set; } = true;
 
-        public PaperItemType ItemType { get; set; } = PaperItemType.ServizedGoods;
+        public PaperItemType ItemType { get; set; } = PaperItemType.Normal;
 
         public AddPaperItemParentRecordArgs ParentRecordOptions { get; set; }
         public string RecordNote { get; set; }
@@ -198,7 +198,7 @@ namespace Artemis.App.Services.Services
 
         public string RecordIdent { get; set; }
 
-        public CallPaperRecordFlags ItemFlags { get; set; } = CallPaperRecordFlags.NoFlags;
+        public CallPaperRecordFlags ItemFlags { get; set; } = CallPaperRecordFlags.None;
 
         public int? JoinGoodsId { get; set; }
 

@@ -99,7 +99,7 @@ class CashReportService : ICashReportService
             Mask = "P1-<c>",
             CounterSettings = new KindCounterSettings
             {
-                PeriodType = (int)ArtCounterPeriodType.Daily,
+                PeriodType = (int)CallKindCounterPeriodType.Day,
             },
         };
         // The paper number is taken before saving, so a failed save can leave a gap in the daily
@@ -659,7 +659,7 @@ class CashReportService : ICashReportService
     {
         // Without a report number (and not a monthly view) the open, not yet closed day is shown.
         var isCurrentDayReport = string.IsNullOrWhiteSpace(args.ShowedReportNo?.PaperNo) &&
-            args.ReportType != ArtCashReportShowType.Month;
+            args.ReportType != ArtCashReportShowType.MonthReport;
         LoadCurrentReportStats? loadedReports;
         if (isCurrentDayReport)
         {
@@ -669,7 +669,7 @@ class CashReportService : ICashReportService
         }
         else
         {
-            if (args.ReportType == ArtCashReportShowType.Month)
+            if (args.ReportType == ArtCashReportShowType.MonthReport)
             {
                 var now = DateTime.Now;
                 loadedReports = await _dbFactory.GetMonthsReportStats(
@@ -981,6 +981,43 @@ class CashReportService : ICashReportService
         }
 
         return ret;
+    }
+
+    /// <summary>
+    /// Sets the cash report group of the receipt from its kind and VAT group: supplier papers and
+    /// bills from an external source have their own groups, a VAT invoice (a kind that is not
+    /// fiscal) counts as billing, and otherwise the VAT group picks the group of the same name.
+    /// </summary>
+    public void LoadCashReportGroupType(ArtReceipt paper, PaperKind paperKind)
+    {
+        var kindSettings = ((CallKindType)paperKind.SystemType).GetAttribute<CallKindFinExtendSettingsAttribute>();
+        var groupType = kindSettings?.IsSupplierPaper == true ? ArtCashReportGroupType.SupplierVat
+            : paper.HasBillFromExternalSource || paperKind.KindSettings?.IsExternalEcrKind == true ||
+                paper.VatGroupType == CallFinPaperVatGroup.ExternalBill ? ArtCashReportGroupType.ExternalSystemVat
+            : paper.VatGroupType switch
+            {
+                CallFinPaperVatGroup.DeviceRequested => ArtCashReportGroupType.DeviceRequested,
+                CallFinPaperVatGroup.Vat => kindSettings?.IsFiskal == false ?
+                    ArtCashReportGroupType.InvoiceVat :
+                    ArtCashReportGroupType.Vat,
+                CallFinPaperVatGroup.DeviceVat => ArtCashReportGroupType.DeviceVat,
+                CallFinPaperVatGroup.SupplierVat => ArtCashReportGroupType.SupplierVat,
+                CallFinPaperVatGroup.TerminalMixed => ArtCashReportGroupType.TerminalMixed,
+                CallFinPaperVatGroup.Terminal => ArtCashReportGroupType.Terminal,
+                CallFinPaperVatGroup.InvoiceVat => ArtCashReportGroupType.InvoiceVat,
+                CallFinPaperVatGroup.TerminalMixedVat => ArtCashReportGroupType.TerminalMixedVat,
+                CallFinPaperVatGroup.TerminalVat => ArtCashReportGroupType.TerminalVat,
+                CallFinPaperVatGroup.TerminalMixedDeviceRequestedVat => ArtCashReportGroupType.TerminalMixedDeviceRequested,
+                CallFinPaperVatGroup.TerminalDeviceRequestedVat => ArtCashReportGroupType.TerminalDeviceRequested,
+                _ => ArtCashReportGroupType.None
+            };
+        if (paper.CashReportGroup != groupType)
+        {
+            // The group the receipt was counted in is kept, so saving the receipt moves its values
+            // from that group to the new one (UpdateReceipt recounts by OldCashReportGroup).
+            paper.OldCashReportGroup = paper.OldCashReportGroup;
+            paper.CashReportGroup = groupType;
+        }
     }
 
     /// <summary>

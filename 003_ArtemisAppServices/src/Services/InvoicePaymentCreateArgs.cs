@@ -37,6 +37,11 @@ public class InvoicePaymentCreateArgs
     public string? ParagonNo { get; set; }
 
     public DateTime? ParagonDate { get; set; }
+
+    /// <summary>
+    /// Saves the payment without sending it to the fiscal device, whatever the settings say.
+    /// </summary>
+    public bool SkipSendToDevice { get; set; }
 }
 
 /// <summary>

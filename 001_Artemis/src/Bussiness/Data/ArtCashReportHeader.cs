@@ -5,7 +5,7 @@ namespace Artemis.Bussiness.Data;
 /// <summary>
 /// Wraps a cash report header; the properties read the wrapped header.
 /// </summary>
-public class ArtCashReportHeader : IObjectGuidOwner
+public class ArtCashReportHeader : IObjectGuidOwner, IDataObject
 {
     private readonly CashReportHeader _header;
 
@@ -21,6 +21,17 @@ public class ArtCashReportHeader : IObjectGuidOwner
     public int PaperNoInt => _header.PaperNoInt;
 
     public DateTime CreateDate => _header.CreateDate;
+
+    public int RecId => _header.ReportId;
+
+    /// <summary>
+    /// Cash reports go to the sync outbox under RecordType.CashReport.
+    /// </summary>
+    public int RecType => (int)RecordType;
+
+    public RecordType RecordType => RecordType.CashReport;
+
+    public bool SyncObject => true;
 
     public CashReportHeader GetHeader() => _header;
 }
