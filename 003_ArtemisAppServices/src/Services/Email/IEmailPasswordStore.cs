@@ -5,7 +5,7 @@ namespace Artemis.App.Services.Services.Email;
 /// <summary>
 /// Service registered in AddMauiArtemis; implemented by <see cref="EmailPasswordStore"/>.
 /// </summary>
-internal interface IEmailPasswordStore
+public interface IEmailPasswordStore
 {
     Task<string?> GetPasswordAsync(CancellationToken token = default);
 

@@ -3,7 +3,7 @@ namespace Artemis.App.Services.Services.Email;
 /// <summary>
 /// Sends e-mails of the venue (reports, papers) through its mail account.
 /// </summary>
-internal interface IEmailSendService
+public interface IEmailSendService
 {
     /// <summary>
     /// True when the venue has a mail account to send from.
@@ -16,7 +16,7 @@ internal interface IEmailSendService
 /// <summary>
 /// One e-mail to send.
 /// </summary>
-internal class EmailSendMessage
+public class EmailSendMessage
 {
     public List<string> To { get; set; } = new();
 
@@ -32,13 +32,13 @@ internal class EmailSendMessage
 /// <summary>
 /// A file attached to an e-mail.
 /// </summary>
-internal record EmailSendAttachment(string FileName, string ContentType, byte[] Content);
+public record EmailSendAttachment(string FileName, string ContentType, byte[] Content);
 
 /// <summary>
 /// Outcome of sending; a permanent failure (wrong settings, refused address) is not worth
 /// retrying.
 /// </summary>
-internal class EmailSendResult
+public class EmailSendResult
 {
     public bool Success { get; init; }
 
