@@ -277,6 +277,8 @@ namespace Artemis.UI.BackEnd.Company
             }
             _defaultVat = new ArtSaleGlobalSettings(settings).GlobalKelpSettings.GoodsDefaultVat;
 
+            // "Total price" rounds a paper row's price (ItemPrice); "total price with VAT" the
+            // paper's total (TotalPriceDph).
             var round = settings.DomesticCurrency?.RoundSettings ?? new PriceRoundSettings();
             _roundUnitPriceDph = round.UnitPriceDph;
             _roundUnitPrice = round.UnitPrice;
