@@ -76,6 +76,9 @@ namespace Artemis.Services
                     records = records.Where(r => r.IsPriceCountingRecords()).ToList();
                 }
 
+                // The paper's total builds each record's price on first read; the totals and item
+                // lines below read those prices.
+                _ = paper.TotalPrice;
                 // Cash settlement is switched off, so the recomputed total reflects the goods
                 // prices alone.
                 totalPriceTemp = new TotalPrice(paper);
