@@ -27,6 +27,7 @@ public class SarahPrintTests : IDisposable
         public string AppIdent => "test";
         public string DeviceId => "device-1";
         public string DbGuid => "db-1";
+        // No fixed Sarah server: SarahEmbedded runs in LAN discovery mode, as a new install does.
         public string SarahUrlEndpoint => string.Empty;
         public string? AppType => "POS";
         public CredentialsTokenBase? Credentials => null;
