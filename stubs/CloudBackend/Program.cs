@@ -2,36 +2,48 @@
 using System.Text.Json.Serialization;
 using CloudBackend;
 
-// Settings: --urls http://127.0.0.1:PORT (ASP.NET's own), --data DIR or ARTEMIS_CLOUD_DATA (default
-// ArtemisCloudBackend in the user's local application data), --smtp-port N or ARTEMIS_CLOUD_SMTP_PORT
-// (no SMTP listener without it).
-var builder = WebApplication.CreateBuilder(args);
-string dataFolder = builder.Configuration["data"] ?? Environment.GetEnvironmentVariable("ARTEMIS_CLOUD_DATA")
-    ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ArtemisCloudBackend");
-string? smtpPort = builder.Configuration["smtp-port"] ?? Environment.GetEnvironmentVariable("ARTEMIS_CLOUD_SMTP_PORT");
-
-builder.Services.ConfigureHttpJsonOptions(o =>
-{
-    o.SerializerOptions.DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull;
-});
-var store = new CloudStore(dataFolder);
-builder.Services.AddSingleton(store);
-
-var app = builder.Build();
-app.Logger.LogInformation("Cloud backend stand-in: data folder {Folder}, tenant {AppIdent}", store.DataFolder, store.State.Tenant.AppIdent);
-
-AuthRoutes.Map(app, store);
-SyncRoutes.Map(app, store);
-OrderRoutes.Map(app, store);
-BackupRoutes.Map(app, store);
-
-if (int.TryParse(smtpPort, out int port))
-    _ = new SmtpSink(store, port, app.Logger).RunAsync(app.Lifetime.ApplicationStopping);
-
+var app = CloudBackendApp.Create(args);
 app.Run();
 
 namespace CloudBackend
 {
+    /// <summary>
+    /// Builds the backend host with its routes (and the SMTP sink when a port is given), so a
+    /// test can start it in its own process as well.
+    /// </summary>
+    public static class CloudBackendApp
+    {
+        // Settings: --urls http://127.0.0.1:PORT (ASP.NET's own), --data DIR or ARTEMIS_CLOUD_DATA (default
+        // ArtemisCloudBackend in the user's local application data), --smtp-port N or ARTEMIS_CLOUD_SMTP_PORT
+        // (no SMTP listener without it).
+        public static WebApplication Create(string[] args)
+        {
+            var builder = WebApplication.CreateBuilder(args);
+            string dataFolder = builder.Configuration["data"] ?? Environment.GetEnvironmentVariable("ARTEMIS_CLOUD_DATA")
+                ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ArtemisCloudBackend");
+            string? smtpPort = builder.Configuration["smtp-port"] ?? Environment.GetEnvironmentVariable("ARTEMIS_CLOUD_SMTP_PORT");
+
+            builder.Services.ConfigureHttpJsonOptions(o =>
+            {
+                o.SerializerOptions.DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull;
+            });
+            var store = new CloudStore(dataFolder);
+            builder.Services.AddSingleton(store);
+
+            var app = builder.Build();
+            app.Logger.LogInformation("Cloud backend stand-in: data folder {Folder}, tenant {AppIdent}", store.DataFolder, store.State.Tenant.AppIdent);
+
+            AuthRoutes.Map(app, store);
+            SyncRoutes.Map(app, store);
+            OrderRoutes.Map(app, store);
+            BackupRoutes.Map(app, store);
+
+            if (int.TryParse(smtpPort, out int port))
+                _ = new SmtpSink(store, port, app.Logger).RunAsync(app.Lifetime.ApplicationStopping);
+            return app;
+        }
+    }
+
     /// <summary>
     /// The reply envelope the app reads ({"response": ...} or {"error": {"code", "message"}}) and
     /// the check of the caller's bearer token.

@@ -8,6 +8,7 @@ using Microsoft.Extensions.DependencyInjection;
 
 namespace Artemis.Tests;
 
+[Collection(CloudBackendCollection.Name)]
 public class OutboxSyncTests
 {
     private sealed class DeviceCredentials : IApiConfigBaseProvider
