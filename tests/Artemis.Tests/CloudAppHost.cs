@@ -86,6 +86,7 @@ internal sealed class CloudAppHost : IAsyncDisposable
         CloudAppHost? host = null;
         var services = new ServiceCollection();
         services.AddLogging();
+        services.AddSingleton<IConfiguration>(configuration);
         services.AddArtemisSharedApi(configuration);
 
         // As AddMauiArtemis registers the sign-in and local data services (the data layer's
@@ -116,6 +117,7 @@ internal sealed class CloudAppHost : IAsyncDisposable
         services.AddSingleton<IDeviceSettings>(sp => sp.GetRequiredService<DeviceSettings>());
         services.AddSingleton<IBackupDataService, BackupDataService>();
         services.AddSingleton<IBuildInfoProps, BuildInfoProps>();
+        services.AddSingleton<IGoogleOAuthTokenProvider, GoogleOAuthTokenProvider>();
         // The shell's navigation has no pages here: the routes asked for are recorded.
         services.AddSingleton<INavigationService>(sp => new RecordingNavigation(host!.Routes));
 

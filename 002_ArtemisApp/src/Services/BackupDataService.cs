@@ -234,7 +234,7 @@ internal sealed class BackupDataService : IBackupDataService
             // Prefers the server's creation time so the last-backup mark matches the cloud record.
             Settings.LastBackupAt = uploadResult.Response?.CreatedAt ?? DateTime.UtcNow;
             _logger.LogInformation("Backup uploaded successfully. Id={Id}", uploadResult.Response?.Id);
-            progress.Report(AppResources.BackupProgressDone);
+            progress?.Report(AppResources.BackupProgressDone);
             return uploadResult.Response;
         }
         catch (Exception ex) when (ex is not OperationCanceledException)
@@ -272,13 +272,13 @@ internal sealed class BackupDataService : IBackupDataService
             Settings.LastBackupAt = DateTime.UtcNow;
             _logger.LogInformation("BackupToLocalAsync done. DestPath={Path}", destPath);
 
-            progress.Report(AppResources.BackupProgressDone);
+            progress?.Report(AppResources.BackupProgressDone);
             
             // keepCount of zero or less keeps every local backup.
             if (keepCount > 0)
             {
                 _logger.LogInformation("BackupToLocalAsync cleaning up old backups. KeepCount={KeepCount}", keepCount);
-                progress.Report(AppResources.BackupProgressCleanup);
+                progress?.Report(AppResources.BackupProgressCleanup);
                 CleanupOldLocalBackups(destFolderPath, keepCount);
             }
         }
@@ -343,14 +343,14 @@ internal sealed class BackupDataService : IBackupDataService
             Settings.LastBackupAt = DateTime.UtcNow;
             _logger.LogInformation("BackupToGoogleDriveAsync: záloha nahraná. DriveFileId={Id}", uploaded.Id);
             
-            progress.Report(AppResources.BackupProgressDone);
+            progress?.Report(AppResources.BackupProgressDone);
 
             // Cleanup failures are logged inside CleanupOldGoogleDriveBackups and never fail the
             // backup that has already been uploaded.
             if (keepCount > 0)
             {
                 _logger.LogInformation("BackupToGoogleDriveAsync cleaning up old backups. KeepCount={KeepCount}", keepCount);
-                progress.Report(AppResources.BackupProgressCleanup);
+                progress?.Report(AppResources.BackupProgressCleanup);
                 await CleanupOldGoogleDriveBackups(keepCount, ct).ConfigureAwait(false);
             }
         }
@@ -849,7 +849,7 @@ internal sealed class BackupDataService : IBackupDataService
         }
 
         _logger.LogInformation("ApplyZipRestoreAsync: done");
-        progress.Report(AppResources.RestoreProgressDone);
+        progress?.Report(AppResources.RestoreProgressDone);
     }
 
     /// <inheritdoc />
