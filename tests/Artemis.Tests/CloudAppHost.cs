@@ -116,6 +116,7 @@ internal sealed class CloudAppHost : IAsyncDisposable
         services.AddSingleton<IApiConfigBaseProvider>(sp => sp.GetRequiredService<DeviceSettings>());
         services.AddSingleton<IDeviceSettings>(sp => sp.GetRequiredService<DeviceSettings>());
         services.AddSingleton<IBackupDataService, BackupDataService>();
+        services.AddSingleton<ApiServices>();
         services.AddSingleton<IBuildInfoProps, BuildInfoProps>();
         services.AddSingleton<IGoogleOAuthTokenProvider, GoogleOAuthTokenProvider>();
         // The shell's navigation has no pages here: the routes asked for are recorded.

@@ -1,5 +1,6 @@
 using Artemis.App;
 using Artemis.App.Properties;
+using Artemis.App.Services;
 using Artemis.Identity;
 using Artemis.Shared.Api;
 using Microsoft.Extensions.DependencyInjection;
@@ -36,5 +37,7 @@ public class SignInTests
         var device = host.Services.GetRequiredService<IApiConfigBaseProvider>();
         Assert.False(string.IsNullOrEmpty(device.AccessToken));
         Assert.NotEqual(person.UserCredentials.AccessToken, device.AccessToken);
+        Assert.Equal(person.UserCredentials.AccessToken, host.Services.GetRequiredService<ApiServices>().TokenUser);
+        Assert.Equal(device.AccessToken, ApiServices.TokenDevice);
     }
 }
