@@ -5,7 +5,7 @@ using SQLite;
 
 namespace Artemis.Tests;
 
-[Collection(CloudBackendCollection.Name)]
+[Collection(AppStateCollection.Name)]
 public class BackupTests
 {
     private static void WriteNote(string dbPath, string text)

@@ -20,14 +20,14 @@ using Microsoft.Maui.Storage;
 namespace Artemis.Tests;
 
 /// <summary>
-/// Tests that start the cloud backend and join the app's services share process-wide state
-/// (the app's data folder and preferences, AppServices, the API base addresses), so they run
-/// one after another.
+/// Tests that set the app's data folder or join the app's services share process-wide state
+/// (the data folder and preferences, AppServices, the API base addresses, the devices), so they
+/// run one after another.
 /// </summary>
 [CollectionDefinition(Name)]
-public class CloudBackendCollection
+public class AppStateCollection
 {
-    public const string Name = "Cloud backend";
+    public const string Name = "App state";
 }
 
 /// <summary>

@@ -8,7 +8,7 @@ using Microsoft.Extensions.DependencyInjection;
 
 namespace Artemis.Tests;
 
-[Collection(CloudBackendCollection.Name)]
+[Collection(AppStateCollection.Name)]
 public class OutboxSyncTests
 {
     private sealed class DeviceCredentials : IApiConfigBaseProvider

@@ -14,6 +14,7 @@ using System.Text.RegularExpressions;
 
 namespace Artemis.Tests;
 
+[Collection(AppStateCollection.Name)]
 public class SarahPrintTests : IDisposable
 {
     private readonly string _folder = Directory.CreateTempSubdirectory("artemis-sarah-").FullName;

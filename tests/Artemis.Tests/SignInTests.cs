@@ -7,7 +7,7 @@ using Microsoft.Extensions.DependencyInjection;
 
 namespace Artemis.Tests;
 
-[Collection(CloudBackendCollection.Name)]
+[Collection(AppStateCollection.Name)]
 public class SignInTests
 {
     [Fact]
