@@ -125,7 +125,7 @@ namespace Artemis.Bussiness.Papers
                 if (listPrice == null)
                     continue;
 
-                var price = new GoodsPrice();
+                var price = new GoodsPrice() { DataProvider = _dataProvider };
                 var rule = campaigns.GetPriceRule(item.Guid, item.Group?.Guid, priceGroupNo, day);
                 decimal? campaignDiscount = rule?.Discount ?? (rule?.PricesAsDiscount == true ? rule.Price : null);
                 if (rule == null)
