@@ -68,6 +68,7 @@ public static class MauiProgram
         services.AddSingleton<ISyncJobService, SyncJobServiceWindows>();
         services.AddSingleton<IServiceState, ServiceState>();
         services.AddSingleton<IBackupDataService, BackupDataService>();
+        services.AddSingleton<ProgressSink>();
         services.AddSingleton<ApiServices>();
         services.AddSingleton<Artemis.Services.INotifyService, NotifyService>();
         services.AddSingleton<IAnalyticsService, AnalyticsService>();
