@@ -134,6 +134,16 @@ public partial class OrderService
     }
 
     /// <summary>
+    /// The campaigns (joined goods groups) offered with the goods, as the detail of a record shows
+    /// them; onlyDelivery as CurrentJoinedGoods takes it.
+    /// </summary>
+    private Task<ObservableCollection<ICampaign>> LoadJoinedGoodsGoodsRecords(OrderCurrencyInfo currency, ArtGoodsItem goods, bool? onlyDelivery,
+        bool onlyActive, bool eshopActive, bool onlyAtStoreState, CancellationToken token = default)
+    {
+        return _dbFactory.LoadGoodsJoinedCampaigns(goods, currency, onlyDelivery, onlyActive, eshopActive, onlyAtStoreState, false, token);
+    }
+
+    /// <summary>
     /// Moves the order to <paramref name="newState"/> and saves it (a virtual order is only
     /// changed in memory); the result's Order carries the state it now has.
     /// </summary>

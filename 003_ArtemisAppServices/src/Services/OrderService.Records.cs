@@ -1,4 +1,5 @@
 using Artemis.Bussiness.Data;
+using Artemis.Bussiness.Papers;
 using Artemis.Data;
 using Artemis.MessagesModels;
 using Artemis.Services;
@@ -327,6 +328,182 @@ public partial class OrderService
         order.GetOrder().Payed = 0;
         order.GetOrder().Tip = null;
         order.ClearInternalCache();
+    }
+
+    #endregion
+
+    #region record prices
+
+    /// <summary>
+    /// Prices the order's plain records still in progress again from the price lists, for the
+    /// customer's price group and global discount (the paper discount when none); the preselected
+    /// paper discount is applied where the margin and discount limits allow it. isOnlyDphChange
+    /// changes only the VAT rate and keeps the gross price; keepLockedPrices leaves records with a
+    /// locked price alone. Returns the records whose price changed.
+    /// </summary>
+    private async Task<List<ArtOrderRecordItem>> RefreshPaperRecordPrices(PaperOperationArgs paperArgs, decimal? globalDiscount, int? priceGroupNo,
+        PaperCustomerPersonInformation? customerPerson, bool isOnlyDphChange, bool keepLockedPrices, CancellationToken token)
+    {
+        var paper = paperArgs.Order;
+        var changed = new List<ArtOrderRecordItem>();
+        var priceCreator = GetGoodsPriceCreator(paperArgs);
+        foreach (var record in paper.AllPaperPosVisibleRecords.Where(r => r.ItemType == PaperItemType.Normal).ToList())
+        {
+            if (record.Parent != null || record.Goods == null || record.TotalQuantityNoOut == 0 || record.IsTextItem
+                || record.VoucherId != null || record.VoucherRuleId != null || record.Price?.CampaignId != null
+                || (keepLockedPrices && record.RecordLockedPrice))
+                continue;
+            if (await RefreshRecordPrice(priceCreator, paperArgs, paper, record, customerPerson, priceGroupNo,
+                    globalDiscount ?? paper.Discount, isOnlyDphChange, token).ConfigureAwait(false))
+                changed.Add(record);
+        }
+
+        return changed;
+    }
+
+    /// <summary>
+    /// Prices the order again for its (new) customer; the totals follow. Returns the changed
+    /// records.
+    /// </summary>
+    private async Task<List<ArtOrderRecordItem>> RefreshPricesByPaperContact(PaperOperationArgs paperArgs, ArtOrder order, CancellationToken token)
+    {
+        var args = ReferenceEquals(paperArgs.Order, order)
+            ? paperArgs
+            : new PaperOperationArgs(paperArgs.Place, order, paperArgs.GlobalSettings, paperArgs.ApplicationSettings);
+        var changed = await RefreshPaperRecordPrices(args, order.CustomerPerson?.GlobalDiscount, order.CustomerPerson?.PriceGroupNo,
+            order.CustomerPerson, false, true, token).ConfigureAwait(false);
+        if (changed.Count > 0)
+        {
+            order.ClearInternalCache();
+            order.RefreshTotalPriceAndSetTotals();
+        }
+        return changed;
+    }
+
+    /// <summary>
+    /// The delivery fixed records (transport, surcharge) follow the paper's current price list
+    /// and VAT after a change of transport, table or records; the totals follow. A refresh that
+    /// runs inside another refresh does nothing.
+    /// </summary>
+    private async Task RefreshDeliveryFixedItems(SaleBaseOperationArgs operationArgs, ArtOrder paper, CancellationToken token)
+    {
+        if (_refreshingDeliveryFixedItems || paper == null)
+            return;
+        var fixedRecords = paper.AllPaperPosVisibleRecords.Where(r => (r.IsTransportItem || r.IsSurchageItem) && r.Goods != null && r.TotalQuantityNoOut != 0).ToList();
+        if (fixedRecords.Count == 0)
+            return;
+
+        _refreshingDeliveryFixedItems = true;
+        try
+        {
+            var paperArgs = operationArgs as PaperOperationArgs
+                ?? new PaperOperationArgs(paper.Place, paper, operationArgs.GlobalSettings, operationArgs.ApplicationSettings);
+            var priceCreator = GetGoodsPriceCreator(paperArgs);
+            bool changed = false;
+            foreach (var record in fixedRecords)
+            {
+                changed |= await RefreshRecordPrice(priceCreator, operationArgs, paper, record, paper.CustomerPerson,
+                    paper.CustomerPerson?.PriceGroupNo, paper.Discount, false, token).ConfigureAwait(false);
+            }
+            if (changed)
+            {
+                paper.ClearInternalCache();
+                paper.RefreshTotalPriceAndSetTotals();
+            }
+        }
+        finally
+        {
+            _refreshingDeliveryFixedItems = false;
+        }
+    }
+
+    /// <summary>
+    /// Takes the record's price from the price list of its paper (the VAT rate only with
+    /// isOnlyDphChange); true when the price changed.
+    /// </summary>
+    private async Task<bool> RefreshRecordPrice(GoodsPriceCreator priceCreator, SaleBaseOperationArgs operationArgs, ArtOrder paper,
+        ArtOrderRecordItem record, PaperCustomerPersonInformation? customerPerson, int? priceGroupNo, decimal? globalDiscount,
+        bool isOnlyDphChange, CancellationToken token)
+    {
+        var globalSettings = operationArgs.GlobalSettings;
+        var goodsPrice = await priceCreator.GetGoodsPrice(record.Goods, customerPerson, priceGroupNo, DateTime.Now, null, paper.TaxExemption,
+            globalDiscount, globalSettings.POSSettings.CustomerDiscountApplyToItems, paper.PaperCurrency,
+            GetPaperOptionsPriceType(paper, null, globalSettings)).ConfigureAwait(false);
+        if (goodsPrice == null || record.Price == null)
+            return false;
+
+        var price = record.Price;
+        var before = (price.Price, price.RawPrice, price.Discount, price.RawDiscount, price.Dph);
+        if (isOnlyDphChange)
+        {
+            if (goodsPrice.Dph != price.Dph)
+                priceCreator.ChangeRecordDph(paper, record, goodsPrice.Dph);
+        }
+        else
+        {
+            if (paper.PreselectedPaperDiscount is { } paperDiscount && paperDiscount != 0)
+            {
+                var catalogueDiscount = goodsPrice.RawDiscount;
+                goodsPrice.RawDiscount = PaperMath.Round(paperDiscount, paper.RoundSettings.Discount);
+                var goods = record.GoodsItem ?? new ArtGoodsItem(await _dbFactory.GetGoods(record.Goods.Guid, token).ConfigureAwait(false));
+                if (!ControlPriceMinMargin(globalSettings, goodsPrice, null, paper, goods, false)
+                    || !ControlPriceMaxDiscount(globalSettings, goodsPrice, null, paper, goods, false))
+                    goodsPrice.RawDiscount = catalogueDiscount;
+            }
+
+            price.Dph = goodsPrice.Dph;
+            price.LockedPrice = goodsPrice.PriceLocked;
+            price.RawPrice = goodsPrice.RawUnitPrice ?? 0;
+            price.Price = goodsPrice.UnitPrice ?? 0;
+            price.OldPrice = goodsPrice.CampaignOldPrice;
+            price.Discount = goodsPrice.Discount ?? 0;
+            price.RawDiscount = goodsPrice.RawDiscount ?? 0;
+        }
+
+        return before != (price.Price, price.RawPrice, price.Discount, price.RawDiscount, price.Dph);
+    }
+
+    /// <summary>
+    /// A discounted price must keep the minimal margin (GlobalKelpSettings.PaperItemMinMargin, in
+    /// percent of the net price) over the store price; prices without a discount or without a
+    /// known store price are not checked. False, or with throwEx a MessageException, when it does
+    /// not.
+    /// </summary>
+    private bool ControlPriceMinMargin(ArtSaleGlobalSettings globalSettings, GoodsPrice goodsPrice, GoodsItem? goodsView, ArtOrder paper,
+        ArtGoodsItem addedGoods, bool throwEx)
+    {
+        if (goodsPrice == null || (!goodsPrice.IsRawDiscount && !goodsPrice.IsRawPaperDiscount))
+            return true;
+        decimal? storePrice = goodsPrice.RawStorePrice;
+        decimal? unitPrice = goodsPrice.UnitPrice;
+        if (storePrice is not > 0 || unitPrice is not > 0)
+            return true;
+
+        decimal minMargin = globalSettings.GlobalKelpSettings.PaperItemMinMargin;
+        decimal margin = (unitPrice.Value - storePrice.Value) / unitPrice.Value * 100m;
+        if (margin >= minMargin)
+            return true;
+        if (throwEx)
+            throw new MessageException($"{GetResourceText("MinMarginControl")}: {minMargin.PrintDecimalToStr()} % ({addedGoods?.Code} {addedGoods?.Name ?? goodsView?.Name})",
+                TraceEventType.Warning, false);
+        return false;
+    }
+
+    /// <summary>
+    /// The record's total discount may not exceed GlobalKelpSettings.PaperItemMaxDiscount (percent).
+    /// False, or with throwEx a MessageException, when it does.
+    /// </summary>
+    private bool ControlPriceMaxDiscount(ArtSaleGlobalSettings globalSettings, GoodsPrice goodsPrice, GoodsItem? goodsView, ArtOrder paper,
+        ArtGoodsItem addedGoods, bool throwEx)
+    {
+        decimal maxDiscount = globalSettings.GlobalKelpSettings.PaperItemMaxDiscount;
+        decimal discount = goodsPrice?.Discount ?? 0;
+        if (System.Math.Abs(discount) <= maxDiscount)
+            return true;
+        if (throwEx)
+            throw new MessageException($"{GetResourceText("POSServicesAbortChangeDiscount")}: {maxDiscount.PrintDecimalToStr()} % ({addedGoods?.Code} {addedGoods?.Name ?? goodsView?.Name})",
+                TraceEventType.Warning, false);
+        return false;
     }
 
     #endregion
