@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Text;
+using Artemis.Bussiness.Data;
 using Artemis.Services;
 using Artemis.Shared.Data;
 using Sarah;
