@@ -445,9 +445,11 @@ public partial class OrderService
             {
                 var catalogueDiscount = goodsPrice.RawDiscount;
                 goodsPrice.RawDiscount = PaperMath.Round(paperDiscount, paper.RoundSettings.Discount);
-                var goods = record.GoodsItem ?? new ArtGoodsItem(await _dbFactory.GetGoods(record.Goods.Guid, token).ConfigureAwait(false));
-                if (!ControlPriceMinMargin(globalSettings, goodsPrice, null, paper, goods, false)
-                    || !ControlPriceMaxDiscount(globalSettings, goodsPrice, null, paper, goods, false))
+                var goodsView = await _dbFactory.GetGoods(record.Goods.Guid, token).ConfigureAwait(false);
+                var goods = record.GoodsItem ?? (goodsView != null ? new ArtGoodsItem(goodsView) : null);
+                if (goods == null
+                    || !ControlPriceMinMargin(globalSettings, goodsPrice, goodsView, paper, goods, false)
+                    || !ControlPriceMaxDiscount(globalSettings, goodsPrice, goodsView, paper, goods, false))
                     goodsPrice.RawDiscount = catalogueDiscount;
             }
 
