@@ -129,8 +129,7 @@ public partial class OrderService
 
         var outState = await GetPaperOutState(paperArgs.GlobalSettings, paper, token).ConfigureAwait(false);
         ChangePOSPaperState(paper, outState, true, false, true, false);
-        var audit = await CreatePaperAudit("paper.state", paper, null, outState?.Name, token: token).ConfigureAwait(false);
-        await SaveOrderChanges(paper, token, audit: AuditRows(audit)).ConfigureAwait(false);
+        await SaveOrderChanges(paper, token).ConfigureAwait(false);
         return new PaperOperationResult(paper);
     }
 
@@ -152,9 +151,7 @@ public partial class OrderService
             paper.IsPaperAtDeliveryTable(), false, paper.GetTransportBaseType().GetValueOrDefault(), true, token).ConfigureAwait(false);
         var prepareState = states.FirstOrDefault(s => s.IsSendToProductionState()) ?? states.FirstOrDefault();
         ChangePOSPaperState(paper, prepareState, false, true, false, false);
-
-        var audit = await CreatePaperAudit("paper.state", paper, null, prepareState?.Name, token: token).ConfigureAwait(false);
-        await SaveOrderChanges(paper, token, audit: AuditRows(audit)).ConfigureAwait(false);
+        await SaveOrderChanges(paper, token).ConfigureAwait(false);
         return new PaperItemResult(paper) { ChangedRecords = paper.AllPaperPosVisibleRecords.ToList() };
     }
 
@@ -256,9 +253,7 @@ public partial class OrderService
         }
         order.ClearInternalCache();
         order.RefreshTotalPriceAndSetTotals();
-
-        var audit = await CreatePaperAudit(refund ? "paper.refund_from_receipt" : "paper.from_receipt", order, fullReceipt.PaperNo, order.PaperNo, token: token).ConfigureAwait(false);
-        await SaveOrderChanges(order, token, audit: AuditRows(audit)).ConfigureAwait(false);
+        await SaveOrderChanges(order, token).ConfigureAwait(false);
         return order;
     }
 
