@@ -8,5 +8,6 @@ public static class Program
     [STAThread]
     public static void Main(string[] args)
     {
+        Microsoft.UI.Xaml.Application.Start(p => new WinUI.App());
     }
 }
