@@ -1,21 +1,13 @@
 using System.Net;
 using System.Net.Sockets;
 using System.Text.Json.Nodes;
+using Artemis.App;
 using Artemis.App.Helpers;
 using Artemis.App.Services;
-using Artemis.App.Services.Helpers;
-using Artemis.App.Services.Services;
 using Artemis.App.ViewModels.Base;
-using Artemis.Data;
-using Artemis.Identity;
-using Artemis.Services;
-using Artemis.Shared;
-using Artemis.Shared.Api;
 using CloudBackend;
 using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.Configuration;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Maui.Storage;
+using Microsoft.Maui.Hosting;
 
 namespace Artemis.Tests;
 
@@ -31,9 +23,59 @@ public class AppStateCollection
 }
 
 /// <summary>
+/// The app's services as the program joins them: MauiProgram.CreateMauiApp over the data folder
+/// given, as the Windows host builds it. The shell's navigation (Shell.Current) needs a window,
+/// which a test has not; the app's services can't be changed once built, but its pages and view
+/// models take theirs through AppServices, so there the routes navigated to are recorded and
+/// every other service is the app's own.
+/// </summary>
+internal sealed class ProgramServices : IServiceProvider, INavigationService, IDisposable
+{
+    private readonly MauiApp _app;
+
+    private ProgramServices(MauiApp app)
+    {
+        _app = app;
+    }
+
+    public IServiceProvider Services => _app.Services;
+    public List<string> Routes { get; } = new();
+
+    /// <param name="backendUrl">The backend address, given as the program takes it (ARTEMIS_BackendUrl).</param>
+    public static ProgramServices Start(string dataFolder, string? backendUrl = null)
+    {
+        WindowsAppSDK.HeadlessPlatform.Initialize(dataFolder);
+        Environment.SetEnvironmentVariable("ARTEMIS_BackendUrl", backendUrl);
+        var program = new ProgramServices(MauiProgram.CreateMauiApp());
+        AppServices.ServiceProvider = program;
+        return program;
+    }
+
+    public object? GetService(Type serviceType)
+        => serviceType == typeof(INavigationService) ? this : _app.Services.GetService(serviceType);
+
+    public Task NavigateToAsync(string route, INavigationParameters? navParams = null)
+    {
+        Routes.Add(route);
+        return Task.CompletedTask;
+    }
+
+    public Task GoBackAsync(INavigationParameters? navParams = null) => NavigateToAsync("..", navParams);
+
+    public INavigationParameters ConsumeNavigationParameters() => null!;
+
+    public void Dispose()
+    {
+        AppServices.ServiceProvider = null;
+        Environment.SetEnvironmentVariable("ARTEMIS_BackendUrl", null);
+        _app.Dispose();
+    }
+}
+
+/// <summary>
 /// The cloud backend stand-in started in this process on a free loopback port, seeded with one
-/// tenant and its user, and the app's services joined as MauiProgram and AddMauiArtemis register
-/// them, pointed at it through BackendUrl. Each host has its own temporary folder.
+/// tenant and its user, and the program's services pointed at it. Each host has its own
+/// temporary folder.
 /// </summary>
 internal sealed class CloudAppHost : IAsyncDisposable
 {
@@ -43,18 +85,19 @@ internal sealed class CloudAppHost : IAsyncDisposable
     public const string UserGuid = "5d1c2b0e-0000-4000-8000-000000000001";
 
     private readonly WebApplication _backend;
+    private readonly ProgramServices _program;
 
-    private CloudAppHost(string root, WebApplication backend, ServiceProvider services)
+    private CloudAppHost(string root, WebApplication backend, ProgramServices program)
     {
         Root = root;
         _backend = backend;
-        Services = services;
+        _program = program;
     }
 
     public string Root { get; }
     public string BackendData => Path.Combine(Root, "cloud");
-    public ServiceProvider Services { get; }
-    public List<string> Routes { get; } = new();
+    public IServiceProvider Services => _program.Services;
+    public List<string> Routes => _program.Routes;
 
     public static async Task<CloudAppHost> StartAsync()
     {
@@ -77,54 +120,7 @@ internal sealed class CloudAppHost : IAsyncDisposable
         var backend = CloudBackendApp.Create(["--urls", url, "--data", Path.Combine(root, "cloud"), "--Logging:LogLevel:Default", "Warning"]);
         await backend.StartAsync();
 
-        // The host's Essentials (files, preferences, connectivity) over the app's own data folder.
-        WindowsAppSDK.HeadlessPlatform.Initialize(Path.Combine(root, "app"));
-        var configuration = new ConfigurationBuilder()
-            .AddInMemoryCollection(new Dictionary<string, string?> { ["BackendUrl"] = url })
-            .Build();
-
-        CloudAppHost? host = null;
-        var services = new ServiceCollection();
-        services.AddLogging();
-        services.AddSingleton<IConfiguration>(configuration);
-        services.AddArtemisSharedApi(configuration);
-
-        // As AddMauiArtemis registers the sign-in and local data services (the data layer's
-        // classes are internal to Artemis.App.Services, hence by name)
-        var appServices = typeof(LocalAuthService).Assembly;
-        var localDbIndex = appServices.GetType("Artemis.App.Services.Services.LocalDbIndex", throwOnError: true)!;
-        services.AddScoped(localDbIndex, sp =>
-        {
-            var localStorage = sp.GetRequiredService<IFileSystem>();
-            var deviceSettings = sp.GetRequiredService<IApiConfigBaseProvider>();
-            return Activator.CreateInstance(localDbIndex, localStorage, (Func<string>)(() => deviceSettings.AppIdent ?? string.Empty))!;
-        });
-        services.AddScoped(typeof(IArtemisDataProvider), appServices.GetType("Artemis.App.Services.Services.ArtemisDataProvider", throwOnError: true)!);
-        services.AddScoped<ILocalAuthService, LocalAuthService>();
-        services.AddScoped<IAuthDataProvider, AuthDataProvider>();
-        services.AddSingleton<ICustomPreferences, CustomPreferences>();
-        services.AddSingleton<ITenantContext>(sp => { var registry = new TenantRegistry(); registry.Load(); return registry; });
-        services.AddSingleton<IPersonService>(sp => (IPersonService)sp.GetRequiredService<IAuthPerson>());
-
-        // As MauiProgram registers the app's own services
-        services.AddSingleton<IAuthPerson, PersonService>();
-        services.AddHttpClient();
-        services.AddSingleton(FileSystem.Current);
-        services.AddSingleton(Preferences.Default);
-        services.AddSingleton(SecureStorage.Default);
-        services.AddSingleton<DeviceSettings>();
-        services.AddSingleton<IApiConfigBaseProvider>(sp => sp.GetRequiredService<DeviceSettings>());
-        services.AddSingleton<IDeviceSettings>(sp => sp.GetRequiredService<DeviceSettings>());
-        services.AddSingleton<IBackupDataService, BackupDataService>();
-        services.AddSingleton<ApiServices>();
-        services.AddSingleton<IBuildInfoProps, BuildInfoProps>();
-        services.AddSingleton<IGoogleOAuthTokenProvider, GoogleOAuthTokenProvider>();
-        // The shell's navigation has no pages here: the routes asked for are recorded.
-        services.AddSingleton<INavigationService>(sp => new RecordingNavigation(host!.Routes));
-
-        host = new CloudAppHost(root, backend, services.BuildServiceProvider());
-        AppServices.ServiceProvider = host.Services;
-        return host;
+        return new CloudAppHost(root, backend, ProgramServices.Start(Path.Combine(root, "app"), url));
     }
 
     /// <summary>
@@ -142,23 +138,9 @@ internal sealed class CloudAppHost : IAsyncDisposable
 
     public async ValueTask DisposeAsync()
     {
-        AppServices.ServiceProvider = null;
-        await Services.DisposeAsync();
+        _program.Dispose();
         await _backend.StopAsync();
         await _backend.DisposeAsync();
         try { Directory.Delete(Root, recursive: true); } catch (IOException) { }
-    }
-
-    private sealed class RecordingNavigation(List<string> routes) : INavigationService
-    {
-        public Task NavigateToAsync(string route, INavigationParameters? navParams = null)
-        {
-            routes.Add(route);
-            return Task.CompletedTask;
-        }
-
-        public Task GoBackAsync(INavigationParameters? navParams = null) => NavigateToAsync("..", navParams);
-
-        public INavigationParameters ConsumeNavigationParameters() => null!;
     }
 }

@@ -1,15 +1,13 @@
-using Artemis.App.Services.Helpers;
+using Artemis.App;
 using Artemis.App.Services.Services;
 using Artemis.Bussiness.Data;
 using Artemis.Bussiness.Papers;
 using Artemis.Data;
 using Artemis.Localization;
 using Artemis.Services;
-using Artemis.Shared.Api;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
-using Microsoft.Maui.Storage;
 using System.Text.RegularExpressions;
 
 namespace Artemis.Tests;
@@ -20,56 +18,6 @@ public class SarahPrintTests : IDisposable
     private readonly string _folder = Directory.CreateTempSubdirectory("artemis-sarah-").FullName;
 
     public void Dispose() => Directory.Delete(_folder, true);
-
-    private sealed class Device : IApiConfigBaseProvider, IDeviceSettings
-    {
-        public string? AccessTokenRefresh => null;
-        public string? AccessToken => null;
-        public string AppIdent => "test";
-        public string DeviceId => "device-1";
-        public string DbGuid => "db-1";
-        // No fixed Sarah server: SarahEmbedded runs in LAN discovery mode, as a new install does.
-        public string SarahUrlEndpoint => string.Empty;
-        public string? AppType => "POS";
-        public CredentialsTokenBase? Credentials => null;
-        public void UpdateCredentials(CredentialsTokenBase newCredentials) { }
-        public void ClearCredentials() { }
-    }
-
-    private sealed class BuildInfo : IBuildInfoProps
-    {
-        public int DatabaseVersion => 1;
-        public string AppBaseVersion => "4.2";
-        public int AppVersion => 1;
-    }
-
-    /// <summary>
-    /// The services of the print path, registered as ArtemisWebStartup.AddMauiArtemis registers
-    /// them (the data provider, its database and the Sarah engine are internal to 003).
-    /// </summary>
-    private static ServiceProvider Services()
-    {
-        var appServices = typeof(SARJobHandler).Assembly;
-        var localDbIndex = appServices.GetType("Artemis.App.Services.Services.LocalDbIndex", true)!;
-        var dataProvider = appServices.GetType("Artemis.App.Services.Services.ArtemisDataProvider", true)!;
-        var sarahEmbedded = appServices.GetType("Artemis.App.Services.Services.SarahEmbedded", true)!;
-
-        var device = new Device();
-        var services = new ServiceCollection().AddLogging();
-        services.AddLocalization();
-        services.AddSingleton(FileSystem.Current);
-        services.AddSingleton<IApiConfigBaseProvider>(device);
-        services.AddSingleton<IDeviceSettings>(device);
-        services.AddSingleton<IBuildInfoProps, BuildInfo>();
-        services.AddSingleton<ICustomPreferences, CustomPreferences>();
-        services.AddScoped<ISARJobHandler, SARJobHandler>();
-        services.AddScoped(localDbIndex, sp => Activator.CreateInstance(localDbIndex,
-            sp.GetRequiredService<IFileSystem>(), (Func<string>)(() => sp.GetRequiredService<IApiConfigBaseProvider>().AppIdent ?? string.Empty))!);
-        services.AddScoped(typeof(IArtemisDataProvider), dataProvider);
-        services.AddSingleton(sarahEmbedded);
-        services.AddSingleton<Sarah.IStoragePersistVariablesProvider, StorageVariable>();
-        return services.BuildServiceProvider();
-    }
 
     /// <summary>
     /// A goods line with its unit price without VAT, as records keep it.
@@ -88,9 +36,11 @@ public class SarahPrintTests : IDisposable
     [Fact]
     public async Task FiscalReceiptIsWrittenToTheDeviceFolder()
     {
-        WindowsAppSDK.HeadlessPlatform.Initialize(_folder);
-        using var provider = Services();
-        using var scope = provider.CreateScope();
+        using var program = ProgramServices.Start(_folder);
+        // The shop's ident, as a sign-in stores it; no Sarah server is set, so SarahEmbedded runs
+        // in LAN discovery mode, as a new install does.
+        Settings.AppIdent = "test";
+        using var scope = program.Services.CreateScope();
         var db = scope.ServiceProvider.GetRequiredService<IArtemisDataProvider>();
 
         var cash = new OrderKindInfo { Guid = Guid.NewGuid().ToString(), SystemType = (int)CallKindType.AccountReceiptCash };
