@@ -87,6 +87,7 @@ public static class MauiProgram
         services.AddTransient<SetupInitDataPage>();
         services.AddTransient<SetupInitDbWizardPage>();
         services.AddTransient<SetupSyncOutboxPage>();
+        services.AddTransient<ViewModels.Setup.SetupSyncOutboxPageViewModel>();
         services.AddTransient<BackupChooseFromServerPage>();
         services.AddTransient<BackupChooseFromGoogleDrivePage>();
         services.AddTransient<BackupRestorePreviewPage>();

@@ -1,27 +1,17 @@
 using System.Net;
 using System.Text;
-using Artemis.Shared;
 using Artemis.Shared.Api;
 using Artemis.Shared.Data;
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Artemis.Tests;
 
 [Collection(AppStateCollection.Name)]
-public class OutboxSyncTests
+public class OutboxSyncTests : IDisposable
 {
-    private sealed class DeviceCredentials : IApiConfigBaseProvider
-    {
-        public string? AccessTokenRefresh => null;
-        public string? AccessToken => null;
-        public string? AppIdent => "test";
-        public string? DeviceId => "device-1";
-        public string? AppType => "POS";
-        public CredentialsTokenBase? Credentials => null;
-        public void UpdateCredentials(CredentialsTokenBase newCredentials) { }
-        public void ClearCredentials() { }
-    }
+    private readonly string _folder = Directory.CreateTempSubdirectory("artemis-outbox-").FullName;
+
+    public void Dispose() => Directory.Delete(_folder, true);
 
     /// <summary>
     /// Serves /api/app/Sync/sendReceipts on loopback, answering each request with the next
@@ -54,17 +44,6 @@ public class OutboxSyncTests
         return (listener, url, paths);
     }
 
-    private static IApiSyncService SyncService(string url)
-    {
-        var configuration = new ConfigurationBuilder()
-            .AddInMemoryCollection(new Dictionary<string, string?> { ["BackendUrl"] = url })
-            .Build();
-        var services = new ServiceCollection().AddLogging();
-        services.AddSingleton<IApiConfigBaseProvider, DeviceCredentials>();
-        services.AddArtemisSharedApi(configuration);
-        return services.BuildServiceProvider().CreateScope().ServiceProvider.GetRequiredService<IApiSyncService>();
-    }
-
     [Fact]
     public async Task ReceiptBatchIsConfirmedRejectedOrLeftQueued()
     {
@@ -75,8 +54,10 @@ public class OutboxSyncTests
             (400, "{}"),
             (503, "{}"));
         using (listener)
+        using (var program = ProgramServices.Start(_folder, url))
         {
-            var sync = SyncService(url);
+            using var scope = program.Services.CreateScope();
+            var sync = scope.ServiceProvider.GetRequiredService<IApiSyncService>();
 
             var confirmed = await sync.SyncPapersToServerAsync(receipts);
             Assert.True(confirmed.Delivered);

@@ -24,9 +24,9 @@ namespace Artemis.App.Views.Setup
 
         public SetupBackupPage()
         {
-            BindingContext = new SetupBackupPageViewModel();
             // Loads the XAML-declared content, so it runs before anything else in the constructor.
             InitializeComponent();
+            BindingContext = new SetupBackupPageViewModel();
         }
 
         /// <summary>
