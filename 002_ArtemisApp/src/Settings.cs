@@ -81,7 +81,7 @@ public static class Settings
     #region App
 
     public static bool DebugMode { get => Store.Get("debugMode", false); set => Store.Set("debugMode", value); }
-    public static string CultureInfo { get => GetString("cultureInfo"); set => SetString("cultureInfo", value); }
+    public static string CultureInfo { get => GetString("cultureInfo", "en"); set => SetString("cultureInfo", value); }
     public static bool AutoStart { get => Store.Get("autoStart", false); set => Store.Set("autoStart", value); }
     public static bool CheckUpdate { get => Store.Get("checkUpdate", true); set => Store.Set("checkUpdate", value); }
     public static bool UseWebView { get => Store.Get("useWebView", false); set => Store.Set("useWebView", value); }
