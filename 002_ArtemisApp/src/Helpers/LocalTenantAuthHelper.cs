@@ -36,6 +36,8 @@ public static class LocalTenantAuthHelper
         string password,
         TenantProfile profile)
     {
+        // The scoped local database opens the tenant that Settings.AppIdent names.
+        Settings.AppIdent = profile.TenantId;
         var userLoginCredential = await authService.LoginUser(
                 login, password, false, profile.TenantId, Settings.DeviceID)
             .ConfigureAwait(false);

@@ -57,8 +57,8 @@ public static class DataExtensions
         var value = owner.GetProperty(nameof(IDataJsonOwner<object>.DataValue))!.GetValue(item);
         if (value != null)
         {
-            owner.GetProperty(nameof(IDataJsonOwner<object>.Data))!.SetValue(item,
-                JsonSerializer.Serialize(value, owner.GetGenericArguments()[0], JsonReadOptions));
+            // Data is declared on the non-generic base interface, which the generic one does not list.
+            ((IDataJsonOwner)item).Data = JsonSerializer.Serialize(value, owner.GetGenericArguments()[0], JsonReadOptions);
         }
     }
 
