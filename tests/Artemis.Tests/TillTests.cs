@@ -1,0 +1,180 @@
+using Artemis.App.Helpers;
+using Artemis.Bussiness.Data;
+using Artemis.Data;
+using Artemis.Services;
+using Artemis.Shared.Api;
+using Artemis.Shared.Data;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Artemis.Tests;
+
+/// <summary>
+/// The till's jobs through the program's own services: a local shop created and signed in to
+/// as SetupInitDbWizardPage does, set up with one register, a cash payment and goods, then
+/// driven as the cash register screen (POSCashRegister) drives IOrderService.
+/// </summary>
+[Collection(AppStateCollection.Name)]
+public class TillTests
+{
+    private const string Login = "anna@shop.test";
+    private const string Password = "anna-secret";
+    private const string EspressoPlu = "1001";
+
+    private sealed record Shop(IServiceScope Scope, IArtemisDataProvider Db, IOrderService Orders, FiskalDevice Register, SaleRoomTable Table)
+    {
+        public FiskalCashDesk CashDesk => Register.CashDesks![0];
+        public FiskalCashDeskPayment Cash => CashDesk.Income![0];
+    }
+
+    private static string Id() => Guid.NewGuid().ToString();
+
+    private static PaperKind Kind(CallKindType type, string name) =>
+        new() { Guid = Id(), SystemType = (int)type, ParentGuid = Id(), ParentSystemType = (int)type, Name = name, CounterSettings = new KindCounterSettings { StartCounter = 1 } };
+
+    /// <summary>
+    /// The program's services with a new local shop signed in to, holding what the shop's
+    /// settings pages would store: the euro, a receipt kind, one register with a cash desk
+    /// taking cash, and an espresso at 1.80 with 20 % VAT.
+    /// </summary>
+    private static async Task<Shop> OpenShopAsync()
+    {
+        WindowsAppSDK.HeadlessPlatform.Initialize(Directory.CreateTempSubdirectory("artemis-till-").FullName);
+        var services = Artemis.App.MauiProgram.CreateMauiApp().Services;
+        var scope = services.CreateScope();
+        var profile = await scope.ServiceProvider.GetRequiredService<ILocalTenantInitializer>().CreateLocalTenantAsync(new LocalTenantCreateOptions
+        {
+            DisplayName = "Shop", CompanyName = "Shop s.r.o.", Ico = "12345678", Dic = "2020123456", IcDph = "SK2020123456",
+            IsVatPayer = true, AdminLogin = Login, AdminPassword = Password, SetActive = true,
+        });
+        Assert.True(await LocalTenantAuthHelper.SignInToLocalTenantAsync(scope.ServiceProvider.GetRequiredService<ILocalAuthService>(),
+            services.GetRequiredService<IAuthPerson>(), services.GetRequiredService<ITenantContext>(), Login, Password, profile));
+
+        var db = scope.ServiceProvider.GetRequiredService<IArtemisDataProvider>();
+        var euro = new CurrencyItem { Guid = Id(), Code = "EUR", Name = "Euro", NationalSym = "€", UniversalSym = "EUR", Domestic = true };
+        var orderKind = Kind(CallKindType.CustomerOrder, "Order");
+        var receiptKind = Kind(CallKindType.CustomerReceipt, "Receipt");
+        var cashKind = Kind(CallKindType.AccountReceiptCash, "Cash");
+        await db.UpdateLocalKinds(new ApplicationKindsResult { Currencies = [euro], Kinds = [orderKind, receiptKind, cashKind] });
+        var closedBill = new PaperBillState { Guid = Id(), SystemType = (int)CallStateIntFinPaperType.Closed, Name = "Closed" };
+        await db.UpdateLocalStates(new ApplicationStatesResult
+        {
+            BillStates = [closedBill],
+            PaymentStates = [new PaperPaymentState { Guid = Id(), SystemType = (int)CallStateIntPaymentType.PaymentCreatedInPOS, Name = "Paid" }],
+        });
+        var settings = await db.GetGlobalSettings();
+        settings.RawSettings.DomesticCurrency = euro;
+        settings.RawSettings.POSSettings = new GlobalSalePOSSettings
+        {
+            NewOrderKind = new FiskalKindInfo { Guid = orderKind.Guid }, BillState = new FiskalStateInfo { Guid = closedBill.Guid },
+        };
+        await db.UpdateLocalGlobalSettings(new ApplicationGlobalSettingsResult { GlobalSettings = settings.RawSettings });
+
+        var register = new FiskalDevice
+        {
+            Guid = Id(), Code = "pokl1", Name = "Register", CounterSettings = new KindCounterSettings { StartCounter = 1 }, Bill = new FiskalKindInfo { Guid = receiptKind.Guid },
+            CashDesks =
+            [
+                new FiskalCashDesk
+                {
+                    Guid = Id(), Name = "Cash desk", SystemType = (int)CallKindType.AccountReceiptCash,
+                    Currency = new KindCurrencyInfo { Guid = euro.Guid, NationalSym = "€", Domestic = true },
+                    Income = [new FiskalCashDeskPayment { Guid = cashKind.Guid, Name = "Cash", SystemType = (int)CallKindType.AccountReceiptCash, IsIncome = true, IsPayment = true, CounterSettings = new KindCounterSettings { StartCounter = 1 } }],
+                },
+            ],
+        };
+        Assert.True(await db.SaveFiskalDevice(register));
+        await db.SaveGoodsCard(new GoodsItem
+        {
+            Guid = Id(), Name = "Espresso", Code = EspressoPlu, PLU = EspressoPlu, AllPLU = [EspressoPlu], Unit = "ks",
+            Price = new GoodsItemPrice { Price = 1.50m, PriceDph = 1.80m, Dph = 20m },
+        });
+        return new Shop(scope, db, scope.ServiceProvider.GetRequiredService<IOrderService>(), register,
+            new SaleRoomTable { Guid = Id(), Name = "Bar" });
+    }
+
+    /// <summary>
+    /// As the cash register screen sells: an empty order for the table, goods added by their
+    /// code, each record then changed as the screen's record operations do, then paid in cash
+    /// at the register.
+    /// </summary>
+    private static async Task<ArtReceipt> SellAsync(Shop shop, decimal quantity,
+        Func<PaperOperationArgs, ArtOrderRecordItem, Task<PaperItemResult>>? changeRecord = null)
+    {
+        var settings = await shop.Db.GetGlobalSettings();
+        var appSettings = await shop.Db.GetApplicationSettings();
+        var order = await shop.Orders.CreateEmptyOrder(new SaleBaseOperationArgs(settings, appSettings), shop.Table);
+        var added = await shop.Orders.AddPluGoodsToOrder(new PaperOperationArgs(shop.Table, order, settings, appSettings),
+            new PluGoodsToOrderArgs(EspressoPlu) { Quantity = quantity });
+        order = added.AddedGoodsResult.Order;
+        if (changeRecord != null)
+            order = (await changeRecord(new PaperOperationArgs(shop.Table, order, settings, appSettings), added.AddedGoodsResult.AddedRecord)).Order;
+        var result = await shop.Orders.CreateReceipt(new PaperOperationArgs(shop.Table, order, settings, appSettings), shop.Register,
+            new CreateReceiptPaperPayment { PaymentCashDesk = shop.CashDesk, Payment = shop.Cash }, PaperFinishMode.Receipt);
+        Assert.NotNull(result.FinPaper);
+        return result.FinPaper;
+    }
+
+    /// <summary>
+    /// Prints the queued receipts as the print job woken by FinPaperPrintPending would (the
+    /// print service is internal to 003, hence by name).
+    /// </summary>
+    private static async Task PrintQueuedReceiptsAsync(Shop shop)
+    {
+        var printType = typeof(Artemis.App.Services.Services.LocalAuthService).Assembly.GetType("Artemis.App.Services.Services.IFinPaperPrintService", true)!;
+        var printService = shop.Scope.ServiceProvider.GetRequiredService(printType);
+        await (Task)printType.GetMethod("DispatchPendingAsync")!.Invoke(printService, [CancellationToken.None])!;
+    }
+
+    [Fact]
+    public async Task SaleIsPaidInCashStoredAndPrinted()
+    {
+        var shop = await OpenShopAsync();
+        var receipt = await SellAsync(shop, 2m);
+
+        var stored = await shop.Db.GetReceiptByGuid(receipt.Guid);
+        Assert.Equal(3.60m, stored.Total.TotalDph);
+        Assert.Equal(0.60m, stored.Total.Tax);
+        Assert.Equal(3.60m, stored.Payed);
+        var payment = Assert.Single(stored.PaperPayments);
+        Assert.Equal(3.60m, payment.PaperPaymentValue);
+        Assert.Equal(shop.Cash.Guid, payment.Payment.PaymentKind.Guid);
+        Assert.Equal(2m, Assert.Single(stored.Records).TotalQuantity);
+
+        await PrintQueuedReceiptsAsync(shop);
+        var printed = Assert.Single(Directory.GetFiles(Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "sarah", "devices", shop.Register.Code)));
+        var lines = File.ReadAllLines(printed).Select(l => System.Text.RegularExpressions.Regex.Replace(l.Trim(), " +", " ")).ToList();
+        Assert.Contains("Espresso", lines);
+        Assert.Contains(lines, l => l.EndsWith(" 3.60 EUR") && l.StartsWith("Paid"));
+    }
+
+    [Fact]
+    public async Task UserCashReportTotalsTheSale()
+    {
+        var shop = await OpenShopAsync();
+        await SellAsync(shop, 2m);
+
+        var report = (await shop.Scope.ServiceProvider.GetRequiredService<ICashReportService>().CreateUserReport(
+            new CreateUserReportArgs([shop.Register], null, shop.Register, null))).Report;
+
+        var user = shop.Scope.ServiceProvider.GetRequiredService<IAuthPerson>().User;
+        Assert.Equal(user.Guid, report.GetHeader().ForUser?.Guid);
+        var stats = await shop.Db.GetReportsStats(shop.Register, null, report.PaperNo, report.Guid);
+        var values = Assert.Single(Assert.Single(stats.DayReports).UserValues).Value;
+        Assert.Equal(1, values.PapersCount);
+        Assert.Equal(3.60m, values.TotalValue.Total.Total);
+        Assert.Equal(0.60m, values.TotalValue.Total.Tax);
+    }
+
+    [Fact]
+    public async Task RecordDiscountLowersTheReceiptAndItsVat()
+    {
+        var shop = await OpenShopAsync();
+        var receipt = await SellAsync(shop, 2m, (args, record) => shop.Orders.ChangeRecordDiscount(args, record, 10m));
+
+        var stored = await shop.Db.GetReceiptByGuid(receipt.Guid);
+        File.WriteAllText("/tmp/ot/disc.json", System.Text.Json.JsonSerializer.Serialize(stored, new System.Text.Json.JsonSerializerOptions { WriteIndented = true }));
+        Assert.Equal(3.24m, stored.Total.TotalDph);
+        Assert.Equal(0.54m, stored.Total.Tax);
+        Assert.Equal(3.24m, stored.Payed);
+    }
+}
