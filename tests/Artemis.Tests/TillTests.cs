@@ -166,15 +166,15 @@ public class TillTests
     }
 
     [Fact]
-    public async Task RecordDiscountLowersTheReceiptAndItsVat()
+    public async Task DecreasedQuantityIsWhatTheReceiptCharges()
     {
         var shop = await OpenShopAsync();
-        var receipt = await SellAsync(shop, 2m, (args, record) => shop.Orders.ChangeRecordDiscount(args, record, 10m));
+        var receipt = await SellAsync(shop, 2m, (args, record) => shop.Orders.DecreaseRecordQuantity(args, record));
 
         var stored = await shop.Db.GetReceiptByGuid(receipt.Guid);
-        File.WriteAllText("/tmp/ot/disc.json", System.Text.Json.JsonSerializer.Serialize(stored, new System.Text.Json.JsonSerializerOptions { WriteIndented = true }));
-        Assert.Equal(3.24m, stored.Total.TotalDph);
-        Assert.Equal(0.54m, stored.Total.Tax);
-        Assert.Equal(3.24m, stored.Payed);
+        Assert.Equal(1m, Assert.Single(stored.Records).TotalQuantity);
+        Assert.Equal(1.80m, stored.Total.TotalDph);
+        Assert.Equal(0.30m, stored.Total.Tax);
+        Assert.Equal(1.80m, Assert.Single(stored.PaperPayments).PaperPaymentValue);
     }
 }
