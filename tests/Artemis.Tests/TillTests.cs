@@ -177,4 +177,23 @@ public class TillTests
         Assert.Equal(0.30m, stored.Total.Tax);
         Assert.Equal(1.80m, Assert.Single(stored.PaperPayments).PaperPaymentValue);
     }
+
+    [Fact]
+    public async Task RefundOfTheReceiptPaysTheCashBack()
+    {
+        var shop = await OpenShopAsync();
+        var receipt = await SellAsync(shop, 2m);
+        var settings = await shop.Db.GetGlobalSettings();
+        var appSettings = await shop.Db.GetApplicationSettings();
+
+        var refundOrder = await shop.Orders.CreateRefundOrderFromReceipt(receipt, new CreateOrderFromReceiptArgs { Table = shop.Table });
+        var result = await shop.Orders.CreateReceipt(new PaperOperationArgs(shop.Table, refundOrder, settings, appSettings), shop.Register,
+            new CreateReceiptPaperPayment { PaymentCashDesk = shop.CashDesk, Payment = shop.Cash }, PaperFinishMode.Receipt);
+
+        var refund = await shop.Db.GetReceiptByGuid(result.FinPaper.Guid);
+        Assert.Equal(-2m, Assert.Single(refund.Records).TotalQuantity);
+        Assert.Equal(-3.60m, refund.Total.TotalDph);
+        Assert.Equal(-0.60m, refund.Total.Tax);
+        Assert.Equal(-3.60m, Assert.Single(refund.PaperPayments).PaperPaymentValue);
+    }
 }
