@@ -14,8 +14,15 @@ namespace Artemis.Tests;
 /// driven as the cash register screen (POSCashRegister) drives IOrderService.
 /// </summary>
 [Collection(AppStateCollection.Name)]
-public class TillTests
+public class TillTests : IDisposable
 {
+    private readonly string _folder = Directory.CreateTempSubdirectory("artemis-till-").FullName;
+
+    public void Dispose()
+    {
+        try { Directory.Delete(_folder, true); } catch (IOException) { }
+    }
+
     private const string Login = "anna@shop.test";
     private const string Password = "anna-secret";
     private const string EspressoPlu = "1001";
@@ -36,9 +43,9 @@ public class TillTests
     /// settings pages would store: the euro, a receipt kind, one register with a cash desk
     /// taking cash, and an espresso at 1.80 with 20 % VAT.
     /// </summary>
-    private static async Task<Shop> OpenShopAsync()
+    private async Task<Shop> OpenShopAsync()
     {
-        WindowsAppSDK.HeadlessPlatform.Initialize(Directory.CreateTempSubdirectory("artemis-till-").FullName);
+        WindowsAppSDK.HeadlessPlatform.Initialize(_folder);
         var services = Artemis.App.MauiProgram.CreateMauiApp().Services;
         var scope = services.CreateScope();
         var profile = await scope.ServiceProvider.GetRequiredService<ILocalTenantInitializer>().CreateLocalTenantAsync(new LocalTenantCreateOptions
