@@ -203,4 +203,17 @@ public class TillTests : IDisposable
         Assert.Equal(-0.60m, refund.Total.Tax);
         Assert.Equal(-3.60m, Assert.Single(refund.PaperPayments).PaperPaymentValue);
     }
+
+    [Fact]
+    public async Task RecordDiscountIsWhatTheReceiptCharges()
+    {
+        var shop = await OpenShopAsync();
+        var receipt = await SellAsync(shop, 2m, (args, record) => shop.Orders.ChangeRecordDiscount(args, record, 10m));
+
+        var stored = await shop.Db.GetReceiptByGuid(receipt.Guid);
+        Assert.Equal(3.24m, stored.Total.TotalDph);
+        Assert.Equal(0.54m, stored.Total.Tax);
+        Assert.Equal(3.24m, Assert.Single(stored.PaperPayments).PaperPaymentValue);
+        Assert.Equal(10m, Assert.Single(stored.Records).Price.RawDiscount);
+    }
 }

@@ -54,20 +54,8 @@ public partial class OrderService
             throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false);
 
         var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
-        // The price goes through the same path as a quantity change of zero, so the line total,
-        // margin and discount checks are applied as for any other edit.
-        return await AddItemToPaper(paper, new AddPaperItemArgs()
-        {
-            OperationArgs = paperArgs,
-            Paper = paper,
-            Quantity = decimal.Zero,
-            QuantityIsTheChange = true,
-            UpdatedRecord = record,
-            GoodsId = record.Goods,
-            HasCustomPrice = price.HasValue,
-            RawUnitPriceDph = price,
-            ForceSetZeroRawItemPrice = price == decimal.Zero,
-        }, null, token).ConfigureAwait(false);
+        // A null price drops a manual price: the record takes its price list price again.
+        return await SetRecordPrice(paperArgs, paper, record, price.HasValue, price, record.Price?.RawDiscount ?? decimal.Zero, token).ConfigureAwait(false);
     }
 
     public async Task<PaperItemResult> ChangeRecordDiscount(PaperOperationArgs paperArgs, ArtOrderRecordItem record,
@@ -77,17 +65,8 @@ public partial class OrderService
             throw new MessageException(GetResourceText("LowPermissionToPerformAnAction"), TraceEventType.Warning, false);
 
         var paper = await GetEditableRecordPaper(paperArgs, record, token).ConfigureAwait(false);
-        return await AddItemToPaper(paper, new AddPaperItemArgs()
-        {
-            OperationArgs = paperArgs,
-            Paper = paper,
-            Quantity = decimal.Zero,
-            QuantityIsTheChange = true,
-            UpdatedRecord = record,
-            GoodsId = record.Goods,
-            // A null discount removes the record discount.
-            RawDiscount = discount ?? decimal.Zero,
-        }, null, token).ConfigureAwait(false);
+        // A null discount removes the record discount; the record keeps its unit price.
+        return await SetRecordPrice(paperArgs, paper, record, true, null, discount ?? decimal.Zero, token).ConfigureAwait(false);
     }
 
     /// <summary>
@@ -168,6 +147,48 @@ public partial class OrderService
         if (!paper.ControllIsEditablePaper())
             throw new MessageException(GetResourceText("POSServicesPaperIsClosed"), TraceEventType.Error, false);
         return paper;
+    }
+
+    /// <summary>
+    /// Prices an existing record as AddPaperItem prices a new one: the goods' price list price (it
+    /// holds the store price of the margin check), or the record's own unit price and VAT with
+    /// keepRecordPrice, a new unit price with VAT when given, and the record discount; the margin
+    /// and discount limits must hold. The record's price fields, the totals and the order follow.
+    /// </summary>
+    private async Task<PaperItemResult> SetRecordPrice(PaperOperationArgs paperArgs, ArtOrder paper, ArtOrderRecordItem record,
+        bool keepRecordPrice, decimal? unitPriceDph, decimal rawDiscount, CancellationToken token)
+    {
+        var globalSettings = paperArgs.GlobalSettings;
+        var goodsPrice = await GetGoodsPriceCreator(paperArgs).GetGoodsPrice(record.Goods, paper.CustomerPerson, paper.CustomerPerson?.PriceGroupNo,
+            DateTime.Now, null, paper.TaxExemption, paper.Discount, globalSettings.POSSettings.CustomerDiscountApplyToItems, paper.PaperCurrency,
+            GetPaperOptionsPriceType(paper, null, globalSettings)).ConfigureAwait(false)
+            ?? throw new MessageException(string.Format(GetResourceText("ShoppingGoodsNoPrice"), record.TotalQuantity), TraceEventType.Warning, false);
+        var price = record.Price ??= new OrderRecordPrice();
+        if (keepRecordPrice)
+        {
+            goodsPrice.Dph = price.Dph;
+            goodsPrice.RawUnitPrice = price.RawPrice;
+        }
+        if (unitPriceDph != null)
+            goodsPrice.RawUnitPriceDph = unitPriceDph;
+        goodsPrice.RawDiscount = PaperMath.Round(rawDiscount, paper.RoundSettings.Discount);
+
+        var goodsView = await _dbFactory.GetGoods(record.Goods.Guid, token).ConfigureAwait(false);
+        var goods = record.GoodsItem ?? (goodsView != null ? new ArtGoodsItem(goodsView) : null);
+        ControlPriceMinMargin(globalSettings, goodsPrice, goodsView, paper, goods, true);
+        ControlPriceMaxDiscount(globalSettings, goodsPrice, goodsView, paper, goods, true);
+
+        price.Dph = goodsPrice.Dph;
+        price.RawPrice = goodsPrice.RawUnitPrice ?? 0;
+        price.Price = goodsPrice.UnitPrice ?? 0;
+        price.Discount = goodsPrice.Discount ?? 0;
+        price.RawDiscount = goodsPrice.RawDiscount ?? 0;
+        if (!keepRecordPrice)
+        {
+            price.LockedPrice = goodsPrice.PriceLocked;
+            price.OldPrice = goodsPrice.CampaignOldPrice;
+        }
+        return await SaveChangedRecord(paper, record, token).ConfigureAwait(false);
     }
 
     private async Task<PaperItemResult> SaveChangedRecord(ArtOrder paper, ArtOrderRecordItem record, CancellationToken token)
