@@ -57,7 +57,7 @@ public static class DataExtensions
         var value = owner.GetProperty(nameof(IDataJsonOwner<object>.DataValue))!.GetValue(item);
         if (value != null)
         {
-            owner.GetProperty(nameof(IDataJsonOwner<object>.Data))!.SetValue(item,
+            typeof(IDataJsonOwner).GetProperty(nameof(IDataJsonOwner.Data))!.SetValue(item,
                 JsonSerializer.Serialize(value, owner.GetGenericArguments()[0], JsonReadOptions));
         }
     }

@@ -13,7 +13,8 @@ namespace Microsoft.Maui;
 /// <see cref="CreateMauiApp"/>, gives the MAUI Application its handler (Quit ends the program),
 /// creates the window through Application.CreateWindow, and sends the window Created and
 /// Activated; closing the window (on Exit) sends Destroying. A page's dialogs are answered as
-/// dismissed (see <see cref="HeadlessDialogServices"/>).
+/// dismissed (see <see cref="HeadlessDialogServices"/>); console lines are its keyboard and pointer
+/// (see <see cref="HeadlessInput"/>).
 /// </summary>
 public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPlatformApplication
 {
@@ -79,6 +80,8 @@ public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPla
 
         window.Created();
         platformWindow.Activate();
+        if (window is Microsoft.Maui.Controls.Window shown)
+            HeadlessInput.Start(shown);
     }
 
     /// <summary>

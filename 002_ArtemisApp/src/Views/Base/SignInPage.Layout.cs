@@ -26,6 +26,11 @@ public partial class SignInPage
     private Label EntEmailMsg;
     private Label EntPasswordMsg;
     private Label EntPINMsg;
+    private VerticalStackLayout StcAddChoice;
+    private Button BtnAddCloudTenant;
+    private Button BtnAddLocalTenant;
+    private Button BtnBackFromAddChoice;
+    private CheckBox ChkAlwaysLogin;
 
     private void InitializeComponent()
     {
@@ -74,6 +79,20 @@ public partial class SignInPage
             return row;
         }));
 
+        // The add choice (a first start, or the toolbar's add item): a cloud shop, signed in with
+        // the shop's name on the e-mail form, or a local one made by the wizard.
+        BtnAddCloudTenant = new Button { Text = Properties.AppResources.SignInTenantAddCloud };
+        BtnAddCloudTenant.SetBinding(Button.CommandProperty, nameof(SignInPageViewModel.AddCloudTenantCommand));
+        BtnAddLocalTenant = new Button { Text = Properties.AppResources.SignInTenantAddLocal };
+        BtnAddLocalTenant.SetBinding(Button.CommandProperty, nameof(SignInPageViewModel.AddLocalTenantCommand));
+        BtnBackFromAddChoice = new Button();
+        BtnBackFromAddChoice.SetBinding(Button.CommandProperty, nameof(SignInPageViewModel.BackFromAddChoiceCommand));
+        BtnBackFromAddChoice.SetBinding(IsVisibleProperty, nameof(SignInPageViewModel.CanBackFromAddChoice));
+        StcAddChoice = new VerticalStackLayout { new Label { Text = Properties.AppResources.SignInTenantAddChoiceTitle }, BtnAddCloudTenant, BtnAddLocalTenant, BtnBackFromAddChoice };
+        StcAddChoice.SetBinding(IsVisibleProperty, nameof(SignInPageViewModel.VisibleAddChoice));
+        ((Layout)StcTenants.Parent).Add(StcAddChoice);
+        ChkAlwaysLogin = StcEmail.OfType<CheckBox>().First();
+
         // DisplayMessage and the focus code find the views by these names.
         var names = new NameScope();
         NameScope.SetNameScope(this, names);
@@ -84,7 +103,8 @@ public partial class SignInPage
                      (nameof(BtnLogin), BtnLogin), (nameof(BtnLoginPIN), BtnLoginPIN), (nameof(StcEmail), StcEmail), (nameof(StcPIN), StcPIN),
                      (nameof(ScrLogin), ScrLogin), (nameof(SelectLang), SelectLang), (nameof(EntGlobalMsg), EntGlobalMsg),
                      (nameof(EntNameMsg), EntNameMsg), (nameof(EntEmailMsg), EntEmailMsg), (nameof(EntPasswordMsg), EntPasswordMsg),
-                     (nameof(EntPINMsg), EntPINMsg),
+                     (nameof(EntPINMsg), EntPINMsg), (nameof(BtnAddCloudTenant), BtnAddCloudTenant), (nameof(BtnAddLocalTenant), BtnAddLocalTenant),
+                     (nameof(BtnBackFromAddChoice), BtnBackFromAddChoice), (nameof(ChkAlwaysLogin), ChkAlwaysLogin),
                  })
         {
             scope.RegisterName(name, view);
