@@ -502,12 +502,12 @@ public class LocalAuthService : ILocalAuthService
 				}
 
 				// Null from the refresh means either no refresh was needed or it failed; the
-				// token's own validity decides between RefreshFailed and
-				// RegistrationRequired.
+				// token's own validity decides: a valid stored token is used as loaded, an
+				// invalid one needs a new registration.
 				if (!current.IsValidToken())
 					return new EnsureCredentialsResult(current, EnsureCredentialsStatus.RegistrationRequired);
 
-				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.RefreshFailed);
+				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.LoadedFromPreferences);
 			}
 
 			if (!string.Equals(current.AppIdent, appIdent, StringComparison.OrdinalIgnoreCase))

@@ -36,8 +36,9 @@ internal static class HeadlessInput
                     Console.WriteLine($"Input: '{line}' is not 'type NAME TEXT' or 'tap NAME'.");
                 continue;
             }
-            var name = parts[1];
-            var text = parts.Length > 2 ? parts[2] : string.Empty;
+            // A tap's NAME is the rest of the line, so a shown text may have spaces.
+            var name = parts[0] == "tap" && parts.Length > 2 ? parts[1] + " " + parts[2] : parts[1];
+            var text = parts[0] == "type" && parts.Length > 2 ? parts[2] : string.Empty;
             var deadline = DateTime.UtcNow + Wait;
             string? done = null;
             while (done == null && DateTime.UtcNow < deadline)
