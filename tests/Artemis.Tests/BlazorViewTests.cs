@@ -44,7 +44,10 @@ public class BlazorViewTests
         Environment.SetEnvironmentVariable("ARTEMIS_BLAZOR_PORT", port.ToString());
         try
         {
-            IPlatformApplication.Current = null; // a test has no platform application: the view takes the services MauiApp built
+            // A test has no platform application or app of its own (an earlier test's may be left):
+            // the view takes the services MauiApp built.
+            IPlatformApplication.Current = null;
+            Microsoft.Maui.Controls.Application.Current = null;
             var page = host.Services.GetRequiredService<BlazorViewPage>();
             var view = Assert.IsType<BlazorWebView>(page.Content);
             Assert.StartsWith("/openapp", view.StartPath);
