@@ -32,6 +32,8 @@ namespace Artemis.App.Services
             string? jobName = entityChangeMessage.RunJobType switch
             {
                 RunJobTypeEnum.SyncOutbox => nameof(SyncDataOutbox),
+                RunJobTypeEnum.FinPaperPrintPending => nameof(FinPaperPrintJob),
+                RunJobTypeEnum.BonPrintJob => nameof(BonPrintJob),
                 _ => null,
             };
             if (jobName == null)

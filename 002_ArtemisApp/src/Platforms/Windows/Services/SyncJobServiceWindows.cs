@@ -528,6 +528,10 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
         // job keys.
         await RescheduleLocalBackupAsync();
 
+        // Print queue dispatchers, woken by the print services (local, also without cloud sync).
+        await EnsureJobAsync<FinPaperPrintJob>();
+        await EnsureJobAsync<BonPrintJob>();
+
         // Bez cloud konektivity (Local prevadzka / AllowCloudSync off) sync joby z registracie vynechat.
         // Sync joby sa pouziju, len ak je platny device access token.
         if (await IsCloudSyncAvailableAsync().ConfigureAwait(false) == false)
@@ -592,8 +596,9 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
             InternetVetoTriggerListener.CheckJobJobData(job);
 
             // Backup and restore jobs run on demand (and from the auto-backup trigger) with the
-            // data their caller hands in, so they are stored without a trigger of their own.
-            if (key.Group == "backup")
+            // data their caller hands in, and the print jobs when a print is queued, so they are
+            // stored without a trigger of their own.
+            if (key.Group == "backup" || key.Group == "print")
             {
                 await _scheduler.AddJob(job, true).ConfigureAwait(false);
                 return job;
