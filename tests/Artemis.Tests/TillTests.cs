@@ -121,37 +121,44 @@ public class TillTests : IDisposable
         return result.FinPaper;
     }
 
-    /// <summary>
-    /// Prints the queued receipts as the print job woken by FinPaperPrintPending would (the
-    /// print service is internal to 003, hence by name).
-    /// </summary>
-    private static async Task PrintQueuedReceiptsAsync(Shop shop)
+    private static async Task WaitForAsync(Func<bool> done)
     {
-        var printType = typeof(Artemis.App.Services.Services.LocalAuthService).Assembly.GetType("Artemis.App.Services.Services.IFinPaperPrintService", true)!;
-        var printService = shop.Scope.ServiceProvider.GetRequiredService(printType);
-        await (Task)printType.GetMethod("DispatchPendingAsync")!.Invoke(printService, [CancellationToken.None])!;
+        for (var until = DateTime.UtcNow.AddSeconds(30); !done(); await Task.Delay(100))
+            Assert.True(DateTime.UtcNow < until, "timed out");
     }
 
     [Fact]
     public async Task SaleIsPaidInCashStoredAndPrinted()
     {
         var shop = await OpenShopAsync();
-        var receipt = await SellAsync(shop, 2m);
+        // The job service as the app starts it after sign-in: its print job prints what the sale queues.
+        var jobs = shop.Scope.ServiceProvider.GetRequiredService<IServiceState>();
+        jobs.SyncJobServiceAction(ServiceAction.Start);
+        try
+        {
+            await WaitForAsync(() => jobs.SyncJobServiceState() == ServiceStateEnum.Started && jobs.GetJobsDetailState().Any(j => j.Name == "FinPaperPrintJob"));
+            var receipt = await SellAsync(shop, 2m);
 
-        var stored = await shop.Db.GetReceiptByGuid(receipt.Guid);
-        Assert.Equal(3.60m, stored.Total.TotalDph);
-        Assert.Equal(0.60m, stored.Total.Tax);
-        Assert.Equal(3.60m, stored.Payed);
-        var payment = Assert.Single(stored.PaperPayments);
-        Assert.Equal(3.60m, payment.PaperPaymentValue);
-        Assert.Equal(shop.Cash.Guid, payment.Payment.PaymentKind.Guid);
-        Assert.Equal(2m, Assert.Single(stored.Records).TotalQuantity);
+            var stored = await shop.Db.GetReceiptByGuid(receipt.Guid);
+            Assert.Equal(3.60m, stored.Total.TotalDph);
+            Assert.Equal(0.60m, stored.Total.Tax);
+            Assert.Equal(3.60m, stored.Payed);
+            var payment = Assert.Single(stored.PaperPayments);
+            Assert.Equal(3.60m, payment.PaperPaymentValue);
+            Assert.Equal(shop.Cash.Guid, payment.Payment.PaymentKind.Guid);
+            Assert.Equal(2m, Assert.Single(stored.Records).TotalQuantity);
 
-        await PrintQueuedReceiptsAsync(shop);
-        var printed = Assert.Single(Directory.GetFiles(Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "sarah", "devices", shop.Register.Code)));
-        var lines = File.ReadAllLines(printed).Select(l => System.Text.RegularExpressions.Regex.Replace(l.Trim(), " +", " ")).ToList();
-        Assert.Contains("Espresso", lines);
-        Assert.Contains(lines, l => l.EndsWith(" 3.60 EUR") && l.StartsWith("Paid"));
+            var folder = Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "sarah", "devices", shop.Register.Code);
+            await WaitForAsync(() => Directory.Exists(folder) && Directory.GetFiles(folder).Any(f => new FileInfo(f).Length > 0));
+            var printed = Assert.Single(Directory.GetFiles(folder));
+            var lines = File.ReadAllLines(printed).Select(l => System.Text.RegularExpressions.Regex.Replace(l.Trim(), " +", " ")).ToList();
+            Assert.Contains("Espresso", lines);
+            Assert.Contains(lines, l => l.EndsWith(" 3.60 EUR") && l.StartsWith("Paid"));
+        }
+        finally
+        {
+            jobs.SyncJobServiceAction(ServiceAction.Stop);
+        }
     }
 
     [Fact]
