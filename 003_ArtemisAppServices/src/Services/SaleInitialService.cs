@@ -109,26 +109,15 @@ internal class SaleInitialService : ISaleInitialService
     }
 
     /// <summary>
-    /// The whole goods catalogue (force or first load), else only the goods changed since the last
-    /// pull, page by page.
+    /// The goods changed since the last pull, page by page; on force or first load there is no
+    /// time yet, and the server sends the whole catalogue (the root category's goods and every
+    /// group's).
     /// </summary>
     public async Task<bool> ReloadGoodsDataFromServer(bool force = false, CancellationToken token = default)
     {
         try
         {
             var changedSince = force ? null : TenantSettingsStore.GetString(GoodsChangedSinceKey);
-            if (string.IsNullOrWhiteSpace(changedSince))
-            {
-                var root = await _apiSync.GetRootGoodsFromServerAsync(token).ConfigureAwait(false);
-                if (root == null)
-                    return false;
-                await _dbFactory.UpdateLocalGoods(root.Goods ?? new List<GoodsItem>(), token).ConfigureAwait(false);
-                // The next pull starts at the time this full load began.
-                changedSince = DateTime.UtcNow.ToString("o");
-                TenantSettingsStore.SetString(GoodsChangedSinceKey, changedSince);
-                return true;
-            }
-
             for (int page = 0; page < MaxGoodsPages; page++)
             {
                 var changed = await _apiSync.GetGoodsChangedFromServerAsync(changedSince!, GoodsChangedPageSize, token).ConfigureAwait(false);

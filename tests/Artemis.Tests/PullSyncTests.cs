@@ -1,0 +1,45 @@
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using Artemis.App;
+using Artemis.App.Helpers;
+using Artemis.App.ViewModels.Base;
+using Artemis.App.ViewModels.Setup;
+using Artemis.Data;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Artemis.Tests;
+
+[Collection(AppStateCollection.Name)]
+public class PullSyncTests
+{
+    [Fact]
+    public async Task FirstSyncBringsTheShopsGoodsDown()
+    {
+        await using var host = await CloudAppHost.StartAsync();
+        // The cloud's admin side adds a goods item, in a sale group, to the shop's catalogue.
+        using (var admin = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("ARTEMIS_BackendUrl")!) })
+        {
+            var goods = new JsonArray(new JsonObject
+            {
+                ["guid"] = "goods-espresso", ["active"] = true, ["name"] = "Espresso", ["code"] = "1", ["unit"] = "ks",
+                ["group"] = new JsonObject { ["groupId"] = 1, ["guid"] = "group-coffee" },
+                ["price"] = new JsonObject { ["price"] = 1.5m, ["priceDph"] = 1.8m, ["dph"] = 20m },
+            });
+            (await admin.PutAsJsonAsync("/stub/goods", goods)).EnsureSuccessStatusCode();
+        }
+        Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
+
+        // The data page as the first start opens it: a New navigation runs SyncAndClose, which
+        // triggers the sync jobs and goes home once all have finished.
+        var messages = new System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>();
+        var page = new SetupInitDataPageViewModel();
+        page.DisplayMessage += (_, e) => messages.Enqueue(e);
+        await page.SyncAndCloseCommand.ExecuteAsync(null);
+
+        Assert.DoesNotContain(messages, m => m.Key == "EntErrorMsg" && !string.IsNullOrEmpty(m.Message));
+        Assert.Equal(["//HomePage", "//HomePage"], host.Routes);
+        Assert.True(Settings.ServicesIsInited);
+        var stored = await host.Services.GetRequiredService<IArtemisDataProvider>().GetGoods("goods-espresso");
+        Assert.Equal("Espresso", stored?.Name);
+    }
+}
