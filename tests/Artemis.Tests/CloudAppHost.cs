@@ -7,14 +7,16 @@ using Artemis.App.Services;
 using Artemis.App.ViewModels.Base;
 using CloudBackend;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using Microsoft.Maui.Hosting;
 
 namespace Artemis.Tests;
 
 /// <summary>
 /// Tests that set the app's data folder or join the app's services share process-wide state
-/// (the data folder and preferences, AppServices, the API base addresses, the devices), so they
-/// run one after another.
+/// (the data folder and preferences, AppServices, the API base addresses, the devices, the
+/// job scheduler's log provider), so they run one after another.
 /// </summary>
 [CollectionDefinition(Name)]
 public class AppStateCollection
@@ -48,6 +50,9 @@ internal sealed class ProgramServices : IServiceProvider, INavigationService, ID
         Environment.SetEnvironmentVariable("ARTEMIS_BackendUrl", backendUrl);
         var program = new ProgramServices(MauiProgram.CreateMauiApp());
         AppServices.ServiceProvider = program;
+        // Quartz logs through one process-wide provider, set from the first app's logger factory,
+        // which is disposed with that app.
+        Quartz.Logging.LogContext.SetCurrentLogProvider(program.Services.GetRequiredService<ILoggerFactory>());
         return program;
     }
 
