@@ -1,5 +1,6 @@
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text.Json.Nodes;
 using Artemis.App;
 using Artemis.App.Helpers;
@@ -15,8 +16,8 @@ namespace Artemis.Tests;
 
 /// <summary>
 /// Tests that set the app's data folder or join the app's services share process-wide state
-/// (the data folder and preferences, AppServices, the API base addresses, the devices, the
-/// job scheduler's log provider), so they run one after another.
+/// (the data folder and preferences, AppServices and App's cached services, the API base
+/// addresses, the devices, the job scheduler and its log provider), so they run one after another.
 /// </summary>
 [CollectionDefinition(Name)]
 public class AppStateCollection
@@ -50,6 +51,10 @@ internal sealed class ProgramServices : IServiceProvider, INavigationService, ID
         Environment.SetEnvironmentVariable("ARTEMIS_BackendUrl", backendUrl);
         var program = new ProgramServices(MauiProgram.CreateMauiApp());
         AppServices.ServiceProvider = program;
+        // The app keeps its service state and API services in statics from their first use; a new
+        // program drops the last one's, whose job service would answer for it.
+        foreach (var name in new[] { "_services", "_apiServices" })
+            typeof(Artemis.App.App).GetField(name, BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
         // Quartz logs through one process-wide provider, set from the first app's logger factory,
         // which is disposed with that app.
         Quartz.Logging.LogContext.SetCurrentLogProvider(program.Services.GetRequiredService<ILoggerFactory>());

@@ -41,6 +41,10 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
     private System.Threading.Timer _timer;
     private bool initializedFirst;
     private bool? wasServiceRunning;
+    /// <summary>
+    /// The scheduler being built by a start or restart; a start asked for meanwhile is that one.
+    /// </summary>
+    private Task? _starting;
     public ObservableCollection<Artemis.App.Helpers.JobDetailState> Jobs { get; } = new();
     readonly Lazy<ISaleInitialService> _saleService = new Lazy<ISaleInitialService>(() => AppServices.ServiceProvider.GetRequiredService<ISaleInitialService>());
 
@@ -754,7 +758,7 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
         LogTools.LogInfo(TAG, $"OnStartCommand: {Loc.Get("Service", isShowLog: false)} {Loc.Get("IsBegin", isShowLog: false)}");
         if (intent?.Action?.Equals("Sync.action.START_SERVICE") == true)
         {
-            if (this.IsStarted)
+            if (this.IsStarted || _starting?.IsCompleted == false)
             {
                 LogTools.LogInfo(TAG, $"OnStartCommand: {Loc.Get("Service", isShowLog: false)} {Loc.Get("IsAlready", isShowLog: false)} {Loc.Get("IsStarted", isShowLog: false)}.");
             }
@@ -764,7 +768,7 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
                 RegisterForegroundService();
                 // Scheduler creation runs off the caller's thread. Start is fire-and-forget, so
                 // IsStarted may still read false briefly after this returns.
-                Task.Run(async () =>
+                _starting = Task.Run(async () =>
                 {
                     try
                     {
@@ -821,12 +825,12 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
         else if (intent?.Action?.Equals("Sync.action.RESTART_SERVICE") == true)
         {
             LogTools.LogInfo(TAG, $"OnStartCommand: {Loc.Get("Restarting", isShowLog: false)} {Loc.Get("Service", isShowLog: false)}.");
-            if (IsStarted)
+            if (IsStarted && _starting?.IsCompleted != false)
             {
                 // Restart awaits each step in order: interrupt, shutdown without waiting for jobs,
                 // rebuild, start. Each step sees the previous one finished. Failures are only
                 // logged and leave the service stopped.
-                _ = Task.Run(async () =>
+                _starting = Task.Run(async () =>
                 {
                     try
                     {
