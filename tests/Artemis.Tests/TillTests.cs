@@ -223,4 +223,101 @@ public class TillTests : IDisposable
         Assert.Equal(3.24m, Assert.Single(stored.PaperPayments).PaperPaymentValue);
         Assert.Equal(10m, Assert.Single(stored.Records).Price.RawDiscount);
     }
+
+    /// <summary>
+    /// An open order at the table with espressos added by their code, as the cash register
+    /// screen starts a sale.
+    /// </summary>
+    private static async Task<PaperOperationArgs> OrderAsync(Shop shop, decimal quantity)
+    {
+        var settings = await shop.Db.GetGlobalSettings();
+        var appSettings = await shop.Db.GetApplicationSettings();
+        var order = await shop.Orders.CreateEmptyOrder(new SaleBaseOperationArgs(settings, appSettings), shop.Table);
+        var added = await shop.Orders.AddPluGoodsToOrder(new PaperOperationArgs(shop.Table, order, settings, appSettings),
+            new PluGoodsToOrderArgs(EspressoPlu) { Quantity = quantity });
+        return new PaperOperationArgs(shop.Table, added.AddedGoodsResult.Order, settings, appSettings);
+    }
+
+    /// <summary>
+    /// A card payment added to the register's cash desk, charged on the shop's default terminal;
+    /// the terminal's jobs land in its stand-in device folder.
+    /// </summary>
+    private static async Task<(FiskalCashDeskPayment Card, TerminalDevice Terminal, string Folder)> AddCardAsync(Shop shop)
+    {
+        var card = new FiskalCashDeskPayment { Guid = Id(), Name = "Card", SystemType = (int)CallKindType.AccountReceiptKredit, IsIncome = true, IsPayment = true, CounterSettings = new KindCounterSettings { StartCounter = 1 } };
+        shop.CashDesk.Income!.Add(card);
+        Assert.True(await shop.Db.SaveFiskalDevice(shop.Register));
+        // The setup pages' database migration of the signed-in shop makes its default terminal.
+        Assert.True(await shop.Db.MigrateDatabase());
+        var terminal = Assert.Single(await shop.Db.GetAllTerminalDevices());
+        return (card, terminal, Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "sarah", "devices", terminal.Code));
+    }
+
+    private static int Jobs(string folder) => Directory.Exists(folder) ? Directory.GetFiles(folder).Length : 0;
+
+    [Fact]
+    public async Task UnderpaidCardPartIsRefusedBeforeTheTerminalCharges()
+    {
+        var shop = await OpenShopAsync();
+        var (card, terminal, folder) = await AddCardAsync(shop);
+        var args = await OrderAsync(shop, 2m);
+        var euro = await shop.Db.GetCurrency(shop.CashDesk.Currency!.Guid);
+
+        await Assert.ThrowsAsync<Tools.MessageException>(() => shop.Orders.CreateReceiptFromSale(args, shop.Register,
+            new CreateReceiptPaperPayment { PaymentCashDesk = shop.CashDesk, Payment = card, TerminalDevice = terminal, PaymentValue = new CreateReceiptPaymentValue { PaperValueToPay = 2m } },
+            PaperFinishMode.Receipt, new CreateReceiptFromSaleArgs
+            {
+                Payments = [new PaperPartPaymentRecord { PaymentValue = 2m, CurrencyItem = euro, Payment = card, CashDesk = shop.CashDesk, TerminalDevice = terminal, FiskalDevice = shop.Register }],
+            }));
+
+        Assert.Equal(0, Jobs(folder));
+        Assert.False(args.Order.HasPaperPayments);
+        Assert.Empty((await shop.Db.GetOrderByGuid(args.Order.Guid)).PaperPayments ?? []);
+    }
+
+    [Fact]
+    public async Task StornoOfACardPaymentLeavesTheOrderUnpaid()
+    {
+        var shop = await OpenShopAsync();
+        var (card, terminal, folder) = await AddCardAsync(shop);
+        var args = await OrderAsync(shop, 2m);
+        var euro = await shop.Db.GetCurrency(shop.CashDesk.Currency!.Guid);
+        var user = new ArtUser(shop.Scope.ServiceProvider.GetRequiredService<IAuthPerson>().User);
+
+        await shop.Orders.CreateTerminalPayment(args, euro, shop.CashDesk, card, shop.Register, terminal, user, null, 3.60m);
+        Assert.Equal(3.60m, args.Order.PayedValue);
+        Assert.Equal(0m, args.Order.ValueToPay);
+
+        var result = await shop.Orders.StornoPaperPayment(args, Assert.Single(args.Order.PaperPayments!), user);
+
+        Assert.Equal(2, Jobs(folder));
+        Assert.Equal(0m, result.Order.PayedValue ?? 0);
+        Assert.Equal(3.60m, result.Order.ValueToPay);
+        var stored = await shop.Db.GetOrderByGuid(args.Order.Guid);
+        Assert.Equal(2, stored.PaperPayments.Count);
+        Assert.Equal(0m, stored.PaperPayments.Sum(p => p.PaperPaymentValue));
+    }
+
+    [Fact]
+    public async Task RefundNeedsTheRefundPermission()
+    {
+        var shop = await OpenShopAsync();
+        var receipt = await SellAsync(shop, 2m);
+        var open = await OrderAsync(shop, 1m);
+        // The signed-in user becomes a cashier who may close sales but not refund them.
+        var user = shop.Scope.ServiceProvider.GetRequiredService<IAuthPerson>().User;
+        user.Permissions = new UserPermissions
+        {
+            OwnPermissions = new UserOwnPermissions { PersonTypeInt = (int)Artemis.Shared.PersonSettings.PersonType.User, Permissions = new UserPermissionsData { ["PermissionMktToFinEcrPaper"] = "1" } },
+        };
+        user.InvalidateSettings();
+
+        await Assert.ThrowsAsync<Tools.MessageException>(() => shop.Orders.CreateRefundOrderFromReceipt(receipt, new CreateOrderFromReceiptArgs { Table = shop.Table }));
+        await Assert.ThrowsAsync<Tools.MessageException>(() => shop.Orders.RefundPaper(open));
+
+        user.Permissions.OwnPermissions.Permissions["PermissionPaperRefund"] = "1";
+        user.InvalidateSettings();
+        var refundOrder = await shop.Orders.CreateRefundOrderFromReceipt(receipt, new CreateOrderFromReceiptArgs { Table = shop.Table });
+        Assert.Equal(-3.60m, refundOrder.TotalNotOut.TotalDph);
+    }
 }

@@ -103,6 +103,9 @@ public partial class OrderService
         if (addPaymentToPaper && order != null)
         {
             AddPaymentToOrder(order, payment, paymentCashDesk, paymentKind, currency, paperValue ?? 0, tipPayedValue, countFinPaperPayedValue);
+            // The joined payment counts as loaded, so it also takes the devices it was made on.
+            if (order.PaperPayments?.LastOrDefault() is { } joined)
+                (joined.FiskalDevice, joined.PaymentTerminal) = (fiskalDevice, payment.TerminalInfo != null ? terminalDevice : null);
             if (saveOrder && !order.IsVirtualPaper)
                 await SaveOrderChanges(order, token).ConfigureAwait(false);
         }
