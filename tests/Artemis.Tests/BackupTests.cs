@@ -26,7 +26,9 @@ public class BackupTests
     public async Task ShopDatabaseIsBackedUpToTheCloudAndRestored()
     {
         await using var host = await CloudAppHost.StartAsync();
-        // The backup API takes the device's token, which the sign-in gets.
+        // Cloud sync off (the sync page's switch): its jobs, started by the sign-in, would write the
+        // database while the backup copies it. The backup API takes the device's token, which the sign-in gets.
+        Artemis.App.Settings.AllowCloudSync = false;
         Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
         var dbPath = Path.Combine(TenantPaths.GetDbFolder(), TenantPaths.GetDataDbName(CloudAppHost.AppIdent));
         WriteNote(dbPath, "before the backup");

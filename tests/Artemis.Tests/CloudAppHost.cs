@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Text.Json.Nodes;
 using Artemis.App;
 using Artemis.App.Helpers;
+using Artemis.App.Platforms.Windows.Services;
 using Artemis.App.Services;
 using Artemis.App.ViewModels.Base;
 using CloudBackend;
@@ -76,6 +77,13 @@ internal sealed class ProgramServices : IServiceProvider, INavigationService, ID
 
     public void Dispose()
     {
+        // The job service outlives the container (its scheduler, its messenger registrations):
+        // end it as the app's exit does, so its jobs don't answer the next test's program.
+        if (_app.Services.GetService<ISyncJobService>() is SyncJobServiceWindows jobs)
+        {
+            jobs.GetScheduler()?.Shutdown(waitForJobsToComplete: true).GetAwaiter().GetResult();
+            jobs.OnDestroy();
+        }
         AppServices.ServiceProvider = null;
         Environment.SetEnvironmentVariable("ARTEMIS_BackendUrl", null);
         _app.Dispose();
