@@ -35,8 +35,12 @@ public static class Settings
 
     public static string DeviceName { get => GetString("deviceName"); set => SetString("deviceName", value); }
     public static string DbGuid { get => GetString("dbGuid"); set => SetString("dbGuid", value); }
-    public static string ActiveTenantSubdomain { get => GetString("activeTenantSubdomain"); set => SetString("activeTenantSubdomain", value); }
-    public static string ActiveTenantLastUserLogin { get => GetString("activeTenantLastUserLogin"); set => SetString("activeTenantLastUserLogin", value); }
+
+    /// <summary>
+    /// The active tenant's subdomain and last login: the sign-in form keeps them (LoginFormSubdomain, LoginFormName).
+    /// </summary>
+    public static string ActiveTenantSubdomain { get => LoginFormSubdomain; set => LoginFormSubdomain = value; }
+    public static string ActiveTenantLastUserLogin { get => LoginFormName; set => LoginFormName = value; }
     public static string PendingAddTenant { get => GetString("pendingAddTenant"); set => SetString("pendingAddTenant", value); }
     public static bool ServicesIsInited { get => Store.Get("servicesIsInited", false); set => Store.Set("servicesIsInited", value); }
 

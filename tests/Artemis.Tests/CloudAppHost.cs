@@ -103,7 +103,7 @@ internal sealed class CloudAppHost : IAsyncDisposable
     public const string UserGuid = "5d1c2b0e-0000-4000-8000-000000000001";
 
     private readonly WebApplication _backend;
-    private readonly ProgramServices _program;
+    private ProgramServices _program;
 
     private CloudAppHost(string root, WebApplication backend, ProgramServices program)
     {
@@ -139,6 +139,15 @@ internal sealed class CloudAppHost : IAsyncDisposable
         await backend.StartAsync();
 
         return new CloudAppHost(root, backend, ProgramServices.Start(Path.Combine(root, "app"), url));
+    }
+
+    /// <summary>
+    /// Ends the program and starts a new one on the same data folder and backend.
+    /// </summary>
+    public void RestartProgram()
+    {
+        _program.Dispose();
+        _program = ProgramServices.Start(Path.Combine(Root, "app"), _backend.Urls.Single());
     }
 
     /// <summary>

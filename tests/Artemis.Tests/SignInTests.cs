@@ -1,7 +1,11 @@
 using Artemis.App;
+using Artemis.App.Helpers;
 using Artemis.App.Properties;
 using Artemis.App.Services;
+using Artemis.App.ViewModels;
+using Artemis.App.ViewModels.Setup;
 using Artemis.Identity;
+using Artemis.Services;
 using Artemis.Shared.Api;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -39,5 +43,46 @@ public class SignInTests
         Assert.NotEqual(person.UserCredentials.AccessToken, device.AccessToken);
         Assert.Equal(person.UserCredentials.AccessToken, host.Services.GetRequiredService<ApiServices>().TokenUser);
         Assert.Equal(device.AccessToken, ApiServices.TokenDevice);
+    }
+
+    [Fact]
+    public async Task CloudSignInKeepsItsShopForTheNextStart()
+    {
+        await using var host = await CloudAppHost.StartAsync();
+        Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
+
+        host.RestartProgram();
+        var tenants = host.Services.GetRequiredService<ITenantContext>();
+        var shop = Assert.Single(tenants.Tenants);
+        Assert.Equal(shop.TenantId, tenants.ActiveTenantId);
+        Assert.Equal((CloudAppHost.AppIdent, TenantType.Cloud, CloudAppHost.AppIdent, CloudAppHost.UserGuid, CloudAppHost.Email),
+            (shop.TenantId, shop.Type, shop.Subdomain, shop.LastUserGuid, shop.LastUserLogin));
+
+        // Help's address names the shop (BaseViewModel.Help).
+        var help = new Uri(WebUrl.GetURL("pos-mobile.pomoc.android") + WebUrl.GetSupportParams());
+        Assert.Equal($"{CloudAppHost.AppIdent}.{Settings.WebCoreDomain}", help.Host);
+        Assert.Contains($"appUrl={CloudAppHost.AppIdent}", help.Query);
+    }
+
+    [Fact]
+    public async Task NewLocalShopIsActiveRightAfterItsCreation()
+    {
+        var folder = Directory.CreateTempSubdirectory("artemis-local-").FullName;
+        using (var program = ProgramServices.Start(folder))
+        {
+            var wizard = new SetupInitDbWizardPageViewModel
+            {
+                LocalTenantName = "Corner shop", LocalCompanyName = "Corner s.r.o.", LocalIco = "12345678", LocalDic = "2020123456",
+                LocalIcDph = "SK2020123456", LocalAdminLogin = "admin@corner.test", LocalAdminPassword = "corner-secret",
+            };
+            await wizard.CreateLocalTenantCommand.ExecuteAsync(null);
+            Assert.Equal(string.Empty, wizard.WizardError);
+            Assert.Equal(["//HomePage"], program.Routes);
+
+            var shop = Assert.Single(program.Services.GetRequiredService<ITenantContext>().Tenants);
+            Assert.Equal(shop.TenantId, program.Services.GetRequiredService<ITenantContext>().ActiveTenantId);
+            Assert.Equal($"{AppResources.Store}: Corner shop", new HomePageViewModel().StoreName);
+        }
+        Directory.Delete(folder, true);
     }
 }

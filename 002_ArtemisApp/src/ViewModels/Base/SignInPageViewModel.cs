@@ -950,6 +950,11 @@ namespace  Artemis.App.ViewModels.Base
                 try
                 {
                     tp = TenantContext?.ActiveTenant;
+                    // A first cloud sign-in has no profile yet: it is made under the app ident,
+                    // stored and made active, as LocalTenantInitializer does for a local tenant.
+                    bool isNewTenant = tp == null && TenantContext != null;
+                    if (isNewTenant)
+                        tp = new Artemis.Services.TenantProfile { TenantId = Settings.AppIdent, Type = TenantType.Cloud };
                     if (tp != null)
                     {
                         // personGuid holds the subdomain here, so an empty value keeps the
@@ -959,6 +964,8 @@ namespace  Artemis.App.ViewModels.Base
                         tp.LastUserLogin = email;
                         tp.AllowPinLogin = Settings.AllowPINLogin && IsActiveDevice;
                         TenantContext!.AddOrUpdate(tp);
+                        if (isNewTenant)
+                            TenantContext.SetActive(tp.TenantId);
                     }
                 }
                 catch (Exception ex)

@@ -236,7 +236,8 @@ public partial class SetupInitDbWizardPageViewModel : BaseViewModel
 					AdminLogin = LocalAdminLogin.Trim().ToLower(),
 					AdminPassword = LocalAdminPassword.Trim(),
 					AdminPin = (string.IsNullOrWhiteSpace(LocalAdminPin) ? null : LocalAdminPin.Trim()),
-					VenueKind = ((SelectedLocalVenueKind?.Key == "restaurant") ? Artemis.Services.TenantVenueKind.Restaurant : Artemis.Services.TenantVenueKind.Store)
+					VenueKind = ((SelectedLocalVenueKind?.Key == "restaurant") ? Artemis.Services.TenantVenueKind.Restaurant : Artemis.Services.TenantVenueKind.Store),
+					SetActive = true
 				};
 				Artemis.Services.TenantProfile profile = await localTenantInitializer.CreateLocalTenantAsync(createOptions);
 				if (profile == null)
