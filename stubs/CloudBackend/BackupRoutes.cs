@@ -14,7 +14,8 @@ public static class BackupRoutes
         string folder = Directory.CreateDirectory(Path.Combine(store.DataFolder, "backups")).FullName;
 
         // Multipart: "metadata" (BackupUploadMetadataDto JSON) and "backup" (the archive). The
-        // archive is refused when its SHA-256 or size differ from what the metadata says.
+        // archive is refused when its SHA-256 or size differ from what the metadata says; the
+        // backup is named by the archive's own file name.
         app.MapPost("/api/app/backup", async (HttpContext context) =>
         {
             if (Reply.Caller(context, store) is null)
@@ -49,6 +50,7 @@ public static class BackupRoutes
 
             var stored = JsonSerializer.Deserialize<BackupMetadataDto>(JsonSerializer.Serialize(metadata, CloudStore.Json), CloudStore.Json)!;
             stored.Id = id;
+            stored.Name = backupPart.FileName;
             stored.CreatedAt = DateTime.UtcNow;
             stored.Sha256 = sha;
             stored.SizeBytes = size;
@@ -58,9 +60,10 @@ public static class BackupRoutes
             return Reply.Ok(new BackupUploadResponseDto { Id = id, CreatedAt = stored.CreatedAt });
         }).DisableAntiforgery();
 
+        // name is a prefix of the backup's name (the page asks "backup.{appIdent}.").
         app.MapGet("/api/app/backup/list", (HttpContext context, string? name, string? deviceId, string? appIdent, int? take, int? skip) =>
             Reply.Authorized(context, store, _ => Reply.Ok(state.Backups
-                .Where(b => (name is null || b.Name == name) && (deviceId is null || b.DeviceId == deviceId) && (appIdent is null || b.AppIdent == appIdent))
+                .Where(b => (name is null || b.Name?.StartsWith(name, StringComparison.Ordinal) == true) && (deviceId is null || b.DeviceId == deviceId) && (appIdent is null || b.AppIdent == appIdent))
                 .OrderByDescending(b => b.CreatedAt)
                 .Skip(skip ?? 0).Take(take ?? int.MaxValue).ToList())));
 

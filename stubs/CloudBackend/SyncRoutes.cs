@@ -14,7 +14,8 @@ public static class SyncRoutes
     {
         var state = store.State;
 
-        // Whole payloads as stored for the kind (seed "sync" section or PUT /stub/sync/{kind}).
+        // Whole payloads as stored for the kind (seed "sync" section or PUT /stub/sync/{kind}); a
+        // kind with none answers an empty one, as for a shop that has none of it.
         MapKind(app, store, "/api/app/Sync/getRooms", SyncKindNames.Rooms);
         MapKind(app, store, "/api/app/Sync/getAllGroups", SyncKindNames.Groups);
         MapKind(app, store, "/api/app/Sync/getStates", SyncKindNames.States);
@@ -194,7 +195,7 @@ public static class SyncRoutes
 
     private static void MapKind(WebApplication app, CloudStore store, string route, string kind)
         => app.MapGet(route, (HttpContext context) => Reply.Authorized(context, store, _ =>
-            store.State.Sync.GetValueOrDefault(kind) is JsonNode data ? Reply.Ok(data) : Reply.Error(404, $"No {kind} data.")));
+            Reply.Ok(store.State.Sync.GetValueOrDefault(kind) ?? new JsonObject())));
 
     private static string? GroupOf(Stamped goods) => (string?)goods.Data?["group"]?["guid"];
 

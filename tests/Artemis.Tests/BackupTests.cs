@@ -1,5 +1,6 @@
 using Artemis.App.Services;
 using Artemis.App.Services.Services;
+using Artemis.App.ViewModels.Setup;
 using Microsoft.Extensions.DependencyInjection;
 using SQLite;
 
@@ -37,12 +38,15 @@ public class BackupTests
         var uploaded = await backups.BackupToCloudAsync(null!, CancellationToken.None);
         Assert.False(string.IsNullOrEmpty(uploaded?.Id));
         Assert.True(File.Exists(Path.Combine(host.BackendData, "backups", uploaded.Id + ".zip")));
-        var listed = Assert.Single(await backups.ListCloudApiBackupsAsync(10, 0));
+        // Restore from the cloud lists the backups as its page does (this app's name prefix).
+        var page = new BackupChooseFromServerViewModel();
+        await page.RefreshDataCommand.ExecuteAsync(null);
+        var listed = Assert.Single(page.Backups);
         Assert.Equal(uploaded.Id, listed.Id);
         Assert.Equal(CloudAppHost.AppIdent, listed.AppIdent);
 
         WriteNote(dbPath, "after the backup");
-        await backups.RestoreFromCloudAsync(uploaded.Id, null!, CancellationToken.None);
+        await backups.RestoreFromCloudAsync(listed.Id, null!, CancellationToken.None);
         Assert.Equal(["before the backup"], ReadNotes(dbPath));
     }
 }

@@ -2,9 +2,11 @@ using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using Artemis.App;
 using Artemis.App.Helpers;
+using Artemis.App.Jobs;
 using Artemis.App.ViewModels.Base;
 using Artemis.App.ViewModels.Setup;
 using Artemis.Data;
+using Artemis.Shared.Api;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Artemis.Tests;
@@ -28,25 +30,58 @@ public class PullSyncTests
             (await admin.PutAsJsonAsync("/stub/goods", goods)).EnsureSuccessStatusCode();
         }
         Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
-        // The sign-in started the job service, whose sync jobs run once; the page triggers the
-        // ones that are not running, so it is opened when they have all run.
-        var jobs = host.Services.GetRequiredService<IServiceState>();
-        bool FirstRunsDone() => jobs.GetJobsDetailState("sync") is var all
-            && !all.Any(j => j.JobSate == JobStateEnum.Running) && all.Any(j => j.JobSate is JobStateEnum.Finished or JobStateEnum.Error);
-        for (var until = DateTime.UtcNow.AddSeconds(30); !FirstRunsDone(); await Task.Delay(100))
-            Assert.True(DateTime.UtcNow < until, "timed out");
+        await WaitForFirstRunsAsync(host);
 
         // The data page as the first start opens it: a New navigation runs SyncAndClose, which
-        // triggers the sync jobs and goes home once all have finished.
-        var messages = new System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>();
-        var page = new SetupInitDataPageViewModel();
-        page.DisplayMessage += (_, e) => messages.Enqueue(e);
-        await page.SyncAndCloseCommand.ExecuteAsync(null);
+        // triggers the sync jobs and goes home once all have finished. The seed has no rooms,
+        // groups, states, kinds or devices: each read answers empty and the sync still ends clean.
+        var messages = await SyncOnDataPageAsync();
 
         Assert.DoesNotContain(messages, m => m.Key == "EntErrorMsg" && !string.IsNullOrEmpty(m.Message));
         Assert.Equal(["//HomePage", "//HomePage"], host.Routes);
         Assert.True(Settings.ServicesIsInited);
         var stored = await host.Services.GetRequiredService<IArtemisDataProvider>().GetGoods("goods-espresso");
         Assert.Equal("Espresso", stored?.Name);
+    }
+
+    [Fact]
+    public async Task PullTheCloudRefusesEndsItsJobInError()
+    {
+        await using var host = await CloudAppHost.StartAsync();
+        Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
+        await WaitForFirstRunsAsync(host);
+        // The cloud withdraws the device's token: its pulls are refused (401) and can't be refreshed.
+        var token = host.Services.GetRequiredService<IApiConfigBaseProvider>().AccessToken;
+        using (var admin = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("ARTEMIS_BackendUrl")!) })
+            (await admin.GetAsync($"/api/app/Auth/revokeToken?access_token={Uri.EscapeDataString(token!)}")).EnsureSuccessStatusCode();
+
+        var messages = await SyncOnDataPageAsync();
+
+        var groups = host.Services.GetRequiredService<IServiceState>().GetJobsDetailState("sync").Single(j => j.JobKey?.Name == nameof(ReloadGroupsSettings));
+        Assert.Equal(JobStateEnum.Error, groups.JobSate);
+        Assert.Contains(messages, m => m.Key == "EntErrorMsg" && !string.IsNullOrEmpty(m.Message));
+        Assert.Equal(["//HomePage"], host.Routes);
+    }
+
+    /// <summary>
+    /// The sign-in started the job service, whose sync jobs run once; the page triggers the ones
+    /// that are not running, so it is opened when they have all run.
+    /// </summary>
+    private static async Task WaitForFirstRunsAsync(CloudAppHost host)
+    {
+        var jobs = host.Services.GetRequiredService<IServiceState>();
+        bool FirstRunsDone() => jobs.GetJobsDetailState("sync") is var all
+            && !all.Any(j => j.JobSate == JobStateEnum.Running) && all.Any(j => j.JobSate is JobStateEnum.Finished or JobStateEnum.Error);
+        for (var until = DateTime.UtcNow.AddSeconds(30); !FirstRunsDone(); await Task.Delay(100))
+            Assert.True(DateTime.UtcNow < until, "timed out");
+    }
+
+    private static async Task<System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>> SyncOnDataPageAsync()
+    {
+        var messages = new System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>();
+        var page = new SetupInitDataPageViewModel();
+        page.DisplayMessage += (_, e) => messages.Enqueue(e);
+        await page.SyncAndCloseCommand.ExecuteAsync(null);
+        return messages;
     }
 }

@@ -39,6 +39,15 @@ abstract class JobSyncBase<TJob> : IJob where TJob : IJob, IJobSyncBaseProperty
     /// <returns>Work task</returns>
     protected abstract Func<CancellationToken, IProgress<ProgressInfo>?, Task> JobWork { get; }
 
+    /// <summary>
+    /// A pull from the server that answers false (no data, or it could not be stored) ends the job in error.
+    /// </summary>
+    protected static async Task Pulled(Task<bool> pull)
+    {
+        if (!await pull.ConfigureAwait(false))
+            throw new InvalidOperationException($"{typeof(TJob).Name}: načítanie zo servera zlyhalo.");
+    }
+
   /// <summary>
   /// Run job
   /// </summary>

@@ -20,7 +20,7 @@ class ReloadCurrentDeviceSettings : JobSyncBase<ReloadCurrentDeviceSettings>, IJ
   /// <summary>
   /// Progress is ignored; only the cancellation token reaches the service.
   /// </summary>
-  protected override Func<CancellationToken,IProgress<ProgressInfo>?,Task> JobWork => (token, _) => SyncDataServerService.ReloadCurrentDeviceSettingsFromServer(token);
+  protected override Func<CancellationToken,IProgress<ProgressInfo>?,Task> JobWork => (token, _) => Pulled(SyncDataServerService.ReloadCurrentDeviceSettingsFromServer(token));
 
   public ReloadCurrentDeviceSettings( ILogger<ReloadCurrentDeviceSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider) {}
 }

@@ -20,7 +20,7 @@ class ReloadDevicesSettings : JobSyncBase<ReloadDevicesSettings>, IJobSyncBasePr
   /// <summary>
   /// The progress argument is discarded; only cancellation is passed to the device reload.
   /// </summary>
-  protected override Func<CancellationToken,IProgress<ProgressInfo>?,Task> JobWork => (token, _) => SyncDataServerService.ReloadDevicesFromServer(token);
+  protected override Func<CancellationToken,IProgress<ProgressInfo>?,Task> JobWork => (token, _) => Pulled(SyncDataServerService.ReloadDevicesFromServer(token));
 
   public ReloadDevicesSettings( ILogger<ReloadDevicesSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider) {}
 }

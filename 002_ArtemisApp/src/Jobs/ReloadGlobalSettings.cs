@@ -20,7 +20,7 @@ class ReloadGlobalSettings : JobSyncBase<ReloadGlobalSettings>, IJobSyncBaseProp
   /// <summary>
   /// The progress argument is discarded; only cancellation is passed to the settings reload.
   /// </summary>
-  protected override Func<CancellationToken,IProgress<ProgressInfo>?,Task> JobWork => (token, _) => SyncDataServerService.ReloadGlobalSettingsFromServer(token);
+  protected override Func<CancellationToken,IProgress<ProgressInfo>?,Task> JobWork => (token, _) => Pulled(SyncDataServerService.ReloadGlobalSettingsFromServer(token));
 
   public ReloadGlobalSettings( ILogger<ReloadGlobalSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider) {}
 }

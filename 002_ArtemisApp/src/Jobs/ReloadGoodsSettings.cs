@@ -20,7 +20,7 @@ class ReloadGoodsSettings : JobSyncBase<ReloadGoodsSettings>, IJobSyncBaseProper
   /// <summary>
   /// Passes false as the first service argument along with the token; progress is discarded.
   /// </summary>
-  protected override Func<CancellationToken,IProgress<ProgressInfo>?,Task> JobWork => (token, _) => SyncDataServerService.ReloadGoodsDataFromServer(false, token);
+  protected override Func<CancellationToken,IProgress<ProgressInfo>?,Task> JobWork => (token, _) => Pulled(SyncDataServerService.ReloadGoodsDataFromServer(false, token));
 
   public ReloadGoodsSettings( ILogger<ReloadGoodsSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider) {}
 }

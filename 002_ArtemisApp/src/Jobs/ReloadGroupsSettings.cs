@@ -24,7 +24,7 @@ namespace Artemis.App.Jobs
 
         public static string JobDescription => Properties.AppResources.JobReloadGroupsDesc;
 
-        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => SyncDataServerService.ReloadGroupsFromServer(token);
+        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => Pulled(SyncDataServerService.ReloadGroupsFromServer(token));
 
         public ReloadGroupsSettings(ILogger<ReloadGroupsSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider)
         {

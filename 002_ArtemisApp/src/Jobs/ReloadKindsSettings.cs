@@ -24,7 +24,7 @@ namespace Artemis.App.Jobs
 
         public static string JobDescription => Properties.AppResources.JobReloadKindsDesc;
 
-        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => SyncDataServerService.ReloadKindsFromServer(token);
+        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => Pulled(SyncDataServerService.ReloadKindsFromServer(token));
 
         public ReloadKindsSettings(ILogger<ReloadKindsSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider)
         {

@@ -24,7 +24,7 @@ namespace Artemis.App.Jobs
 
         public static bool JobUseStoreDurably => true;
 
-        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => SyncDataServerService.ReloadRoomSettingsFromServer(token);
+        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => Pulled(SyncDataServerService.ReloadRoomSettingsFromServer(token));
 
         public ReloadRoomSettings(ILogger<ReloadRoomSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider)
         {

@@ -24,7 +24,7 @@ namespace Artemis.App.Jobs
 
         public static bool JobUseStoreDurably => true;
 
-        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => SyncDataServerService.ReloadStatesFromServer(token);
+        protected override Func<CancellationToken, IProgress<ProgressInfo>, Task> JobWork => (token, pg) => Pulled(SyncDataServerService.ReloadStatesFromServer(token));
 
         public ReloadStatesSettings(ILogger<ReloadStatesSettings> logger, ISaleInitialService saleInitialService, IServiceProvider serviceProvider) : base(logger, saleInitialService, serviceProvider)
         {
