@@ -65,8 +65,13 @@ public class TillTests : IDisposable
         var closedBill = new PaperBillState { Guid = Id(), SystemType = (int)CallStateIntFinPaperType.Closed, Name = "Closed" };
         await db.UpdateLocalStates(new ApplicationStatesResult
         {
-            BillStates = [closedBill],
-            PaymentStates = [new PaperPaymentState { Guid = Id(), SystemType = (int)CallStateIntPaymentType.PaymentCreatedInPOS, Name = "Paid" }],
+            BillStates = [closedBill, new PaperBillState { Guid = Id(), SystemType = (int)CallStateIntFinPaperType.Precessed, Name = "Processed" }],
+            PayedStates = [new PaperPayedState { Guid = Id(), SystemType = (int)CallStateIntFinPaperPaymentType.PaidValidate, Name = "Paid" }],
+            PaymentStates =
+            [
+                new PaperPaymentState { Guid = Id(), SystemType = (int)CallStateIntPaymentType.PaymentCreatedInPOS, Name = "Paid" },
+                new PaperPaymentState { Guid = Id(), SystemType = (int)CallStateIntPaymentType.Closed, Name = "Closed" },
+            ],
         });
         var settings = await db.GetGlobalSettings();
         settings.RawSettings.DomesticCurrency = euro;
@@ -159,6 +164,56 @@ public class TillTests : IDisposable
         {
             jobs.SyncJobServiceAction(ServiceAction.Stop);
         }
+    }
+
+    /// <summary>
+    /// A Slovak shop whose eKasa has no device connected (0) and a shop of another country (3):
+    /// the print queue's first attempt at the sale's receipt goes through the shop's legislative,
+    /// which numbers it, registers it (BKP), marks it processed and prints it on the register.
+    /// The stand-in register does not fiscalise, so its message is the receipt's print error.
+    /// </summary>
+    [Theory]
+    [InlineData(0)]
+    [InlineData(3)]
+    public async Task ReceiptIsFiscalisedAndPrintedThroughTheShopsLegislative(int legislative)
+    {
+        var shop = await OpenShopAsync();
+        var settings = await shop.Db.GetGlobalSettings();
+        settings.RawSettings.Legislative = new ApplicationLegislative { Legislative = legislative };
+        settings.RawSettings.VatSettings!.EkasaSettings = new EkasaSettings { ConnectionType = 0 };
+        settings.RawSettings.POSSettings!.PrintPOSOnlineISPossibleWithCodeWithAnyDevice = true;
+        // The company page's save makes the supplier's contact that receipts carry.
+        settings.RawSettings.Supplier!.SyncSupplierContact();
+        await shop.Db.UpdateLocalGlobalSettings(new ApplicationGlobalSettingsResult { GlobalSettings = settings.RawSettings });
+        shop.Register.LegislativeInfo = new FiskalDeviceLegislativeInfo { MFInfo = new FiskalDeviceMFInfo { OfficeId = "11", CashDeskId = "1" } };
+        Assert.True(await shop.Db.SaveFiskalDevice(shop.Register));
+
+        var receipt = await SellAsync(shop, 2m);
+        await shop.Orders.SendFinPaperFirstAttempt(await shop.Db.GetGlobalSettings(), receipt, shop.Register, false);
+
+        var stored = await shop.Db.GetReceiptByGuid(receipt.Guid);
+        Assert.False(string.IsNullOrEmpty(stored.VarSym));
+        Assert.False(string.IsNullOrEmpty(stored.FiskalData.MFData.BKP));
+        Assert.Equal((int)CallStateIntFinPaperType.Precessed, (await shop.Db.GetBillState(stored.PaperState!.Guid)).SystemType);
+        var printed = Assert.Single(Directory.GetFiles(Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "sarah", "devices", shop.Register.Code)));
+        Assert.Contains("Espresso", File.ReadAllText(printed));
+        Assert.Equal(PaperPrintState.Pending, stored.PrintState);
+        Assert.StartsWith($"Device {shop.Register.Code}: document printed to {printed}; not fiscalised", stored.PrintLastError);
+    }
+
+    /// <summary>
+    /// A plain printer the receipt is sent to (as the print queue redirects it) prints it
+    /// straight away; its message, not its code, is the receipt's print error.
+    /// </summary>
+    [Fact]
+    public async Task PlainPrinterLeavesItsMessageAsThePrintError()
+    {
+        var shop = await OpenShopAsync();
+        var receipt = await SellAsync(shop, 1m);
+
+        await shop.Orders.SendPrintPaperToDevice(await shop.Db.GetGlobalSettings(), receipt, new PrinterDevice { Guid = Id(), Code = "bar", Name = "Bar" });
+
+        Assert.StartsWith("Device bar: document printed to ", (await shop.Db.GetReceiptByGuid(receipt.Guid)).PrintLastError);
     }
 
     [Fact]

@@ -552,9 +552,11 @@ public abstract class LegislativeEmbeddedBase
 
     protected OperationMessageResult ProcessAnswerFromPrinter(PrintResponse response, ArtReceipt paper, PrinterDevice device, OperationMessageResult partResult = null)
     {
-        if (response != null)
+        // The printer's own warning or error (a paper it printed but did not fiscalise) is the
+        // result; else the earlier part's.
+        if (response != null && response.HasResponses() && !response.MessageIsEmpty())
         {
-            response.HasResponses();
+            return response.ToOperationMessageResult();
         }
         return partResult ?? new OperationMessageResult();
     }

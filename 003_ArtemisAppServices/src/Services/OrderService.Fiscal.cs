@@ -107,20 +107,25 @@ public partial class OrderService
         }
 
         string? notSentMessage = null;
-        POSCashEmbedded.PrintResponse? response;
+        OperationMessageResult result;
         try
         {
-            response = await posCE.SendFinPaperToDevice(receipt, device, CurrentUser,
-                (message, type, code) => notSentMessage = message, overrideDevice, token).ConfigureAwait(false);
+            // A fiscal device fiscalises and prints through the venue's legislative; a plain
+            // printer only prints.
+            if (device is FiskalDevice fiskalDevice)
+                result = await GetLegislative(globalSettings).SendFiskalizeFinPaper(posCE, globalSettings, receipt, fiskalDevice,
+                    true, false, false, token: token).ConfigureAwait(false);
+            else
+                result = ToMessageResult(await posCE.SendFinPaperToDevice(receipt, device, CurrentUser,
+                    (code, type, message) => notSentMessage = message, overrideDevice, token).ConfigureAwait(false), device);
         }
         catch (Exception ex) when (ex is not OperationCanceledException)
         {
             DeliveryLogger?.LogError(ex, "Tlac dokladu {Guid} na {Device} zlyhala.", receipt.Guid, device.Code);
-            response = new POSCashEmbedded.PrintResponse(ex);
+            result = ToMessageResult(new POSCashEmbedded.PrintResponse(ex), device);
         }
 
-        var result = ToMessageResult(response, device);
-        bool failed = response == null || notSentMessage != null
+        bool failed = notSentMessage != null
             || (result.MessageType ?? TraceEventType.Information) <= TraceEventType.Warning;
         if (failed)
         {
