@@ -22,6 +22,9 @@ public static class MauiProgram
 {
     public static MauiApp CreateMauiApp()
     {
+        // The CSV exports and shared files are written in code page 1250, which .NET gives only
+        // through this provider.
+        System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>();
         builder.ConfigureMauiHandlers(handlers => handlers.AddHandler<WebViewHybrid, Platforms.Windows.CustomWebViewHandler>());

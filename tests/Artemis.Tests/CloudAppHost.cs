@@ -92,8 +92,8 @@ internal sealed class ProgramServices : IServiceProvider, INavigationService, ID
 
 /// <summary>
 /// The cloud backend stand-in started in this process on a free loopback port, seeded with one
-/// tenant and its user, and the program's services pointed at it. Each host has its own
-/// temporary folder.
+/// tenant and its user, its SMTP sink on another (taking the mail account's sign-in), and the
+/// program's services pointed at it. Each host has its own temporary folder.
 /// </summary>
 internal sealed class CloudAppHost : IAsyncDisposable
 {
@@ -101,19 +101,24 @@ internal sealed class CloudAppHost : IAsyncDisposable
     public const string Email = "anna@shop.test";
     public const string Password = "anna-secret";
     public const string UserGuid = "5d1c2b0e-0000-4000-8000-000000000001";
+    public const string SmtpUser = "shop@mail.test";
+    public const string SmtpPassword = "mail-secret";
 
     private readonly WebApplication _backend;
     private readonly ProgramServices _program;
 
-    private CloudAppHost(string root, WebApplication backend, ProgramServices program)
+    private CloudAppHost(string root, int smtpPort, WebApplication backend, ProgramServices program)
     {
         Root = root;
+        SmtpPort = smtpPort;
         _backend = backend;
         _program = program;
     }
 
     public string Root { get; }
     public string BackendData => Path.Combine(Root, "cloud");
+    public int SmtpPort { get; }
+    public string MailFolder => Path.Combine(BackendData, "mail");
     public IServiceProvider Services => _program.Services;
     public List<string> Routes => _program.Routes;
 
@@ -127,18 +132,26 @@ internal sealed class CloudAppHost : IAsyncDisposable
             {
                 ["guid"] = UserGuid, ["active"] = true, ["name"] = "Anna", ["email"] = Email, ["password"] = Password, ["pin"] = "1234",
             }),
+            ["smtpAccounts"] = new JsonArray(new JsonObject { ["user"] = SmtpUser, ["password"] = SmtpPassword }),
         };
         Directory.CreateDirectory(Path.Combine(root, "cloud"));
         await File.WriteAllTextAsync(Path.Combine(root, "cloud", "seed.json"), seed.ToJsonString());
 
-        var port = new TcpListener(IPAddress.Loopback, 0);
-        port.Start();
-        var url = $"http://127.0.0.1:{((IPEndPoint)port.LocalEndpoint).Port}";
-        port.Stop();
-        var backend = CloudBackendApp.Create(["--urls", url, "--data", Path.Combine(root, "cloud"), "--Logging:LogLevel:Default", "Warning"]);
+        var url = $"http://127.0.0.1:{FreePort()}";
+        var smtpPort = FreePort();
+        var backend = CloudBackendApp.Create(["--urls", url, "--data", Path.Combine(root, "cloud"), "--smtp-port", smtpPort.ToString(), "--Logging:LogLevel:Default", "Warning"]);
         await backend.StartAsync();
 
-        return new CloudAppHost(root, backend, ProgramServices.Start(Path.Combine(root, "app"), url));
+        return new CloudAppHost(root, smtpPort, backend, ProgramServices.Start(Path.Combine(root, "app"), url));
+    }
+
+    private static int FreePort()
+    {
+        var port = new TcpListener(IPAddress.Loopback, 0);
+        port.Start();
+        var number = ((IPEndPoint)port.LocalEndpoint).Port;
+        port.Stop();
+        return number;
     }
 
     /// <summary>

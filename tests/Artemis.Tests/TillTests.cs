@@ -1,10 +1,13 @@
 using Artemis.App.Helpers;
+using Artemis.App.Services.Services.Email;
 using Artemis.Bussiness.Data;
 using Artemis.Data;
 using Artemis.Services;
 using Artemis.Shared.Api;
 using Artemis.Shared.Data;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Localization;
+using MimeKit;
 
 namespace Artemis.Tests;
 
@@ -41,12 +44,12 @@ public class TillTests : IDisposable
     /// <summary>
     /// The program's services with a new local shop signed in to, holding what the shop's
     /// settings pages would store: the euro, a receipt kind, one register with a cash desk
-    /// taking cash, and an espresso at 1.80 with 20 % VAT.
+    /// taking cash, and an espresso at 1.80 with 20 % VAT. The program is a new one over the
+    /// test's folder, joined as ProgramServices joins it, unless one (a CloudAppHost's) is given.
     /// </summary>
-    private async Task<Shop> OpenShopAsync()
+    private async Task<Shop> OpenShopAsync(IServiceProvider? services = null)
     {
-        WindowsAppSDK.HeadlessPlatform.Initialize(_folder);
-        var services = Artemis.App.MauiProgram.CreateMauiApp().Services;
+        services ??= ProgramServices.Start(_folder).Services;
         var scope = services.CreateScope();
         var profile = await scope.ServiceProvider.GetRequiredService<ILocalTenantInitializer>().CreateLocalTenantAsync(new LocalTenantCreateOptions
         {
@@ -319,5 +322,73 @@ public class TillTests : IDisposable
         user.InvalidateSettings();
         var refundOrder = await shop.Orders.CreateRefundOrderFromReceipt(receipt, new CreateOrderFromReceiptArgs { Table = shop.Table });
         Assert.Equal(-3.60m, refundOrder.TotalNotOut.TotalDph);
+    }
+
+    /// <summary>
+    /// The shop's mail account as the company screen (StoreCompany) saves it: the account in the
+    /// shop's settings and its password in the password store; it signs in to the cloud
+    /// stand-in's SMTP sink.
+    /// </summary>
+    private static async Task SetMailAccountAsync(Shop shop, CloudAppHost cloud, AutoReportSettings? autoReports = null)
+    {
+        var settings = await shop.Db.GetGlobalSettings();
+        settings.RawSettings.EmailSmtp = new EmailSmtpSettings
+        {
+            Host = "127.0.0.1", Port = cloud.SmtpPort, Security = EmailSecurity.None, UserName = CloudAppHost.SmtpUser, From = CloudAppHost.SmtpUser,
+        };
+        settings.RawSettings.AutoReports = autoReports;
+        await shop.Db.UpdateLocalGlobalSettings(new ApplicationGlobalSettingsResult { GlobalSettings = settings.RawSettings });
+        await shop.Scope.ServiceProvider.GetRequiredService<IEmailPasswordStore>().SetPasswordAsync(CloudAppHost.SmtpPassword);
+    }
+
+    [Fact]
+    public async Task CompanyTestMailLandsInTheMailbox()
+    {
+        await using var cloud = await CloudAppHost.StartAsync();
+        var shop = await OpenShopAsync(cloud.Services);
+        await SetMailAccountAsync(shop, cloud);
+        var loc = shop.Scope.ServiceProvider.GetRequiredService<IStringLocalizer<Artemis.Localization.ArtemisLang>>();
+
+        // As the company screen's test button sends.
+        var result = await shop.Scope.ServiceProvider.GetRequiredService<IEmailSendService>().SendAsync(new EmailSendMessage
+        {
+            To = ["owner@shop.test"], Subject = loc["CompanyEmailTestSubject"], Body = string.Format(loc["CompanyEmailTestBody"], "Shop s.r.o."),
+        });
+
+        Assert.True(result.Success, result.ErrorMessage);
+        var mail = await MimeMessage.LoadAsync(Assert.Single(Directory.GetFiles(cloud.MailFolder, "*.eml")));
+        Assert.Equal("owner@shop.test", Assert.Single(mail.To.Mailboxes).Address);
+        Assert.Equal(loc["CompanyEmailTestSubject"].Value, mail.Subject);
+    }
+
+    [Fact]
+    public async Task PluReportOfTodaysSaleIsMailedAsCsvAndXml()
+    {
+        await using var cloud = await CloudAppHost.StartAsync();
+        var shop = await OpenShopAsync(cloud.Services);
+        await SetMailAccountAsync(shop, cloud, new AutoReportSettings { RecipientEmails = ["owner@shop.test"], EmailFormat = (int)AutoReportFormat.Both });
+        await SellAsync(shop, 2m);
+
+        var report = await shop.Scope.ServiceProvider.GetRequiredService<IPluReportService>().CreatePluReport();
+        Assert.Equal(1, report.PapersCount);
+        Assert.Equal(3.60m, report.Total);
+        Assert.True(await shop.Scope.ServiceProvider.GetRequiredService<IReportEmailDispatcher>().SendPluReportAsync(report, force: true));
+
+        var mail = await MimeMessage.LoadAsync(Assert.Single(Directory.GetFiles(cloud.MailFolder, "*.eml")));
+        var files = mail.Attachments.OfType<MimePart>().ToDictionary(a => a.FileName, a =>
+        {
+            using var content = new MemoryStream();
+            a.Content.DecodeTo(content);
+            return content.ToArray();
+        });
+        var name = $"plu-report__{report.PapersFrom:yyMMdd}_{report.PapersTo:yyMMdd}";
+        Assert.Equal([name + ".csv", name + ".xml"], files.Keys.Order());
+        // Code, name, then quantity, total with and without VAT, written in the current culture.
+        var csv = System.Text.Encoding.GetEncoding(1250).GetString(files[name + ".csv"]).Split('\n').Single(l => l.StartsWith("1001;")).Split(';');
+        Assert.Equal("Espresso", csv[1]);
+        Assert.Equal([2m, 3.60m, 3.00m], csv[2..5].Select(v => decimal.Parse(v, System.Globalization.CultureInfo.CurrentCulture)));
+        var xml = System.Xml.Linq.XElement.Parse(System.Text.Encoding.UTF8.GetString(files[name + ".xml"])).Element("Zaznam")!;
+        Assert.Equal(["1001", "Espresso"], new[] { "Kod", "Nazov" }.Select(e => xml.Element(e)!.Value));
+        Assert.Equal([2m, 3.60m, 3.00m], new[] { "Mn", "SumaDph", "Suma" }.Select(e => decimal.Parse(xml.Element(e)!.Value, System.Globalization.CultureInfo.CurrentCulture)));
     }
 }

@@ -109,11 +109,11 @@ internal partial class LocalDbIndex
     #region PLU reports
 
     /// <summary>
-    /// Receipts created before limitDate that no PLU report covers yet.
+    /// Receipts created from limitDate on that no PLU report covers yet.
     /// </summary>
     internal Task<List<Receipt>> GetOpenReceiptsForPluReport(DateTime limitDate, CancellationToken token = default)
     {
-        return GetListItems<Receipt, DBReceipt>(r => (r.PluReportGuid == null || r.PluReportGuid == "") && r.CreateDate < limitDate,
+        return GetListItems<Receipt, DBReceipt>(r => (r.PluReportGuid == null || r.PluReportGuid == "") && r.CreateDate >= limitDate,
             q => q.OrderBy(r => r.CreateDate), token);
     }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Windows host's platform side of MAUI Essentials: the parts that throw on plain net10.0 (files, preferences, main thread and dispatcher, app, device, display and network info, file picker, browser, share), backed by this machine.
+// Stand-in for the Windows host's platform side of MAUI Essentials: the parts that throw on plain net10.0 (files, preferences, secure storage, main thread and dispatcher, app, device, display and network info, file picker, browser, share), backed by this machine.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
@@ -66,6 +66,7 @@ public static class HeadlessPlatform
 
             SetEssential(typeof(FileSystem), "SetCurrent", new HeadlessFileSystem());
             SetEssential(typeof(Preferences), "SetDefault", new HeadlessPreferences(Path.Combine(AppDataDirectory, "preferences.json")));
+            SetEssential(typeof(SecureStorage), "SetDefault", new HeadlessSecureStorage(Path.Combine(AppDataDirectory, "securestorage.json")));
             SetEssential(typeof(AppInfo), "SetCurrent", new HeadlessAppInfo());
             SetEssential(typeof(DeviceInfo), "SetCurrent", new HeadlessDeviceInfo());
             SetEssential(typeof(DeviceDisplay), "SetCurrent", new HeadlessDeviceDisplay());
