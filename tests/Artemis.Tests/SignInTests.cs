@@ -18,6 +18,7 @@ public class SignInTests
 
         var refused = await host.SignInAsync(CloudAppHost.Email, "not-the-password");
         Assert.False(person.IsPersonLogin);
+        Assert.False(string.IsNullOrEmpty(AppResources.BadLoginOrPassword));
         Assert.Contains(refused, m => m.Message == AppResources.BadLoginOrPassword && m.Key == "EntEmail");
         Assert.Empty(host.Routes);
 
