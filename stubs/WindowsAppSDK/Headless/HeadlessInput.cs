@@ -1,5 +1,6 @@
-// Stand-in for the Windows host's keyboard and pointer: input lines on the console are typed into a page's fields and tap its controls, as the platform's controls would.
+// Stand-in for the Windows host's keyboard and pointer: input lines on the console are typed into a page's fields, choose its pickers' items and the shell's menu items, and tap its controls, as the platform's controls would.
 using System.Reflection;
+using System.Windows.Input;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 
@@ -9,10 +10,18 @@ namespace WindowsAppSDK;
 /// With no screen, the console is the keyboard and the pointer. Each line read from standard input
 /// is one gesture on the page shown:
 ///   type NAME TEXT   puts TEXT in the field NAME (an Entry or Editor), as typing would;
+///   pick NAME ITEM   chooses the item shown as ITEM in the Picker NAME;
 ///   tap NAME         taps NAME: a button clicks, a check box or switch toggles, else the nearest
-///                    element with a tap gesture, it or one of its parents, gets the tap.
-/// NAME is an element's x:Name on the page, its AutomationId or the text it shows; only visible
-/// elements are found. A gesture waits up to 30 seconds for its element to be shown.
+///                    element with a tap gesture, it or one of its parents, gets the tap; of
+///                    several elements named so, the first that takes a tap;
+///   menu NAME        opens the shell's menu item NAME (its route or title), as choosing it in the
+///                    shell's menu (flyout) does; only while the shell shows its menu.
+/// NAME is an element's x:Name on the page, its AutomationId, the text it shows (a field's
+/// placeholder, a picker's title), the text of the label just before it (a field or picker under
+/// its label), or, for a button, the name of its binding context's property that holds its
+/// Command (a button with no text); only visible elements are found. A NAME with spaces is
+/// written in double quotes ("NAME"); tap's and menu's NAME is the rest of the line. A gesture
+/// waits up to 30 seconds for its element to be shown.
 /// </summary>
 internal static class HeadlessInput
 {
@@ -29,21 +38,18 @@ internal static class HeadlessInput
         string? line;
         while ((line = Console.In.ReadLine()) != null)
         {
-            var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
-            if (parts.Length < 2 || (parts[0] != "type" && parts[0] != "tap"))
+            var gesture = line.Trim().Split(' ', 2)[0];
+            if (gesture is not ("type" or "pick" or "tap" or "menu") || !TrySplit(line.Trim()[gesture.Length..].Trim(), gesture, out var name, out var text))
             {
-                if (parts.Length > 0)
-                    Console.WriteLine($"Input: '{line}' is not 'type NAME TEXT' or 'tap NAME'.");
+                if (gesture.Length > 0)
+                    Console.WriteLine($"Input: '{line}' is not 'type NAME TEXT', 'pick NAME ITEM', 'tap NAME' or 'menu NAME'.");
                 continue;
             }
-            // A tap's NAME is the rest of the line, so a shown text may have spaces.
-            var name = parts[0] == "tap" && parts.Length > 2 ? parts[1] + " " + parts[2] : parts[1];
-            var text = parts[0] == "type" && parts.Length > 2 ? parts[2] : string.Empty;
             var deadline = DateTime.UtcNow + Wait;
             string? done = null;
             while (done == null && DateTime.UtcNow < deadline)
             {
-                done = window.Dispatcher.DispatchAsync(() => Apply(window, parts[0], name, text)).GetAwaiter().GetResult();
+                done = window.Dispatcher.DispatchAsync(() => Apply(window, gesture, name, text)).GetAwaiter().GetResult();
                 if (done == null)
                     Thread.Sleep(250);
             }
@@ -51,40 +57,76 @@ internal static class HeadlessInput
         }
     }
 
+    /// <summary>
+    /// NAME and the text after it: tap's and menu's NAME is the rest; type's and pick's NAME is
+    /// the first word, or the words in double quotes, and the text is the rest.
+    /// </summary>
+    private static bool TrySplit(string rest, string gesture, out string name, out string text)
+    {
+        name = rest;
+        text = string.Empty;
+        var end = rest.StartsWith('"') ? rest.IndexOf('"', 1) : -1;
+        if (end > 0 && (gesture is "type" or "pick" || end == rest.Length - 1))
+            (name, text) = (rest[1..end], rest[(end + 1)..].Trim());
+        else if (gesture is "type" or "pick" && rest.IndexOf(' ') is > 0 and var space)
+            (name, text) = (rest[..space], rest[(space + 1)..].TrimStart());
+        return name.Length > 0 && (gesture != "pick" || text.Length > 0);
+    }
+
     private static Page? CurrentPage(Window window) => window.Page is Shell shell ? shell.CurrentPage : window.Page;
 
     private static string? Apply(Window window, string gesture, string name, string text)
     {
-        if (CurrentPage(window) is not { } page || Find(page, name) is not { } element)
+        if (gesture == "menu")
+            return window.Page is Shell shell && HeadlessShell.OpenMenuItem(shell, name) ? $"Input: opened menu item {name}." : null;
+        if (CurrentPage(window) is not { } page)
             return null;
 
         if (gesture == "type")
         {
-            if (element is not InputView input || !input.IsEnabled || input.IsReadOnly)
+            if (Find(page, name).OfType<InputView>().FirstOrDefault() is not { } input || !input.IsEnabled || input.IsReadOnly)
                 return null;
             input.Text = text;
             return $"Input: typed into {name} on {page.GetType().Name}.";
         }
 
-        for (Element? target = element; target != null && target != page; target = target.Parent)
+        if (gesture == "pick")
         {
-            if (target is VisualElement { IsEnabled: false })
+            if (Find(page, name).OfType<Picker>().FirstOrDefault() is not { IsEnabled: true } picker)
                 return null;
-            switch (target)
+            var index = picker.Items.ToList().FindIndex(item => string.Equals(item?.Trim(), text, StringComparison.OrdinalIgnoreCase));
+            if (index < 0)
+                return null;
+            picker.SelectedIndex = index;
+            return $"Input: picked {text} in {name} on {page.GetType().Name}.";
+        }
+
+        foreach (var element in Find(page, name))
+        {
+            var enabled = true;
+            for (Element? target = element; target != null && target != page; target = target.Parent)
             {
-                case Button button:
-                    ((IButton)button).Clicked();
-                    return Tapped(name, page);
-                case CheckBox checkBox:
-                    checkBox.IsChecked = !checkBox.IsChecked;
-                    return Tapped(name, page);
-                case Switch toggle:
-                    toggle.IsToggled = !toggle.IsToggled;
-                    return Tapped(name, page);
-                case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() is { Count: > 0 } taps:
-                    foreach (var tap in taps)
-                        SendTapped(tap, view);
-                    return Tapped(name, page);
+                enabled &= target is not VisualElement { IsEnabled: false };
+                switch (target)
+                {
+                    case Button or CheckBox or Switch when !enabled:
+                        return null;
+                    case Button button:
+                        ((IButton)button).Clicked();
+                        return Tapped(name, page);
+                    case CheckBox checkBox:
+                        checkBox.IsChecked = !checkBox.IsChecked;
+                        return Tapped(name, page);
+                    case Switch toggle:
+                        toggle.IsToggled = !toggle.IsToggled;
+                        return Tapped(name, page);
+                    case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() is { Count: > 0 } taps:
+                        if (!enabled)
+                            return null;
+                        foreach (var tap in taps)
+                            SendTapped(tap, view);
+                        return Tapped(name, page);
+                }
             }
         }
         return null;
@@ -102,22 +144,44 @@ internal static class HeadlessInput
         method.Invoke(tap, arguments);
     }
 
-    private static Element? Find(Page page, string name)
+    private static IEnumerable<Element> Find(Page page, string name)
     {
         var named = page.FindByName(name) as Element;
         var candidates = named != null
             ? [named]
             : ((IVisualTreeElement)page).GetVisualTreeDescendants().OfType<Element>()
-                .Where(e => e.AutomationId == name || string.Equals(ShownText(e)?.Trim(), name, StringComparison.OrdinalIgnoreCase));
-        return candidates.FirstOrDefault(e => IsShown(e, page));
+                .Where(e => e.AutomationId == name || Shows(ShownText(e), name) || Shows(LabelText(e), name) || IsCommand(e, name));
+        return candidates.Where(e => IsShown(e, page));
     }
+
+    private static bool Shows(string? shown, string name) => string.Equals(shown?.Trim(), name, StringComparison.OrdinalIgnoreCase);
 
     private static string? ShownText(Element element) => element switch
     {
         Label label => label.Text,
         Button button => button.Text,
+        InputView input => input.Placeholder,
+        Picker picker => picker.Title,
         _ => null,
     };
+
+    /// <summary>
+    /// The text of the label just before a field or picker in its layout: the field's caption.
+    /// </summary>
+    private static string? LabelText(Element element)
+    {
+        if (element is not (InputView or Picker) || element.Parent is not Layout layout)
+            return null;
+        var index = layout.IndexOf((IView)element);
+        return index > 0 && layout[index - 1] is Label label ? label.Text : null;
+    }
+
+    /// <summary>
+    /// A button named by its command: the property of its binding context that holds the Command.
+    /// </summary>
+    private static bool IsCommand(Element element, string name)
+        => element is Button { Command: { } command, BindingContext: { } context }
+           && context.GetType().GetProperties().Any(p => p.Name == name && typeof(ICommand).IsAssignableFrom(p.PropertyType) && p.GetValue(context) == command);
 
     private static bool IsShown(Element element, Page page)
     {

@@ -1,4 +1,4 @@
-// Stand-in for the Windows host's Shell handlers (ShellView and its item/section renderers): with no screen, they only create the page the Shell shows.
+// Stand-in for the Windows host's Shell handlers (ShellView and its item/section renderers): with no screen, they only create the page the Shell shows and, for the console, choose an item of its menu (flyout).
 using Microsoft.Maui.Controls;
 
 namespace WindowsAppSDK;
@@ -48,5 +48,36 @@ internal static class HeadlessShell
             return;
         if (shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController { Page: null } content)
             content.GetOrCreateContent();
+    }
+
+    /// <summary>
+    /// Chooses the menu item named by its route or title, as a click in the shell's flyout does:
+    /// the items are those the flyout lists (the Shell's own grouping), while the Shell shows its
+    /// flyout (FlyoutBehavior not Disabled). False when no such item is shown.
+    /// </summary>
+    public static bool OpenMenuItem(Shell shell, string name)
+    {
+        var controller = (IShellController)shell;
+        if (shell.FlyoutBehavior == FlyoutBehavior.Disabled)
+            return false;
+        var item = controller.GenerateFlyoutGrouping().SelectMany(group => group).FirstOrDefault(e => Names(e).Contains(name, StringComparer.OrdinalIgnoreCase));
+        if (item == null)
+            return false;
+        controller.OnFlyoutItemSelected(item);
+        return true;
+    }
+
+    /// <summary>
+    /// A flyout entry's route and title, and those of the section and item it is in (a page added
+    /// straight to the Shell is shown under the title of the item made for it).
+    /// </summary>
+    private static IEnumerable<string> Names(Element element)
+    {
+        for (var e = element as BaseShellItem; e != null; e = e.Parent as BaseShellItem)
+        {
+            yield return e.Route;
+            if (e.Title != null)
+                yield return e.Title;
+        }
     }
 }
