@@ -20,10 +20,11 @@ using Microsoft.Maui.Hosting;
 namespace Microsoft.AspNetCore.Components.WebView.Maui;
 
 /// <summary>
-/// One web host per process, started by the first shown <see cref="BlazorWebView"/>. It serves the
-/// host page of the view shown last, with its root components as Blazor Server root components,
-/// the program's static web assets (Razor class libraries under _content/) and the app's services.
-/// The port comes from ARTEMIS_BLAZOR_PORT, else a free one is taken.
+/// One web host per app, started by the app's first shown <see cref="BlazorWebView"/> (a process
+/// that builds another app, as the tests do, gets a new host and the last one is stopped). It
+/// serves the host page of the view shown last, with its root components as Blazor Server root
+/// components, the program's static web assets (Razor class libraries under _content/) and the
+/// app's services. The port comes from ARTEMIS_BLAZOR_PORT, else a free one is taken.
 /// </summary>
 internal static class BlazorWebViewHost
 {
@@ -33,6 +34,8 @@ internal static class BlazorWebViewHost
     private static readonly List<WeakReference<BlazorWebView>> Views = new();
     private static BlazorWebView? current;
     private static Task<string?>? address;
+    private static IServiceProvider? hostApp;
+    private static WebApplication? host;
     private static string? logged;
     private static readonly List<IFileProvider> LibraryAssets = new();
 
@@ -53,6 +56,12 @@ internal static class BlazorWebViewHost
             if (!Views.Any(v => v.TryGetTarget(out var known) && known == view))
                 Views.Add(new WeakReference<BlazorWebView>(view));
             current = view;
+            if (address is not null && AppServices != hostApp)
+            {
+                var last = address;
+                address = Task.Run(async () => { await last; await (host?.StopAsync() ?? Task.CompletedTask); return await StartAsync(view); });
+            }
+            hostApp = AppServices;
             address ??= Task.Run(() => StartAsync(view));
         }
         LogAddress(view);
@@ -135,6 +144,7 @@ internal static class BlazorWebViewHost
             app.MapFallback(context => ServeHostPageAsync(context, app.Environment));
 
             await app.StartAsync();
+            host = app;
             return app.Urls.FirstOrDefault();
         }
         catch (Exception ex)

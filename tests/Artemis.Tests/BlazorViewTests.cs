@@ -18,7 +18,7 @@ public class BlazorViewTests
         .FirstOrDefault(File.Exists);
 
     /// <summary>A test that needs a chromium binary; skipped where there is none.</summary>
-    private sealed class ChromiumFactAttribute : FactAttribute
+    internal sealed class ChromiumFactAttribute : FactAttribute
     {
         public ChromiumFactAttribute()
         {
@@ -62,7 +62,7 @@ public class BlazorViewTests
         }
     }
 
-    private static int FreePort()
+    internal static int FreePort()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -73,9 +73,11 @@ public class BlazorViewTests
 
     /// <summary>
     /// Opens the address in headless chromium and reads #app's markup through the DevTools port
-    /// until it fits or 60 seconds have passed; returns the last markup read.
+    /// until it fits or 60 seconds have passed; returns the last markup read. The steps, scripts
+    /// that act in the page as a user does, run first, one after the other: each is run again
+    /// until it returns true (it found what it acts on and acted).
     /// </summary>
-    private static async Task<string> ReadDomAsync(string url, Func<string, bool> done)
+    internal static async Task<string> ReadDomAsync(string url, Func<string, bool> done, params string[] steps)
     {
         var profile = Directory.CreateTempSubdirectory("artemis-chromium-").FullName;
         var arguments = new[]
@@ -110,10 +112,12 @@ public class BlazorViewTests
             using var socket = new ClientWebSocket();
             await socket.ConnectAsync(new Uri(socketUrl), CancellationToken.None);
             var html = string.Empty;
-            for (var id = 1; !done(html) && DateTime.UtcNow < deadline; id++)
+            var step = 0;
+            for (var id = 1; (step < steps.Length || !done(html)) && DateTime.UtcNow < deadline; id++)
             {
                 await Task.Delay(250);
-                var request = JsonSerializer.Serialize(new { id, method = "Runtime.evaluate", @params = new { expression = "document.getElementById('app')?.outerHTML ?? ''" } });
+                var expression = step < steps.Length ? steps[step] : "document.getElementById('app')?.outerHTML ?? ''";
+                var request = JsonSerializer.Serialize(new { id, method = "Runtime.evaluate", @params = new { expression } });
                 await socket.SendAsync(Encoding.UTF8.GetBytes(request), WebSocketMessageType.Text, true, CancellationToken.None);
                 JsonNode? reply;
                 do
@@ -121,7 +125,11 @@ public class BlazorViewTests
                     reply = JsonNode.Parse(await ReceiveAsync(socket));
                 }
                 while ((int?)reply?["id"] != id);
-                html = (string?)reply!["result"]?["result"]?["value"] ?? string.Empty;
+                var value = reply!["result"]?["result"]?["value"];
+                if (step < steps.Length)
+                    step += value?.GetValueKind() == JsonValueKind.True ? 1 : 0;
+                else
+                    html = (string?)value ?? string.Empty;
             }
             return html;
         }

@@ -154,6 +154,19 @@ internal sealed class CloudAppHost : IAsyncDisposable
         return messages;
     }
 
+    /// <summary>
+    /// The sign-in started the job service, whose sync jobs run once; the first start's data
+    /// page triggers the ones that are not running, so it is opened when they have all run.
+    /// </summary>
+    public async Task WaitForSignInSyncAsync()
+    {
+        var jobs = Services.GetRequiredService<IServiceState>();
+        bool FirstRunsDone() => jobs.GetJobsDetailState("sync") is var all
+            && !all.Any(j => j.JobSate == JobStateEnum.Running) && all.Any(j => j.JobSate is JobStateEnum.Finished or JobStateEnum.Error);
+        for (var until = DateTime.UtcNow.AddSeconds(30); !FirstRunsDone(); await Task.Delay(100))
+            Assert.True(DateTime.UtcNow < until, "timed out");
+    }
+
     public async ValueTask DisposeAsync()
     {
         _program.Dispose();

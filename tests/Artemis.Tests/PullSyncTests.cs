@@ -28,13 +28,7 @@ public class PullSyncTests
             (await admin.PutAsJsonAsync("/stub/goods", goods)).EnsureSuccessStatusCode();
         }
         Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
-        // The sign-in started the job service, whose sync jobs run once; the page triggers the
-        // ones that are not running, so it is opened when they have all run.
-        var jobs = host.Services.GetRequiredService<IServiceState>();
-        bool FirstRunsDone() => jobs.GetJobsDetailState("sync") is var all
-            && !all.Any(j => j.JobSate == JobStateEnum.Running) && all.Any(j => j.JobSate is JobStateEnum.Finished or JobStateEnum.Error);
-        for (var until = DateTime.UtcNow.AddSeconds(30); !FirstRunsDone(); await Task.Delay(100))
-            Assert.True(DateTime.UtcNow < until, "timed out");
+        await host.WaitForSignInSyncAsync();
 
         // The data page as the first start opens it: a New navigation runs SyncAndClose, which
         // triggers the sync jobs and goes home once all have finished.

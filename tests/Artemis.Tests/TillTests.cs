@@ -66,6 +66,7 @@ public class TillTests : IDisposable
         await db.UpdateLocalStates(new ApplicationStatesResult
         {
             BillStates = [closedBill],
+            OrderStates = [new PaperOrderState { Guid = Id(), SystemType = (int)CallStateIntMktOrderType.CookedOut, Name = "Out" }],
             PaymentStates = [new PaperPaymentState { Guid = Id(), SystemType = (int)CallStateIntPaymentType.PaymentCreatedInPOS, Name = "Paid" }],
         });
         var settings = await db.GetGlobalSettings();

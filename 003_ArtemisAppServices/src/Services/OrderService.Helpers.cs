@@ -64,8 +64,9 @@ public partial class OrderService
     }
 
     /// <summary>
-    /// The receipt row of an order row: the same row data and child rows, with the tax type of
-    /// the goods when the row has none.
+    /// The receipt row of an order row: the same row data and child rows, the quantity not yet
+    /// out, with the tax type of the goods when the row has none. The order row is put out by
+    /// that quantity, so an order whose rows all went to receipts has no visible rows left.
     /// </summary>
     private Task<ReceiptRecordItem> CreateRecord(ArtOrderRecordItem record, bool isVatPayer)
     {
@@ -73,6 +74,8 @@ public partial class OrderService
         var json = Newtonsoft.Json.JsonConvert.SerializeObject(source);
         var receiptRecord = Newtonsoft.Json.JsonConvert.DeserializeObject<ReceiptRecordItem>(json) ?? new ReceiptRecordItem();
         receiptRecord.ItemTaxType ??= record.GetGoodsFromDef()?.GetGoodsItemTaxTypeInt(isVatPayer);
+        receiptRecord.TotalQuantity = record.TotalQuantityNoOut;
+        record.TotalQuantityOut += record.TotalQuantityNoOut;
         return Task.FromResult(receiptRecord);
     }
 

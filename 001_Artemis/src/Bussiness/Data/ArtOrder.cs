@@ -157,7 +157,7 @@ public class ArtOrder : IEqualityComparer<ArtOrder>, IDisposable, IObjectGuidOwn
     /// that extension.
     /// </summary>
     public bool Equals(ArtOrder? x, ArtOrder? y) => x.IsEquals(y);
-    public static bool operator ==(ArtOrder? x, ArtOrder? y) => x.IsEquals(y);
+    public static bool operator ==(ArtOrder? x, ArtOrder? y) => x is null && y is null || x.IsEquals(y);
     /// <summary>
     /// Two null operands are treated as equal here, no matter what IsEquals returns.
     /// </summary>
