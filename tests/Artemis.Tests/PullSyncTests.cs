@@ -30,7 +30,7 @@ public class PullSyncTests
             (await admin.PutAsJsonAsync("/stub/goods", goods)).EnsureSuccessStatusCode();
         }
         Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
-        await WaitForFirstRunsAsync(host);
+        await host.WaitForSignInSyncAsync();
 
         // The data page as the first start opens it: a New navigation runs SyncAndClose, which
         // triggers the sync jobs and goes home once all have finished. The seed has no rooms,
@@ -49,7 +49,7 @@ public class PullSyncTests
     {
         await using var host = await CloudAppHost.StartAsync();
         Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
-        await WaitForFirstRunsAsync(host);
+        await host.WaitForSignInSyncAsync();
         // The cloud withdraws the device's token: its pulls are refused (401) and can't be refreshed.
         var token = host.Services.GetRequiredService<IApiConfigBaseProvider>().AccessToken;
         using (var admin = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("ARTEMIS_BackendUrl")!) })
@@ -61,19 +61,6 @@ public class PullSyncTests
         Assert.Equal(JobStateEnum.Error, groups.JobSate);
         Assert.Contains(messages, m => m.Key == "EntErrorMsg" && !string.IsNullOrEmpty(m.Message));
         Assert.Equal(["//HomePage"], host.Routes);
-    }
-
-    /// <summary>
-    /// The sign-in started the job service, whose sync jobs run once; the page triggers the ones
-    /// that are not running, so it is opened when they have all run.
-    /// </summary>
-    private static async Task WaitForFirstRunsAsync(CloudAppHost host)
-    {
-        var jobs = host.Services.GetRequiredService<IServiceState>();
-        bool FirstRunsDone() => jobs.GetJobsDetailState("sync") is var all
-            && !all.Any(j => j.JobSate == JobStateEnum.Running) && all.Any(j => j.JobSate is JobStateEnum.Finished or JobStateEnum.Error);
-        for (var until = DateTime.UtcNow.AddSeconds(30); !FirstRunsDone(); await Task.Delay(100))
-            Assert.True(DateTime.UtcNow < until, "timed out");
     }
 
     private static async Task<System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>> SyncOnDataPageAsync()

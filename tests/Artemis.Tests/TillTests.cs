@@ -69,6 +69,7 @@ public class TillTests : IDisposable
         await db.UpdateLocalStates(new ApplicationStatesResult
         {
             BillStates = [closedBill, new PaperBillState { Guid = Id(), SystemType = (int)CallStateIntFinPaperType.Precessed, Name = "Processed" }],
+            OrderStates = [new PaperOrderState { Guid = Id(), SystemType = (int)CallStateIntMktOrderType.CookedOut, Name = "Out" }],
             PayedStates = [new PaperPayedState { Guid = Id(), SystemType = (int)CallStateIntFinPaperPaymentType.PaidValidate, Name = "Paid" }],
             PaymentStates =
             [
