@@ -4,6 +4,8 @@ using Artemis.App.Views;
 using Artemis.App.Views.Base;
 using Artemis.App.Views.Setup;
 using Artemis.Identity;
+using Artemis.UI.BackEnd.Company;
+using Artemis.UI.FrontEnd.Rooms;
 using Microsoft.Extensions.Logging;
 
 namespace Artemis.App;
@@ -24,7 +26,22 @@ public class AppShell : Shell
         "MnuItemUsers", "MnuItemCompany", "MnuItemCashDesk", "MnuItemPrintOutputBill", "MnuItemRooms", "MnuItemGoodsCategories",
     ];
 
+    /// <summary>
+    /// The menu items whose till screen has an address of its own; the others open the view's
+    /// start page (/openapp).
+    /// </summary>
+    private static readonly Dictionary<string, string> MenuItemScreens = new()
+    {
+        ["MnuItemCompany"] = StoreCompany.Url,
+        ["MnuItemRooms"] = Rooms.Url,
+    };
+
     private readonly ILogger<AppShell> _logger;
+
+    /// <summary>
+    /// The location the current shell item was opened from.
+    /// </summary>
+    private string? _openedFrom;
 
     public AppShell(ILogger<AppShell> logger)
     {
@@ -49,7 +66,12 @@ public class AppShell : Shell
         Routing.RegisterRoute(nameof(BasicChooseFileInDirectoryPage), typeof(BasicChooseFileInDirectoryPage));
 
         ParentChanged += (s, e) => { if (Parent is Window) _logger.LogInformation("Shell: window created."); };
-        Navigated += (s, e) => _logger.LogInformation("Shell: {Page} shown ({Location}).", CurrentPage?.GetType().Name, e.Current?.Location);
+        Navigated += (s, e) =>
+        {
+            if (e.Source == ShellNavigationSource.ShellItemChanged)
+                _openedFrom = e.Previous?.Location?.OriginalString;
+            _logger.LogInformation("Shell: {Page} shown ({Location}).", CurrentPage?.GetType().Name, e.Current?.Location);
+        };
 
         UpdateMenuUI();
     }
@@ -79,8 +101,14 @@ public class AppShell : Shell
     }
 
     /// <summary>
-    /// Opens the menu item registered under the route (its flyout item); an unknown route is
-    /// logged and ignored.
+    /// Back from the current page: a pushed page is popped; a root page (a menu item's) has
+    /// nothing to pop and returns to the location it was opened from.
+    /// </summary>
+    internal string BackRoute => Navigation.NavigationStack.Count > 1 || _openedFrom == null ? ".." : _openedFrom;
+
+    /// <summary>
+    /// Opens the menu item registered under the route (its flyout item), at its till screen's
+    /// address where it has one; an unknown route is logged and ignored.
     /// </summary>
     public async Task NavigateToMenuItemAsync(string routeRegister)
     {
@@ -92,6 +120,9 @@ public class AppShell : Shell
         }
 
         FlyoutIsPresented = false;
-        await GoToAsync("//" + routeRegister);
+        var parameters = MenuItemScreens.TryGetValue(routeRegister, out var url)
+            ? new NavigationParameters { { "command", NavigationCommand.Navigate }, { "navigateUrl", url } }
+            : null;
+        await AppServices.GetService<INavigationService>()!.NavigateToAsync("//" + routeRegister, parameters);
     }
 }

@@ -20,7 +20,7 @@ using Microsoft.Maui.Hosting;
 namespace Microsoft.AspNetCore.Components.WebView.Maui;
 
 /// <summary>
-/// One web host per process, started by the first shown <see cref="BlazorWebView"/>. It serves the
+/// One web host per app, started by its first shown <see cref="BlazorWebView"/>. It serves the
 /// host page of the view shown last, with its root components as Blazor Server root components,
 /// the program's static web assets (Razor class libraries under _content/) and the app's services.
 /// The port comes from ARTEMIS_BLAZOR_PORT, else a free one is taken.
@@ -34,6 +34,7 @@ internal static class BlazorWebViewHost
     private static BlazorWebView? current;
     private static Task<string?>? address;
     private static string? logged;
+    private static WebApplication? web;
     private static readonly List<IFileProvider> LibraryAssets = new();
 
     /// <summary>The app's registrations, kept by AddMauiBlazorWebView.</summary>
@@ -135,6 +136,7 @@ internal static class BlazorWebViewHost
             app.MapFallback(context => ServeHostPageAsync(context, app.Environment));
 
             await app.StartAsync();
+            web = app;
             return app.Urls.FirstOrDefault();
         }
         catch (Exception ex)
@@ -292,9 +294,43 @@ internal static class BlazorWebViewHost
         public IFileProvider WebRootFileProvider { get; set; } = new NullFileProvider();
     }
 
+    /// <summary>
+    /// Stops the web host of the app built before (a test process builds several), so the next
+    /// view shown starts one with the new app's services and port.
+    /// </summary>
+    private static void Stop()
+    {
+        Task<string?>? started;
+        lock (Gate)
+        {
+            started = address;
+            (address, current, logged) = (null, null, null);
+            Views.Clear();
+            LibraryAssets.Clear();
+        }
+        if (started is null)
+            return;
+        // Off the calling thread: the app is built on its UI thread, where the host's stop would
+        // wait for itself.
+        Task.Run(async () =>
+        {
+            await started;
+            if (web is { } stopping)
+            {
+                await stopping.StopAsync();
+                await stopping.DisposeAsync();
+            }
+            web = null;
+        }).GetAwaiter().GetResult();
+    }
+
     internal sealed class Initializer : IMauiInitializeService
     {
-        public void Initialize(IServiceProvider services) => AppServices = services;
+        public void Initialize(IServiceProvider services)
+        {
+            Stop();
+            AppServices = services;
+        }
     }
 
     /// <summary>

@@ -120,6 +120,16 @@ internal sealed class CloudAppHost : IAsyncDisposable
     public static async Task<CloudAppHost> StartAsync()
     {
         var root = Directory.CreateTempSubdirectory("artemis-cloud-").FullName;
+        var (backend, url) = await StartBackendAsync(root);
+        return new CloudAppHost(root, backend, ProgramServices.Start(Path.Combine(root, "app"), url));
+    }
+
+    /// <summary>
+    /// The cloud backend stand-in alone, seeded with the tenant and its user, its data in the
+    /// folder's "cloud"; returns it and its address.
+    /// </summary>
+    public static async Task<(WebApplication Backend, string Url)> StartBackendAsync(string root)
+    {
         var seed = new JsonObject
         {
             ["tenant"] = new JsonObject { ["appIdent"] = AppIdent, ["ident"] = "shop-1", ["databaseGuid"] = "db-shop-1" },
@@ -137,8 +147,7 @@ internal sealed class CloudAppHost : IAsyncDisposable
         port.Stop();
         var backend = CloudBackendApp.Create(["--urls", url, "--data", Path.Combine(root, "cloud"), "--Logging:LogLevel:Default", "Warning"]);
         await backend.StartAsync();
-
-        return new CloudAppHost(root, backend, ProgramServices.Start(Path.Combine(root, "app"), url));
+        return (backend, url);
     }
 
     /// <summary>

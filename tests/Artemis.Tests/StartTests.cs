@@ -1,4 +1,14 @@
+using Artemis.App;
+using Artemis.App.Helpers;
+using Artemis.App.Services.Services;
+using Artemis.App.ViewModels;
+using Artemis.App.ViewModels.Base;
+using Artemis.App.ViewModels.Setup;
+using Artemis.App.Views;
 using Artemis.App.Views.Base;
+using Artemis.App.Views.Setup;
+using Artemis.UI.BackEnd.Company;
+using Microsoft.AspNetCore.Components.WebView.Maui;
 
 namespace Artemis.Tests;
 
@@ -8,10 +18,7 @@ public class StartTests
     [Fact]
     public void ProgramStartsAndShowsTheSignInPage()
     {
-        var dataDirectory = Directory.CreateTempSubdirectory("artemis-start-").FullName;
-        Environment.SetEnvironmentVariable(WindowsAppSDK.HeadlessPlatform.DataDirectoryVariable, dataDirectory);
-        var uiThread = new Thread(() => Artemis.App.Program.Main(Array.Empty<string>()));
-        uiThread.Start();
+        var uiThread = StartProgram(Directory.CreateTempSubdirectory("artemis-start-").FullName);
         try
         {
             Assert.True(SpinWait.SpinUntil(() => Shell.Current?.CurrentPage is SignInPage, TimeSpan.FromSeconds(60)));
@@ -19,10 +26,71 @@ public class StartTests
         }
         finally
         {
-            SpinWait.SpinUntil(() => Microsoft.UI.Xaml.Application.Current != null, TimeSpan.FromSeconds(10));
-            Microsoft.UI.Xaml.Application.Current?.Exit();
-            uiThread.Join(TimeSpan.FromSeconds(30));
-            Environment.SetEnvironmentVariable(WindowsAppSDK.HeadlessPlatform.DataDirectoryVariable, null);
+            StopProgram(uiThread);
         }
+    }
+
+    /// <summary>
+    /// The signed-in user opens Settings from the home page, then Company: its menu item shows the
+    /// company settings in its Blazor view, and the screen's Back (the view's CloseView, as
+    /// StoreCompany calls it) returns to Settings.
+    /// </summary>
+    [Fact]
+    public async Task SettingsCompanyShowsTheCompanySettingsAndBackReturns()
+    {
+        var root = Directory.CreateTempSubdirectory("artemis-company-").FullName;
+        var (backend, url) = await CloudAppHost.StartBackendAsync(root);
+        Environment.SetEnvironmentVariable("ARTEMIS_BackendUrl", url);
+        var uiThread = StartProgram(Path.Combine(root, "app"));
+        try
+        {
+            Assert.True(SpinWait.SpinUntil(() => Shell.Current?.CurrentPage is SignInPage, TimeSpan.FromSeconds(60)));
+            var signIn = (SignInPageViewModel)Shell.Current!.CurrentPage.BindingContext;
+            // Typed in once the page's navigation has set up the form (a first start offers to add a shop).
+            Assert.True(SpinWait.SpinUntil(() => signIn.VisibleAddChoice, TimeSpan.FromSeconds(30)));
+            (signIn.IsName, signIn.Name, signIn.Login, signIn.Password) = (true, CloudAppHost.AppIdent, CloudAppHost.Email, CloudAppHost.Password);
+            await signIn.LoginUser();
+            // The first sync runs on its own page, which then returns home.
+            Assert.True(SpinWait.SpinUntil(() => Settings.ServicesIsInited && Shell.Current.CurrentPage is HomePage, TimeSpan.FromSeconds(60)));
+
+            await ((HomePageViewModel)Shell.Current.CurrentPage.BindingContext).NavSetupCommand.ExecuteAsync(null);
+            var settings = Assert.IsType<SetupHomePage>(Shell.Current.CurrentPage);
+            await ((SetupHomePageViewModel)settings.BindingContext).NavCompanyCommand.ExecuteAsync(null);
+
+            var page = Assert.IsType<BlazorViewPage>(Shell.Current.CurrentPage);
+            Assert.StartsWith(StoreCompany.Url + "?", page.FindByName<BlazorWebView>("browser").StartPath);
+
+            AppServices.GetService<IMauiBrowserPageService>()!.BrowserModel!.CloseView();
+            Assert.True(SpinWait.SpinUntil(() => Shell.Current.CurrentState.Location.OriginalString == "//SetupHomePage", TimeSpan.FromSeconds(10)));
+            Assert.IsType<SetupHomePage>(Shell.Current.CurrentPage);
+        }
+        finally
+        {
+            StopProgram(uiThread);
+            Environment.SetEnvironmentVariable("ARTEMIS_BackendUrl", null);
+            await backend.StopAsync();
+            await backend.DisposeAsync();
+            try { Directory.Delete(root, recursive: true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// Starts the program through Program.Main on its own thread, as Windows does, with its data in
+    /// the folder given.
+    /// </summary>
+    private static Thread StartProgram(string dataDirectory)
+    {
+        Environment.SetEnvironmentVariable(WindowsAppSDK.HeadlessPlatform.DataDirectoryVariable, dataDirectory);
+        var uiThread = new Thread(() => Artemis.App.Program.Main(Array.Empty<string>()));
+        uiThread.Start();
+        return uiThread;
+    }
+
+    private static void StopProgram(Thread uiThread)
+    {
+        SpinWait.SpinUntil(() => Microsoft.UI.Xaml.Application.Current != null, TimeSpan.FromSeconds(10));
+        Microsoft.UI.Xaml.Application.Current?.Exit();
+        uiThread.Join(TimeSpan.FromSeconds(30));
+        Environment.SetEnvironmentVariable(WindowsAppSDK.HeadlessPlatform.DataDirectoryVariable, null);
     }
 }

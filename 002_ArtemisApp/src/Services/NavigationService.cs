@@ -16,7 +16,10 @@ namespace Artemis.App.Services
         }
 
         public Task GoBackAsync(INavigationParameters? navParams = null)
-            => NavigateToAsync("..", navParams);
+        {
+            SetNavigationParameters(navParams);
+            return MainThread.InvokeOnMainThreadAsync(() => Shell.Current.GoToAsync((Shell.Current as AppShell)?.BackRoute ?? ".."));
+        }
 
         public INavigationParameters ConsumeNavigationParameters()
         {
