@@ -125,6 +125,16 @@ internal sealed class CloudAppHost : IAsyncDisposable
     public static async Task<CloudAppHost> StartAsync()
     {
         var root = Directory.CreateTempSubdirectory("artemis-cloud-").FullName;
+        var (backend, url, smtpPort) = await StartBackendAsync(root);
+        return new CloudAppHost(root, smtpPort, backend, ProgramServices.Start(Path.Combine(root, "app"), url));
+    }
+
+    /// <summary>
+    /// The cloud backend stand-in alone, seeded with the tenant and its user, its data in the
+    /// folder's "cloud"; returns it, its address and its SMTP sink's port.
+    /// </summary>
+    public static async Task<(WebApplication Backend, string Url, int SmtpPort)> StartBackendAsync(string root)
+    {
         var seed = new JsonObject
         {
             ["tenant"] = new JsonObject { ["appIdent"] = AppIdent, ["ident"] = "shop-1", ["databaseGuid"] = "db-shop-1" },
@@ -141,8 +151,7 @@ internal sealed class CloudAppHost : IAsyncDisposable
         var smtpPort = FreePort();
         var backend = CloudBackendApp.Create(["--urls", url, "--data", Path.Combine(root, "cloud"), "--smtp-port", smtpPort.ToString(), "--Logging:LogLevel:Default", "Warning"]);
         await backend.StartAsync();
-
-        return new CloudAppHost(root, smtpPort, backend, ProgramServices.Start(Path.Combine(root, "app"), url));
+        return (backend, url, smtpPort);
     }
 
     private static int FreePort()
