@@ -1,5 +1,7 @@
 // Stand-in for MAUI's Windows host (Microsoft.Maui.MauiWinUIApplication and MauiWinUIWindow): builds the MAUI app, creates its window through the app and sends the window's lifecycle, headless.
 using System.Reflection;
+using Microsoft.Maui.Animations;
+using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Hosting;
 using Microsoft.UI.Xaml;
@@ -110,6 +112,13 @@ public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPla
     {
         foreach (var service in services.GetServices<IMauiInitializeScopedService>())
             service.Initialize(services);
+
+        // Windows ticks the scope's animations on the UI thread (CompositionTarget.Rendering); MAUI's
+        // ticker on plain .NET fires on pool threads, so each of its ticks runs on the UI thread.
+        var dispatcher = services.GetRequiredService<IDispatcher>();
+        var ticker = services.GetRequiredService<IAnimationManager>().Ticker;
+        var fire = ticker.Fire;
+        ticker.Fire = () => dispatcher.Dispatch(() => fire?.Invoke());
     }
 
     /// <summary>
