@@ -10,17 +10,18 @@ namespace WindowsAppSDK;
 /// With no screen, the console is the keyboard and the pointer. Each line read from standard input
 /// is one gesture on the page shown:
 ///   type NAME TEXT   puts TEXT in the field NAME (an Entry or Editor), as typing would;
-///   pick NAME ITEM   chooses the item shown as ITEM in the Picker NAME;
+///   pick NAME ITEM   chooses the item shown as ITEM in the Picker or list (CollectionView) NAME;
 ///   tap NAME         taps NAME: a button clicks, a check box or switch toggles, else the nearest
 ///                    element with a tap gesture, it or one of its parents, gets the tap; of
 ///                    several elements named so, the first that takes a tap;
 ///   menu NAME        opens the shell's menu item NAME (its route or title), as choosing it in the
-///                    shell's menu (flyout) does; only while the shell shows its menu.
+///                    shell's menu (flyout) does; only while the shell shows its menu;
+///   back             the window's back button: the page shown is closed back to the one below.
 /// NAME is an element's x:Name on the page, its AutomationId, the text it shows (a field's
-/// placeholder, a picker's title), the text of the label just before it (a field or picker under
-/// its label), or, for a button, the name of its binding context's property that holds its
-/// Command (a button with no text); only visible elements are found. A NAME with spaces is
-/// written in double quotes ("NAME"); tap's and menu's NAME is the rest of the line. A gesture
+/// placeholder, a picker's title or chosen item), the text of the label just before it (a field
+/// or picker under its label), or, for a button, the name of its binding context's property that
+/// holds its Command (a button with no text); only visible elements are found. A NAME with spaces
+/// is written in double quotes ("NAME"); tap's and menu's NAME is the rest of the line. A gesture
 /// waits up to 30 seconds for its element to be shown.
 /// </summary>
 internal static class HeadlessInput
@@ -39,10 +40,12 @@ internal static class HeadlessInput
         while ((line = Console.In.ReadLine()) != null)
         {
             var gesture = line.Trim().Split(' ', 2)[0];
-            if (gesture is not ("type" or "pick" or "tap" or "menu") || !TrySplit(line.Trim()[gesture.Length..].Trim(), gesture, out var name, out var text))
+            var name = string.Empty;
+            var text = string.Empty;
+            if (gesture is not ("type" or "pick" or "tap" or "menu" or "back") || (gesture != "back" && !TrySplit(line.Trim()[gesture.Length..].Trim(), gesture, out name, out text)))
             {
                 if (gesture.Length > 0)
-                    Console.WriteLine($"Input: '{line}' is not 'type NAME TEXT', 'pick NAME ITEM', 'tap NAME' or 'menu NAME'.");
+                    Console.WriteLine($"Input: '{line}' is not 'type NAME TEXT', 'pick NAME ITEM', 'tap NAME', 'menu NAME' or 'back'.");
                 continue;
             }
             var deadline = DateTime.UtcNow + Wait;
@@ -81,6 +84,8 @@ internal static class HeadlessInput
             return window.Page is Shell shell && HeadlessShell.OpenMenuItem(shell, name) ? $"Input: opened menu item {name}." : null;
         if (CurrentPage(window) is not { } page)
             return null;
+        if (gesture == "back")
+            return window.Page.Navigation.NavigationStack.Count > 1 && window.Page.SendBackButtonPressed() ? $"Input: went back from {page.GetType().Name}." : null;
 
         if (gesture == "type")
         {
@@ -92,6 +97,13 @@ internal static class HeadlessInput
 
         if (gesture == "pick")
         {
+            if (Find(page, name).OfType<SelectableItemsView>().FirstOrDefault() is { IsEnabled: true } list)
+            {
+                if (list.ItemsSource?.Cast<object>().FirstOrDefault(item => ShowsItem(list, item, text)) is not { } chosen)
+                    return null;
+                list.SelectedItem = chosen;
+                return $"Input: picked {text} in {name} on {page.GetType().Name}.";
+            }
             if (Find(page, name).OfType<Picker>().FirstOrDefault() is not { IsEnabled: true } picker)
                 return null;
             var index = picker.Items.ToList().FindIndex(item => string.Equals(item?.Trim(), text, StringComparison.OrdinalIgnoreCase));
@@ -150,8 +162,21 @@ internal static class HeadlessInput
         var candidates = named != null
             ? [named]
             : ((IVisualTreeElement)page).GetVisualTreeDescendants().OfType<Element>()
-                .Where(e => e.AutomationId == name || Shows(ShownText(e), name) || Shows(LabelText(e), name) || IsCommand(e, name));
+                .Where(e => e.AutomationId == name || Shows(ShownText(e), name) || Shows(LabelText(e), name) || IsCommand(e, name)
+                    || e is Picker { SelectedIndex: >= 0 } picker && Shows(picker.Items[picker.SelectedIndex], name));
         return candidates.Where(e => IsShown(e, page));
+    }
+
+    /// <summary>
+    /// Whether a list's item shows the text: a label of its template, bound to the item.
+    /// </summary>
+    private static bool ShowsItem(ItemsView list, object item, string text)
+    {
+        var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
+        if (template?.CreateContent() is not View view)
+            return Shows(item.ToString(), text);
+        view.BindingContext = item;
+        return ((IVisualTreeElement)view).GetVisualTreeDescendants().OfType<Label>().Any(label => Shows(label.Text, text));
     }
 
     private static bool Shows(string? shown, string name) => string.Equals(shown?.Trim(), name, StringComparison.OrdinalIgnoreCase);
