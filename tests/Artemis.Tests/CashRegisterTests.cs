@@ -9,6 +9,7 @@ using Artemis.Shared.Data;
 using Microsoft.AspNetCore.Components.WebView.Maui;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
+using static Artemis.Tests.TillTests;
 
 namespace Artemis.Tests;
 
@@ -45,27 +46,12 @@ public class CashRegisterTests
         await using var host = await CloudAppHost.StartAsync();
         // The cloud's admin side sets the shop up: euro, order and receipt kinds, a cash payment
         // at a register, a closed bill state and the order's out state, a table, two goods.
-        string Id() => Guid.NewGuid().ToString();
-        PaperKind Kind(CallKindType type, string name) =>
-            new() { Guid = Id(), SystemType = (int)type, ParentGuid = Id(), ParentSystemType = (int)type, Name = name, CounterSettings = new KindCounterSettings { StartCounter = 1 } };
         var euro = new CurrencyItem { Guid = Id(), Code = "EUR", Name = "Euro", NationalSym = "€", UniversalSym = "EUR", Domestic = true };
         var orderKind = Kind(CallKindType.CustomerOrder, "Order");
         var receiptKind = Kind(CallKindType.CustomerReceipt, "Receipt");
         var cashKind = Kind(CallKindType.AccountReceiptCash, "Cash");
         var closedBill = new PaperBillState { Guid = Id(), SystemType = (int)CallStateIntFinPaperType.Closed, Name = "Closed" };
-        var register = new FiskalDevice
-        {
-            Guid = Id(), Code = "pokl1", Name = "Register", CounterSettings = new KindCounterSettings { StartCounter = 1 }, Bill = new FiskalKindInfo { Guid = receiptKind.Guid },
-            CashDesks =
-            [
-                new FiskalCashDesk
-                {
-                    Guid = Id(), Name = "Cash desk", SystemType = (int)CallKindType.AccountReceiptCash,
-                    Currency = new KindCurrencyInfo { Guid = euro.Guid, NationalSym = "€", Domestic = true },
-                    Income = [new FiskalCashDeskPayment { Guid = cashKind.Guid, Name = "Cash", SystemType = (int)CallKindType.AccountReceiptCash, IsIncome = true, IsPayment = true, CounterSettings = new KindCounterSettings { StartCounter = 1 } }],
-                },
-            ],
-        };
+        var register = Register(receiptKind, euro, cashKind);
         var room = Id();
         var table = new SaleRoomTable { Guid = Id(), ParentGuid = room, Name = "Bar" };
         using (var admin = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("ARTEMIS_BackendUrl")!) })

@@ -36,10 +36,27 @@ public class TillTests : IDisposable
         public FiskalCashDeskPayment Cash => CashDesk.Income![0];
     }
 
-    private static string Id() => Guid.NewGuid().ToString();
+    internal static string Id() => Guid.NewGuid().ToString();
 
-    private static PaperKind Kind(CallKindType type, string name) =>
+    internal static PaperKind Kind(CallKindType type, string name) =>
         new() { Guid = Id(), SystemType = (int)type, ParentGuid = Id(), ParentSystemType = (int)type, Name = name, CounterSettings = new KindCounterSettings { StartCounter = 1 } };
+
+    /// <summary>
+    /// A register "pokl1" printing the receipt kind, with one cash desk in the currency taking cash.
+    /// </summary>
+    internal static FiskalDevice Register(PaperKind receiptKind, CurrencyItem currency, PaperKind cashKind) => new()
+    {
+        Guid = Id(), Code = "pokl1", Name = "Register", CounterSettings = new KindCounterSettings { StartCounter = 1 }, Bill = new FiskalKindInfo { Guid = receiptKind.Guid },
+        CashDesks =
+        [
+            new FiskalCashDesk
+            {
+                Guid = Id(), Name = "Cash desk", SystemType = (int)CallKindType.AccountReceiptCash,
+                Currency = new KindCurrencyInfo { Guid = currency.Guid, NationalSym = currency.NationalSym, Domestic = true },
+                Income = [new FiskalCashDeskPayment { Guid = cashKind.Guid, Name = "Cash", SystemType = (int)CallKindType.AccountReceiptCash, IsIncome = true, IsPayment = true, CounterSettings = new KindCounterSettings { StartCounter = 1 } }],
+            },
+        ],
+    };
 
     /// <summary>
     /// The program's services with a new local shop signed in to, holding what the shop's
@@ -85,19 +102,7 @@ public class TillTests : IDisposable
         };
         await db.UpdateLocalGlobalSettings(new ApplicationGlobalSettingsResult { GlobalSettings = settings.RawSettings });
 
-        var register = new FiskalDevice
-        {
-            Guid = Id(), Code = "pokl1", Name = "Register", CounterSettings = new KindCounterSettings { StartCounter = 1 }, Bill = new FiskalKindInfo { Guid = receiptKind.Guid },
-            CashDesks =
-            [
-                new FiskalCashDesk
-                {
-                    Guid = Id(), Name = "Cash desk", SystemType = (int)CallKindType.AccountReceiptCash,
-                    Currency = new KindCurrencyInfo { Guid = euro.Guid, NationalSym = "€", Domestic = true },
-                    Income = [new FiskalCashDeskPayment { Guid = cashKind.Guid, Name = "Cash", SystemType = (int)CallKindType.AccountReceiptCash, IsIncome = true, IsPayment = true, CounterSettings = new KindCounterSettings { StartCounter = 1 } }],
-                },
-            ],
-        };
+        var register = Register(receiptKind, euro, cashKind);
         Assert.True(await db.SaveFiskalDevice(register));
         await db.SaveGoodsCard(new GoodsItem
         {
