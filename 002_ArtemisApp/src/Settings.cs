@@ -60,9 +60,11 @@ public static class Settings
     public static string WebCoreDomain { get => GetString("webCoreDomain", "pos-backend.example"); set => SetString("webCoreDomain", value); }
 
     /// <summary>
-    /// The web address of the active tenant.
+    /// The web address of the active tenant; the plain web domain for a tenant with no subdomain (a local one).
     /// </summary>
-    public static string WebCoreURL => WebCoreProtocol + ActiveTenantSubdomain + "." + WebCoreDomain;
+    public static string WebCoreURL => string.IsNullOrEmpty(ActiveTenantSubdomain)
+        ? WebCoreProtocol + WebBasicCoreDomain
+        : WebCoreProtocol + ActiveTenantSubdomain + "." + WebCoreDomain;
 
     public static string SarahUrlEndpoint { get => GetString("sarahUrlEndpoint"); set => SetString("sarahUrlEndpoint", value); }
     public static string SupportEmail { get => GetString("supportEmail"); set => SetString("supportEmail", value); }

@@ -82,7 +82,12 @@ public class SignInTests
 
             var shop = Assert.Single(program.Services.GetRequiredService<ITenantContext>().Tenants);
             Assert.Equal(shop.TenantId, program.Services.GetRequiredService<ITenantContext>().ActiveTenantId);
-            Assert.Equal($"{AppResources.Store}: Corner shop", new HomePageViewModel().StoreName);
+            var home = new HomePageViewModel();
+            Assert.Equal($"{AppResources.Store}: Corner shop", home.StoreName);
+
+            // Help on a local shop, which has no subdomain, opens the plain web domain.
+            await home.HelpCommand.ExecuteAsync(null);
+            Assert.Equal(Settings.WebBasicCoreDomain, new Uri(WebUrl.GetURL("pos-mobile.pomoc.android")).Host);
         }
         Directory.Delete(folder, true);
     }
