@@ -1,3 +1,4 @@
+using System.IO.Pipes;
 using Artemis.App;
 using Artemis.App.Helpers;
 using Artemis.App.Services.Services;
@@ -75,12 +76,45 @@ public class StartTests
     }
 
     /// <summary>
-    /// Starts the program through Program.Main on its own thread, as Windows does, with its data in
-    /// the folder given.
+    /// The backup page's folder choice answered on the console, as a user at the program's
+    /// console does: the action sheet's custom folder, then its prompt typed in and accepted.
     /// </summary>
-    private static Thread StartProgram(string dataDirectory)
+    [Fact]
+    public async Task BackupFolderIsChosenInTheDialogsOnTheConsole()
+    {
+        var root = Directory.CreateTempSubdirectory("artemis-dialog-").FullName;
+        var folder = Path.Combine(root, "backups");
+        using var pipe = new AnonymousPipeServerStream(PipeDirection.Out);
+        using var console = new StreamWriter(pipe) { AutoFlush = true };
+        var uiThread = StartProgram(Path.Combine(root, "app"), new StreamReader(new AnonymousPipeClientStream(PipeDirection.In, pipe.ClientSafePipeHandle)));
+        try
+        {
+            Assert.True(SpinWait.SpinUntil(() => Shell.Current?.CurrentPage is SignInPage, TimeSpan.FromSeconds(60)));
+            var backup = new SetupBackupPageViewModel();
+            var picked = Shell.Current!.Dispatcher.DispatchAsync(() => backup.PickLocalBackupFolderCommand.ExecuteAsync(null));
+
+            console.WriteLine("tap FrmSetupBackupFolderCustom");
+            console.WriteLine($"type FrmSetupBackupFolderCustom {folder}");
+            console.WriteLine("tap OK");
+            await picked.WaitAsync(TimeSpan.FromSeconds(30));
+            Assert.Equal(folder, Artemis.App.Settings.LocalBackupFolder);
+        }
+        finally
+        {
+            StopProgram(uiThread);
+            try { Directory.Delete(root, recursive: true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// Starts the program through Program.Main on its own thread, as Windows does, with its data in
+    /// the folder given. Its console input is the one given, else none (at its end: dialogs are
+    /// dismissed, whatever the test host's own input is).
+    /// </summary>
+    private static Thread StartProgram(string dataDirectory, TextReader? input = null)
     {
         Environment.SetEnvironmentVariable(WindowsAppSDK.HeadlessPlatform.DataDirectoryVariable, dataDirectory);
+        Console.SetIn(input ?? TextReader.Null);
         var uiThread = new Thread(() => Artemis.App.Program.Main(Array.Empty<string>()));
         uiThread.Start();
         return uiThread;

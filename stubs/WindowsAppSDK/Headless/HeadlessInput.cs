@@ -1,5 +1,6 @@
-// Stand-in for the Windows host's keyboard and pointer: input lines on the console are typed into a page's fields, choose its pickers' items and the shell's menu items, and tap its controls, as the platform's controls would.
+// Stand-in for the Windows host's keyboard and pointer: input lines on the console are typed into a page's fields, choose its pickers' items and the shell's menu items, and tap its controls and its open dialog's buttons, as the platform's controls would.
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
@@ -23,13 +24,28 @@ namespace WindowsAppSDK;
 /// holds its Command (a button with no text); only visible elements are found. A NAME with spaces
 /// is written in double quotes ("NAME"); tap's and menu's NAME is the rest of the line. A gesture
 /// waits up to 30 seconds for its element to be shown.
+/// A dialog (see <see cref="HeadlessDialog"/>) stays open while the input is read, and the page
+/// under it takes no gesture, until a line answers it: tap TEXT taps its button or item shown as
+/// TEXT; a prompt takes type NAME TEXT (NAME: its title or placeholder). Once the input has ended
+/// no line can come, so a dialog is closed at once as dismissed.
 /// </summary>
 internal static class HeadlessInput
 {
     private static readonly TimeSpan Wait = TimeSpan.FromSeconds(30);
 
+    /// <summary>
+    /// The windows whose console input is read, each with its open dialogs (the first is shown).
+    /// </summary>
+    private static readonly ConditionalWeakTable<Window, OpenDialogs> Dialogs = new();
+
+    private sealed class OpenDialogs : List<HeadlessDialog>
+    {
+        public bool Ended;
+    }
+
     public static void Start(Window window)
     {
+        Dialogs.AddOrUpdate(window, new OpenDialogs());
         var thread = new Thread(() => Run(window)) { IsBackground = true, Name = "Headless input" };
         thread.Start();
     }
@@ -52,12 +68,88 @@ internal static class HeadlessInput
             string? done = null;
             while (done == null && DateTime.UtcNow < deadline)
             {
-                done = window.Dispatcher.DispatchAsync(() => Apply(window, gesture, name, text)).GetAwaiter().GetResult();
+                done = window.Dispatcher.DispatchAsync(() => Logged(Apply(window, gesture, name, text))).GetAwaiter().GetResult();
                 if (done == null)
                     Thread.Sleep(250);
             }
-            Console.WriteLine(done ?? $"Input: no '{name}' shown on {CurrentPage(window)?.GetType().Name}.");
+            if (done == null)
+                Console.WriteLine($"Input: no '{name}' shown on {CurrentPage(window)?.GetType().Name}.");
         }
+
+        var open = Dialogs.GetOrCreateValue(window);
+        List<HeadlessDialog> dismissed;
+        lock (open)
+        {
+            open.Ended = true;
+            dismissed = [.. open];
+            open.Clear();
+        }
+        foreach (var dialog in dismissed)
+        {
+            Console.WriteLine($"{dialog} dismissed");
+            dialog.Close(null);
+        }
+    }
+
+    /// <summary>
+    /// Shows a page's dialog. While its window's console input is read, the dialog stays open
+    /// until a line answers it (the text of the button or item tapped); with no input, or once
+    /// it has ended, it is closed at once as dismissed (null).
+    /// </summary>
+    public static Task<string?> ShowDialog(Page page, HeadlessDialog dialog)
+    {
+        if (page.Window is { } window && Dialogs.TryGetValue(window, out var open))
+        {
+            lock (open)
+            {
+                if (!open.Ended)
+                {
+                    open.Add(dialog);
+                    if (open.Count == 1)
+                        page.Dispatcher.Dispatch(dialog.Show);
+                    return dialog.Answer;
+                }
+            }
+        }
+        Console.WriteLine($"{dialog} dismissed");
+        return Task.FromResult<string?>(null);
+    }
+
+    /// <summary>
+    /// A gesture's line is written on the UI thread as it is done, so it comes before the lines of
+    /// what it shows next (a dialog's line is written after it, as is what runs on its answer).
+    /// </summary>
+    private static string? Logged(string? done)
+    {
+        if (done != null)
+            Console.WriteLine(done);
+        return done;
+    }
+
+    /// <summary>
+    /// A line while a dialog is open answers it, as its field and buttons on the screen do; a line
+    /// the dialog does not show reaches no page.
+    /// </summary>
+    private static string Answer(Window window, OpenDialogs open, HeadlessDialog dialog, string gesture, string name, string text)
+    {
+        if (gesture == "type" && dialog.Fields.Any(field => Shows(field, name)))
+        {
+            dialog.Text = text;
+            return $"Input: typed into {name} on the {dialog.Kind} {dialog.Title}.";
+        }
+        if (gesture != "tap" || dialog.Choices.FirstOrDefault(choice => Shows(choice, name)) is not { } tapped)
+            return $"Input: '{$"{gesture} {name} {text}".TrimEnd()}' is not shown on the open dialog ({dialog.Kind} {dialog.Title}); nothing done on {CurrentPage(window)?.GetType().Name}.";
+
+        HeadlessDialog? next;
+        lock (open)
+        {
+            open.Remove(dialog);
+            next = open.FirstOrDefault();
+        }
+        dialog.Close(tapped);
+        if (next != null)
+            window.Dispatcher.Dispatch(next.Show);
+        return $"Input: tapped {tapped} on the {dialog.Kind} {dialog.Title}.";
     }
 
     /// <summary>
@@ -80,6 +172,15 @@ internal static class HeadlessInput
 
     private static string? Apply(Window window, string gesture, string name, string text)
     {
+        var open = Dialogs.GetOrCreateValue(window);
+        HeadlessDialog? dialog;
+        lock (open)
+            dialog = open.FirstOrDefault();
+        if (dialog != null)
+        {
+            dialog.Show();
+            return Answer(window, open, dialog, gesture, name, text);
+        }
         if (gesture == "menu")
             return window.Page is Shell shell && HeadlessShell.OpenMenuItem(shell, name) ? $"Input: opened menu item {name}." : null;
         if (CurrentPage(window) is not { } page)

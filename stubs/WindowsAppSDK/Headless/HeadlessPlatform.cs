@@ -47,9 +47,10 @@ public static class HeadlessPlatform
 
     /// <summary>
     /// Sets the data folder (the argument, else ARTEMIS_DATA_DIR, else ~/.local/share/Artemis)
-    /// and the Essentials implementations. The first call also sets the main thread: the calling
-    /// thread when it runs a DispatcherQueue (the host's UI thread), else a new background UI
-    /// thread. A later call may point the data at another folder.
+    /// and the Essentials implementations. It also sets the main thread: the calling thread when
+    /// it runs a DispatcherQueue (the host's UI thread; a program started again in the same
+    /// process has a new one), else the main thread set before while its queue runs, else a new
+    /// background UI thread. A later call may point the data at another folder.
     /// </summary>
     public static void Initialize(string? dataDirectory = null)
     {
@@ -75,9 +76,10 @@ public static class HeadlessPlatform
             SetEssential(typeof(Browser), "SetDefault", new HeadlessBrowser());
             SetEssential(typeof(Share), "SetDefault", new HeadlessShare());
 
-            if (_mainQueue == null)
+            var current = DispatcherQueue.GetForCurrentThread();
+            if (_mainQueue == null || _mainQueue.IsShutDown || current != null && current != _mainQueue)
             {
-                _mainQueue = DispatcherQueue.GetForCurrentThread() ?? DispatcherQueue.CreateOnDedicatedThread();
+                _mainQueue = current ?? DispatcherQueue.CreateOnDedicatedThread();
                 var queue = _mainQueue;
                 DispatcherProvider.SetCurrent(new HeadlessDispatcherProvider(new HeadlessDispatcher(queue)));
                 typeof(MainThread)

@@ -14,9 +14,9 @@ namespace Microsoft.Maui;
 /// parts of Essentials (see <see cref="HeadlessPlatform"/>); OnLaunched builds the app from
 /// <see cref="CreateMauiApp"/>, gives the MAUI Application its handler (Quit ends the program),
 /// creates the window through Application.CreateWindow, and sends the window Created and
-/// Activated; closing the window (on Exit) sends Destroying. A page's dialogs are answered as
-/// dismissed (see <see cref="HeadlessDialogServices"/>); console lines are its keyboard and pointer
-/// (see <see cref="HeadlessInput"/>).
+/// Activated; closing the window (on Exit) sends Destroying. A page's dialogs are shown on the
+/// console (see <see cref="HeadlessDialogServices"/>); console lines are its keyboard and pointer
+/// and answer its dialogs (see <see cref="HeadlessInput"/>).
 /// </summary>
 public abstract class MauiWinUIApplication : Microsoft.UI.Xaml.Application, IPlatformApplication
 {

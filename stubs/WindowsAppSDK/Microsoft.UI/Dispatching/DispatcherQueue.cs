@@ -89,6 +89,8 @@ public sealed class DispatcherQueue
     }
 
     internal void Shutdown() => _work.CompleteAdding();
+
+    internal bool IsShutDown => _work.IsAddingCompleted;
 }
 
 /// <summary>
