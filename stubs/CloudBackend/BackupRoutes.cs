@@ -1,4 +1,4 @@
-// Stand-in for the cloud backend: backup upload, list, metadata, download and delete (api/app/backup) and the update check.
+// Stand-in for the cloud backend: backup upload, list, metadata, download and delete (api/app/backup), the update check and the update's package.
 using System.Security.Cryptography;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -102,6 +102,16 @@ public static class BackupRoutes
             return File.Exists(release)
                 ? Results.Text(File.ReadAllText(release), "application/json")
                 : Results.Json(new { version = ver ?? "0.0" });
+        });
+
+        // The update's package, as release.json's downloadUrl may name it: the file NAME of the
+        // data folder's "update" folder.
+        app.MapGet("/update/download/{name}", (string name) =>
+        {
+            string package = Path.Combine(store.DataFolder, "update", Path.GetFileName(name));
+            return File.Exists(package)
+                ? Results.File(package, "application/msix", Path.GetFileName(package))
+                : Results.NotFound();
         });
     }
 }

@@ -25,8 +25,11 @@ public partial class HomePageViewModel : BaseViewModel
     private bool _isStatsFull;
     private string _updateVersion;
     private string _updateDownloadUrl;
-    private bool _updatePromptShown;
-    private bool _updateDialogOpen;
+    // Shared by HomePage's view models: the shell makes a new HomePage each time it comes back to
+    // it, and the one before still hears the update message, so the offer is made once, one
+    // question at a time.
+    private static bool _updatePromptShown;
+    private static bool _updateDialogOpen;
     private bool _isUpdateInstalling;
     private string _statsTotal = "—";
     private string _statsCash = "—";

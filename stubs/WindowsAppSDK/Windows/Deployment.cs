@@ -1,4 +1,6 @@
-// Stand-in for the WinRT projection Windows.Management.Deployment: PackageManager; MSIX deployment is not available on this machine, so every deployment ends with an error result.
+// Stand-in for the WinRT projection Windows.Management.Deployment: PackageManager; it fetches the package as Windows does, but MSIX deployment is not available on this machine, so every deployment ends with an error result.
+using System.Runtime.InteropServices;
+
 namespace Windows.Management.Deployment;
 
 [Flags]
@@ -35,15 +37,38 @@ public class DeploymentResult
 
 public class PackageManager
 {
+    /// <summary>
+    /// ERROR_INSTALL_OPEN_PACKAGE_FAILED: the package could not be read from its address.
+    /// </summary>
+    private const int OpenPackageFailed = unchecked((int)0x80073CF0);
+
+    private static readonly HttpClient Client = new();
+
     public Task<DeploymentResult> AddPackageByUriAsync(Uri packageUri, AddPackageOptions options)
-        => Task.FromResult(NotAvailable(packageUri));
+        => Deploy(packageUri);
 
     public Task<DeploymentResult> AddPackageAsync(Uri packageUri, IEnumerable<Uri>? dependencyPackageUris, DeploymentOptions deploymentOptions)
-        => Task.FromResult(NotAvailable(packageUri));
+        => Deploy(packageUri);
 
-    private static DeploymentResult NotAvailable(Uri packageUri)
+    /// <summary>
+    /// Reads the package from its address (a file or an http(s) download), as Windows does before
+    /// it deploys; a package that cannot be read ends as on Windows, one that can as not deployable here.
+    /// </summary>
+    private static async Task<DeploymentResult> Deploy(Uri packageUri)
     {
-        var text = $"MSIX deployment is not available on this machine; {packageUri} was not installed.";
+        long size;
+        try
+        {
+            size = packageUri.IsFile
+                ? new FileInfo(packageUri.LocalPath).Length
+                : (await Client.GetByteArrayAsync(packageUri)).LongLength;
+        }
+        catch (Exception ex)
+        {
+            var error = $"The package {packageUri} could not be opened: {ex.Message}";
+            return new DeploymentResult(new COMException(error, OpenPackageFailed), error);
+        }
+        var text = $"MSIX deployment is not available on this machine; {packageUri} ({size} bytes) was not installed.";
         return new DeploymentResult(new PlatformNotSupportedException(text), text);
     }
 }
