@@ -98,6 +98,8 @@ public static class MauiProgram
 
         var app = builder.Build();
         AppServices.ServiceProvider = app.Services;
+        // The shop the program starts with; another one is activated by a restart (App.RequiresRestartToActivate).
+        App.BootTenantId = app.Services.GetRequiredService<Artemis.Services.ITenantContext>().ActiveTenantId;
 
         if (!string.IsNullOrEmpty(Settings.CultureInfo))
             app.Services.GetRequiredService<Artemis.Services.ICultureTool>().SetCultureInfo(Settings.CultureInfo);
