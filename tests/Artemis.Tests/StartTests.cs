@@ -1,6 +1,7 @@
 using System.IO.Pipes;
 using Artemis.App;
 using Artemis.App.Helpers;
+using Artemis.App.Properties;
 using Artemis.App.Services.Services;
 using Artemis.App.ViewModels;
 using Artemis.App.ViewModels.Base;
@@ -8,8 +9,10 @@ using Artemis.App.ViewModels.Setup;
 using Artemis.App.Views;
 using Artemis.App.Views.Base;
 using Artemis.App.Views.Setup;
+using Artemis.Services;
 using Artemis.UI.BackEnd.Company;
 using Microsoft.AspNetCore.Components.WebView.Maui;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace Artemis.Tests;
 
@@ -98,6 +101,59 @@ public class StartTests
             console.WriteLine("tap OK");
             await picked.WaitAsync(TimeSpan.FromSeconds(30));
             Assert.Equal(folder, Artemis.App.Settings.LocalBackupFolder);
+        }
+        finally
+        {
+            StopProgram(uiThread);
+            try { Directory.Delete(root, recursive: true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// Two local shops, the second active: choosing the first in the sign-in page's shop list asks
+    /// the restart confirmation on the console; Cancel keeps the active shop, the restart button
+    /// makes the first one active and ends the program for its restart.
+    /// </summary>
+    [Fact]
+    public async Task ChoosingAnotherShopOnTheSignInPageSwitchesItOnlyWhenTheRestartIsConfirmed()
+    {
+        var root = Directory.CreateTempSubdirectory("artemis-switch-").FullName;
+        var app = Path.Combine(root, "app");
+        // The shops are made by the program's own initializer; the program started again starts with the second.
+        var uiThread = StartProgram(app);
+        Assert.True(SpinWait.SpinUntil(() => Shell.Current?.CurrentPage is SignInPage, TimeSpan.FromSeconds(60)));
+        string first, second;
+        using (var scope = AppServices.ServiceProvider!.CreateScope())
+        {
+            var shops = scope.ServiceProvider.GetRequiredService<ILocalTenantInitializer>();
+            LocalTenantCreateOptions Shop(string name) => new() { DisplayName = name, Ico = "12345678", AdminLogin = "admin", AdminPassword = "secret", SetActive = true };
+            first = (await shops.CreateLocalTenantAsync(Shop("Shop A"))).TenantId;
+            second = (await shops.CreateLocalTenantAsync(Shop("Shop B"))).TenantId;
+        }
+        var firstProgram = Application.Current;
+        StopProgram(uiThread);
+        using var pipe = new AnonymousPipeServerStream(PipeDirection.Out);
+        using var console = new StreamWriter(pipe) { AutoFlush = true };
+        uiThread = StartProgram(app, new StreamReader(new AnonymousPipeClientStream(PipeDirection.In, pipe.ClientSafePipeHandle)));
+        try
+        {
+            Assert.True(SpinWait.SpinUntil(() => Application.Current != firstProgram && Shell.Current?.CurrentPage is SignInPage, TimeSpan.FromSeconds(60)));
+            var signIn = (SignInPageViewModel)Shell.Current!.CurrentPage.BindingContext;
+            var tenants = AppServices.GetService<ITenantContext>()!;
+
+            // The choice waits on its confirmation, then Cancel leaves the shop as it was.
+            console.WriteLine("tap ChangeTenantCommand");
+            console.WriteLine("tap Shop A");
+            Assert.True(SpinWait.SpinUntil(() => signIn.SelectTenantCommand.IsRunning, TimeSpan.FromSeconds(30)));
+            console.WriteLine("tap Cancel");
+            Assert.True(SpinWait.SpinUntil(() => !signIn.SelectTenantCommand.IsRunning, TimeSpan.FromSeconds(30)));
+            Assert.Equal(second, tenants.ActiveTenantId);
+
+            console.WriteLine("tap Shop A");
+            Assert.True(SpinWait.SpinUntil(() => signIn.SelectTenantCommand.IsRunning, TimeSpan.FromSeconds(30)));
+            console.WriteLine($"tap {AppResources.TenantSwitchRestartBtn}");
+            Assert.True(uiThread.Join(TimeSpan.FromSeconds(30)));
+            Assert.Equal(first, tenants.ActiveTenantId);
         }
         finally
         {
