@@ -20,8 +20,8 @@ namespace WindowsAppSDK;
 ///   back             the window's back button: the page shown is closed back to the one below.
 /// NAME is an element's x:Name on the page, its AutomationId, the text it shows (a field's
 /// placeholder, a picker's title or chosen item), the text of the label just before it (a field
-/// or picker under its label), or, for a button, the name of its binding context's property that
-/// holds its Command (a button with no text); only visible elements are found. A NAME with spaces
+/// or picker under its label), or, for a button or the page's toolbar item, the name of its binding
+/// context's property that holds its Command (one with no text); only visible elements are found. A NAME with spaces
 /// is written in double quotes ("NAME"); tap's and menu's NAME is the rest of the line. A gesture
 /// waits up to 30 seconds for its element to be shown.
 /// A dialog (see <see cref="HeadlessDialog"/>) stays open while the input is read, and the page
@@ -233,6 +233,11 @@ internal static class HeadlessInput
                     case Switch toggle:
                         toggle.IsToggled = !toggle.IsToggled;
                         return Tapped(name, page);
+                    case MenuItem item:
+                        if (!item.IsEnabled)
+                            return null;
+                        ((IMenuItemController)item).Activate();
+                        return Tapped(name, page);
                     case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() is { Count: > 0 } taps:
                         if (!enabled)
                             return null;
@@ -262,7 +267,7 @@ internal static class HeadlessInput
         var named = page.FindByName(name) as Element;
         var candidates = named != null
             ? [named]
-            : ((IVisualTreeElement)page).GetVisualTreeDescendants().OfType<Element>()
+            : ((IVisualTreeElement)page).GetVisualTreeDescendants().OfType<Element>().Concat(page.ToolbarItems)
                 .Where(e => e.AutomationId == name || Shows(ShownText(e), name) || Shows(LabelText(e), name) || IsCommand(e, name)
                     || e is Picker { SelectedIndex: >= 0 } picker && Shows(picker.Items[picker.SelectedIndex], name));
         return candidates.Where(e => IsShown(e, page));
@@ -288,6 +293,7 @@ internal static class HeadlessInput
         Button button => button.Text,
         InputView input => input.Placeholder,
         Picker picker => picker.Title,
+        MenuItem item => item.Text,
         _ => null,
     };
 
@@ -303,10 +309,11 @@ internal static class HeadlessInput
     }
 
     /// <summary>
-    /// A button named by its command: the property of its binding context that holds the Command.
+    /// A button or toolbar item named by its command: the property of its binding context that holds the Command.
     /// </summary>
     private static bool IsCommand(Element element, string name)
-        => element is Button { Command: { } command, BindingContext: { } context }
+        => (element switch { Button button => button.Command, MenuItem item => item.Command, _ => null }) is { } command
+           && element.BindingContext is { } context
            && context.GetType().GetProperties().Any(p => p.Name == name && typeof(ICommand).IsAssignableFrom(p.PropertyType) && p.GetValue(context) == command);
 
     private static bool IsShown(Element element, Page page)
