@@ -20,12 +20,11 @@ namespace Artemis
 
         public static PriceRoundSettings GetCurrencyRoundSettings(this IArtemisDataProvider dataProvider, KindCurrencyInfoBase currency)
         {
-            // The looked-up currency is discarded, so the result never depends on the currency
-            // passed in: it is always the domestic currency's round settings, or new defaults when
-            // any link in the chain is null.
-            _ = dataProvider?.GetCurrency(currency?.Guid ?? string.Empty);
+            // Rounding set on the looked-up currency wins; otherwise the domestic currency's round
+            // settings are used, or new defaults when any link in the chain is null.
+            var currencyItem = dataProvider?.GetCurrency(currency?.Guid ?? string.Empty).GetAwaiter().GetResult();
 
-            return dataProvider?.GlobalSettings?.DomesticCurrency?.RoundSettings ?? new PriceRoundSettings();
+            return currencyItem?.RoundSettings ?? dataProvider?.GlobalSettings?.DomesticCurrency?.RoundSettings ?? new PriceRoundSettings();
         }
 
         public static PriceRoundSettings GetCurrencyRoundSettings(this IArtemisDataProvider dataProvider, CurrencyItem currency)
