@@ -417,6 +417,7 @@ public class ArtReceiptRecordItem : IPaperItem, IRecIDType
         // Parent link.
         item.Parent = this;
         _orderRecordItem.ChildRecords.Add(item._orderRecordItem);
+        _childRecords?.Add(item);
     }
 
     private void ClearInternalCache()
