@@ -128,17 +128,17 @@ namespace Artemis.Bussiness.Data
         /// <para>Nastav.Predaj.Cena1_Adresa</para>
         /// <para>Ci na cennom liste moze prepnut oznacenie pre zakaznika pre hodnotu predaja 1</para>
         /// </summary>
-        public bool PermissionPaperDefineAddresCataloquePrice1 => GetGlobalSetting("Predaj.Cena1_Adresa").ToBool(false);
+        public bool PermissionPaperDefineAddresCataloquePrice1 => GetGlobalSetting("Nastav.Predaj.Cena1_Adresa").ToBool(false);
         /// <summary>
         /// <para>Nastav.Predaj.Cena2_Adresa</para>
         /// <para>Ci na cennom liste moze prepnut oznacenie pre zakaznika pre hodnotu predaja 2</para>
         /// </summary>
-        public bool PermissionPaperDefineAddresCataloquePrice2 => GetGlobalSetting("Predaj.Cena2_Adresa").ToBool(false);
+        public bool PermissionPaperDefineAddresCataloquePrice2 => GetGlobalSetting("Nastav.Predaj.Cena2_Adresa").ToBool(false);
         /// <summary>
         /// <para>Nastav.Predaj.Cena3_Adresa</para>
         /// <para>Ci na cennom liste moze prepnut oznacenie pre zakaznika pre hodnotu predaja 3</para>
         /// </summary>
-        public bool PermissionPaperDefineAddresCataloquePrice3 => GetGlobalSetting("Predaj.Cena3_Adresa").ToBool(false);
+        public bool PermissionPaperDefineAddresCataloquePrice3 => GetGlobalSetting("Nastav.Predaj.Cena3_Adresa").ToBool(false);
 
         /// <summary>
         /// <para>Nastav.Predaj.Adresa</para>
