@@ -896,7 +896,7 @@ public class ArtOrder : IEqualityComparer<ArtOrder>, IDisposable, IObjectGuidOwn
     public PaperKind? KindItem { get => _kindItem; set => _kindItem = value; }
     public async Task<PaperKind?> LoadPaperKind(IArtemisDataProvider? dataProvider, CancellationToken token = default)
     {
-        if (_kindItem == null && dataProvider != null)
+        if (_kindItem == null && dataProvider != null && PaperKind != null)
         {
             PaperKind? newItem = await dataProvider.GetKind(PaperKind.Guid, token).ConfigureAwait(false);
             _kindItem = newItem;
@@ -1029,7 +1029,7 @@ public class ArtOrder : IEqualityComparer<ArtOrder>, IDisposable, IObjectGuidOwn
 
     public decimal? PayedValue { get => Payed; set => Payed = value; }
 
-    public decimal ValueToPay => TotalNotOut.TotalDph - PayedValue.GetValueOrDefault();
+    public decimal ValueToPay => TotalDphNotOut.GetValueOrDefault() - PayedValue.GetValueOrDefault();
     public bool IsPayed => false;
 
     public decimal? TotalDphNotOutWithTip => TotalDphNotOut.GetValueOrDefault() + PaperTipToPay.GetValueOrDefault() + PaperTipNotOut.GetValueOrDefault();
