@@ -131,8 +131,8 @@ namespace Artemis.Bussiness.Data
         public ArtReceiptPaymentType PaymentType { get => (ArtReceiptPaymentType)_paper.PaymentType; private set => _paper.PaymentType = (int)value; }
         /// <summary>
         /// The wrapper is built lazily once and then kept, even if _paper.PaperPayments is later
-        /// replaced. Assigning through this setter writes the underlying list but does not reset
-        /// _payments, so the getter keeps returning the earlier wrapper.
+        /// replaced. Assigning through this setter writes the underlying list and resets
+        /// _payments, so the getter builds a new wrapper.
         /// </summary>
         public ArtPaperPayments? PaperPayments
         {
@@ -148,6 +148,7 @@ namespace Artemis.Bussiness.Data
             {
                 // Assigning null clears the stored payments.
                 _paper.PaperPayments = value?.Select(v => v.GetPayment()).ToList();
+                _payments = null;
             }
         }
         public PaperMFSend MfCustomerSend { get => _paper.MfCustomerSend; set => _paper.MfCustomerSend = value; }
@@ -1054,9 +1055,9 @@ namespace Artemis.Bussiness.Data
             }
             foreach (var item in prices.Where(x => x.Key.Parent != null))
             {
-                // The lookup matches the child's own entry, so each price gets its own value as
+                // The lookup matches the parent's entry, so each price gets the parent's value as
                 // Parent, together with the child's ratio.
-                var parent = prices.FirstOrDefault(x => x.Key == item.Key);
+                var parent = prices.FirstOrDefault(x => x.Key == item.Key.Parent);
                 if (!Equals(parent, null))
                 {
                     item.Value.Parent = parent.Value;
