@@ -76,7 +76,7 @@ namespace Artemis.Bussiness.Data
 
         public string FullNameOrCompanyName { get { return FullName; } }
 
-        public string FullNameOrEmailOrCompanyName { get { return FullName ?? Email; } }
+        public string FullNameOrEmailOrCompanyName { get { return String.IsNullOrEmpty(FullName) ? Email : FullName; } }
 
         /// <summary>
         /// Joins the name and surname with a space, then trims. If only one part is set, no stray
