@@ -843,6 +843,7 @@ namespace Artemis.Bussiness.Papers
             // quantity goes to the field directly, so it is not rounded here as the Quantity
             // setter would round it.
             this.RawUnitPriceCurrency = rawUnitPrice;
+            this.oldUnitPriceCurrency = oldUnitPrice;
             this.quantity = quantity;
             this.rawDiscount = rawDiscount;
             // Tax exemption forces zero VAT regardless of the given rate; a missing rate also
