@@ -188,7 +188,7 @@ namespace Artemis.Bussiness.Papers
 
                 if (assignedGoodsObject && Goods != null)
                 {
-                    Goods = Goods;
+                    ret.Goods = Goods;
                 }
 
                 // A zero or missing paper discount changes nothing. When the discount is applied
