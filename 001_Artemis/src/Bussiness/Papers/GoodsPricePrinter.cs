@@ -508,7 +508,9 @@ public record GoodsPricePrinter(GoodsPrice GoodsPrice, PrintMaskSettings ValueMa
     {
         get
         {
-            int decimals = GoodsPrice.Quantity.ToString("0.####").Length - 2;
+            string quantityText = GoodsPrice.Quantity.ToString("0.####");
+            int separatorIndex = quantityText.LastIndexOfAny(new[] { '.', ',' });
+            int decimals = separatorIndex < 0 ? 0 : quantityText.Length - separatorIndex - 1;
             string strValue = GoodsPrice.Quantity.ToString(ValueMask.GetMask(decimals, 5), GoodsUnitStr);
             return strValue;
         }
