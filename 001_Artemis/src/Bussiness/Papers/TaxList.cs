@@ -21,7 +21,7 @@ public class TaxList : List<Tax>
             foreach (var taxList in taxes)
             {
                 // The merged list takes its TotalPrice from the first source list that has one.
-                totalPrice ??= taxList.TotalPrice;
+                totalPrice ??= taxList.totalPrice;
 
                 foreach (var tax in taxList)
                 {
