@@ -434,12 +434,10 @@ namespace Artemis.Data
         [CCSPropertyAttribute(TitleLocName = nameof(CPShowEnglishTextsTitle), DescriptionLocName = nameof(CPShowEnglishTextsDesc), Default = true, IsOnlyDefaultSettings = true)]
         public bool CPShowEnglishTexts
         {
-            // This getter differs from the other boolean settings. It returns false whenever
-            // caching is off or nothing is cached yet, so the stored value and the declared
-            // default of true are only read once the field already holds a value. SetValue clears
-            // the field, so after a write this getter returns false until something fills the
-            // cache again.
-            get => _CPShowEnglishTexts == null || !EnableCacheValue ? false : GetValueBoolean(ref _CPShowEnglishTexts);
+            // This getter reads like the other boolean settings: the cached value when caching is
+            // on, then the stored value, then the declared default of true. SetValue clears the
+            // field, so the next read after a write picks up the new stored value.
+            get => GetValueBoolean(ref _CPShowEnglishTexts);
             set => SetValue(ref _CPShowEnglishTexts, value);
         }
 
