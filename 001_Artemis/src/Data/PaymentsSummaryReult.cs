@@ -60,7 +60,7 @@ namespace Artemis.Data
           
         public bool IsProcessed => (int)VatGroupType >= 5;
 
-        public CallFinPaperVatGroup VatGroupType { get => (CallFinPaperVatGroup)VatGroup; set => _ = VatGroup; }
+        public CallFinPaperVatGroup VatGroupType { get => (CallFinPaperVatGroup)VatGroup; set => VatGroup = (int)value; }
 
         public decimal? TotalPayedValue
         {
