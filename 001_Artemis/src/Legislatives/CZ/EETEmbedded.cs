@@ -80,7 +80,7 @@ namespace Artemis.Legislatives.CZ
       {
         if (isContinue)
         {
-          if (isMFPostpone || !IsMFPostpone(paper))
+          if (isMFPostpone || isPostponeSent)
           {
             // The registration code falls back to the paper number when the special symbol is
             // empty.
