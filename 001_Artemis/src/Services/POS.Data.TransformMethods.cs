@@ -43,11 +43,11 @@ public partial class POSCashEmbedded
 			roundSett = paper.TotalPrice.RoundSettings;
 
 		// Rounding falls back from the paper total, to the currency of the first payment, to the
-		// domestic currency, to defaults. This step dereferences firstPayment, so a null paper
-		// with no price settings needs a first payment.
+		// domestic currency, to defaults. Without a first payment, the currency lookup gets an
+		// empty key and the later fallbacks apply.
 		if (roundSett == null)
 		{
-			var cur = await _dbFactory.GetCurrency(firstPayment.PaperCurrency?.Guid ?? string.Empty).ConfigureAwait(false);
+			var cur = await _dbFactory.GetCurrency(firstPayment?.PaperCurrency?.Guid ?? string.Empty).ConfigureAwait(false);
 
 			roundSett = cur?.RoundSettings ?? GlobalSettings.DomesticCurrency.RoundSettings ?? new PriceRoundSettings();
 		}
@@ -469,12 +469,15 @@ public partial class POSCashEmbedded
 				var paperCurrency = item.PaperCurrency;
 
 				// Under Slovak legislation, payments with the same medium and currency are merged
-				// into one entry by adding to its value. Because it is the same object, it is
+				// into one entry by adding to its value. Because it is the same object, it is not
 				// added to Payments again.
 				if (GlobalSettings.IsSlovakLegislative() && resTranslateModel.Payments.Count > 0)
 				{
 					billPayment = resTranslateModel.Payments.Where(p => p.MediumOfPayment == paymentMedium && String.Equals(p.CurrencySymbol, paperCurrency.NationalSym.Replace("€", "EUR"), StringComparison.CurrentCultureIgnoreCase)).FirstOrDefault();
 				}
+
+				var previousValue = 0m;
+				var isMerged = billPayment != null;
 
 				if (billPayment == null)
 				{
@@ -482,7 +485,7 @@ public partial class POSCashEmbedded
 				}
 				else
 				{
-					paymentValue += billPayment.PaymentValue;
+					previousValue = billPayment.PaymentValue;
 				}
 
 				var paymentKind = await _dbFactory.GetPaymentKind(item.PaymentKind.Guid).ConfigureAwait(false);
@@ -502,6 +505,8 @@ public partial class POSCashEmbedded
 
 				if (item.KindType.InList(CallKindType.IncomeVoucherAccount, CallKindType.OutLayVoucherAccount) && item.PaymentKind.IsPaymentVouchersAccountKind())
 					paymentValue = -paymentValue;
+
+				paymentValue += previousValue;
 
 
 				// The total takes the currency of the first included payment, even if later
@@ -547,9 +552,10 @@ public partial class POSCashEmbedded
 					billPayment.Text += " " + $"({Tools.ObjectExtensions.PrintDecimalToStr(itemPrice)}{(item.PaperCurrency).NationalSym.Replace("€", "EUR")} / {priceCourseToStr})";
 				}
 
-				totalToPayed = (totalToPayed ?? 0) + paymentValue;
+				totalToPayed = (totalToPayed ?? 0) + paymentValue - previousValue;
 
-				resTranslateModel.Payments.Add(billPayment);
+				if (!isMerged)
+					resTranslateModel.Payments.Add(billPayment);
 			}
 		}
 
