@@ -44,7 +44,7 @@ namespace Artemis.Services
 
                         if (vatPosition < 0)
                         {
-                            vatPosition = notIncludedDph.IndexOf(item.Dph);
+                            vatPosition = notIncludedDph.Contains(item.Dph) ? possibleDph.Count + notIncludedDph.IndexOf(item.Dph) : -1;
                         }
                         if (vatPosition < 0)
                         {
@@ -121,7 +121,7 @@ namespace Artemis.Services
                         var vatPosition = possibleDph?.IndexOf(item.Dph);
                         if (vatPosition < 0)
                         {
-                            vatPosition = notIncludedDph.IndexOf(item.Dph);
+                            vatPosition = notIncludedDph.Contains(item.Dph) ? possibleDph.Count + notIncludedDph.IndexOf(item.Dph) : -1;
                         }
                         if (vatPosition < 0)
                         {
