@@ -40,9 +40,12 @@ public partial class POSCashEmbedded
         cmdArgs = [.. createdRes.Commands];
         var results = new List<POSOnlineFiscalResult>();
 
-        // Only the first built command is sent to the device; any further commands in the array
-        // are not processed here.
-        results.AddRange(await POSCashService.CreateAndProcessCommand(settings.IPAddress, cmdArgs[0].Id, cmdArgs[0].Request, cmdArgs[0].PaymentKeys, deviceCode, Program.CommandCashDeskSemaphore));
+        // Each built command is sent to the device in order; sending stops at the first failure.
+        foreach (var cmd in cmdArgs)
+        {
+            results.AddRange(await POSCashService.CreateAndProcessCommand(settings.IPAddress, cmd.Id, cmd.Request, cmd.PaymentKeys, deviceCode, Program.CommandCashDeskSemaphore));
+            if (results.Any(r => !r.Ok)) break;
+        }
 
         var error = results.FirstOrDefault(r => !r.Ok)?.Error;
         // Any failed result stops the method before the barcode is read, the bill is marked
