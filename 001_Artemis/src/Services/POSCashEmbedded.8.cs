@@ -59,7 +59,7 @@ namespace Artemis.Services
             // When item lines are printed, totals are recomputed from the filtered records. The
             // VAT summary and total therefore match the lines actually shown rather than the whole
             // document.
-            if (settings.PaperRecords && records != null && records.HasAny())
+            if (settings.PaperRecords && records != null && records.HasAny() && paper != null)
             {
                 if (settings.PaperRecordsOnlyCustomerVisible)
                 {
@@ -888,12 +888,12 @@ namespace Artemis.Services
                                         var goods = item.GoodsItem;
                                         if (goods == null && item is ArtOrderRecordItem)
                                         {
-                                            (item as ArtOrderRecordItem)?.GetGoodsFromDef();
+                                            goods = (item as ArtOrderRecordItem)?.GetGoodsFromDef();
                                         }
 
                                         if (goods == null && item is ArtReceiptRecordItem)
                                         {
-                                            (item as ArtReceiptRecordItem)?.GetGoodsFromDef();
+                                            goods = (item as ArtReceiptRecordItem)?.GetGoodsFromDef();
                                         }
 
                                         if (goods != null)
@@ -1303,10 +1303,9 @@ namespace Artemis.Services
                 if (settings.PrintDeliveryOrderNo && paper?.IsPaperAtDeliveryTable() == true &&
                     receipt?.OrderNoInt != null)
                 {
-                    if (settings.PrintDeliveryOrderNoAddSpace)
+                    if (settings.PrintDeliveryOrderNoAddSpace && settings.PrintDeliveryOrderNoSpace > 0)
                     {
-                        // Added whenever AddSpace is set, with no check that the space is
-                        // positive.
+                        // Added when AddSpace is set and the space is positive.
                         bill.BillItems.Add(new BillItem()
                         {
                             ItemType = ItemType.Text,
