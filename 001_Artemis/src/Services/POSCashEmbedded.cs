@@ -222,6 +222,10 @@ namespace Artemis.Services
                             if (dphIndex < 0)
                             {
                                 dphIndex = notIncludedDph?.IndexOf(dph.GetValueOrDefault()) ?? -1;
+                                if (dphIndex >= 0)
+                                {
+                                    dphIndex += possibleDph?.Count ?? 0;
+                                }
                             }
                             if (dphIndex < 0)
                             {
@@ -332,7 +336,7 @@ namespace Artemis.Services
                 if (unitPrice.HasValue)
                 {
                     decimal? dphValue = billItem.Dph.Value;
-                    decimal? basicRatio = (percentBase - dphValue) / percentBase;
+                    decimal? basicRatio = percentBase / (percentBase + dphValue);
                     billItem.UnitBasicPrice = unitBasicPrice * basicRatio;
                     billItem.UnitPrice = unitBasicPrice;
                 }
