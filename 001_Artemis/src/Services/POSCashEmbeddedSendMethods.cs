@@ -44,13 +44,13 @@ namespace Artemis.Services
                 deviceSettings.IsNonFiskal = false;
             }
 
-            // Only presence matters: passing false still forces non-fiscal printing, because the
-            // value itself is never read.
+            // A value passed by the caller replaces whatever the settings say, in either
+            // direction.
             if (isNonfiskal != null)
             {
-                // explícitne posielam, že je NOFISKAL
+                // explícitne posielam, či je NOFISKAL
                 // dosadím ho hocičo mal v nastavení
-                deviceSettings.IsNonFiskal = true;
+                deviceSettings.IsNonFiskal = isNonfiskal.Value;
             }
 
             // The caller's device code replaces the configured one only when both the flag is set
