@@ -36,7 +36,7 @@ namespace Artemis.Services
             // After the trim, "0112" becomes "112". An input made only of zeros ends up empty
             // here.
             onlyNums = onlyNums.TrimStart('0');
-            if (onlyNums.Length > 10)
+            if (onlyNums.Length > length)
                 onlyNums = onlyNums.Substring(0, length);
             return onlyNums;
         }
