@@ -36,10 +36,13 @@ public class Email
     {
         try
         {
-            // The URI must contain '?'. Without it, IndexOf returns -1 and Substring throws, which
-            // yields false. Any mailto: prefix stays in the address.
-            var adr = uri.Substring(0, uri.IndexOf('?'));
-            var uriParams = uri.Substring(uri.IndexOf('?') + 1).Split('&');
+            // The query part after '?' is optional. A leading mailto: prefix is removed from the
+            // address.
+            var q = uri.IndexOf('?');
+            var adr = q < 0 ? uri : uri.Substring(0, q);
+            if (adr.StartsWith("mailto:", StringComparison.OrdinalIgnoreCase))
+                adr = adr.Substring(7);
+            var uriParams = q < 0 ? new string[0] : uri.Substring(q + 1).Split('&');
             var subject = "";
             var body = "";
             foreach (var ups in uriParams)
