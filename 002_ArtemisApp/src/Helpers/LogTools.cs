@@ -136,7 +136,7 @@ public class LogTools
     {
         try
         {
-            Log?.LogInformation(message, TAG, args);
+            Log?.LogInformation(message, args);
         }
         catch (Exception ex)
         {
@@ -148,7 +148,7 @@ public class LogTools
     {
         try
         {
-            Log?.LogError(message, TAG, args);
+            Log?.LogError(message, args);
         }
         catch (Exception ex)
         {
@@ -160,7 +160,7 @@ public class LogTools
     {
         try
         {
-            Log?.LogDebug(message, TAG, args);
+            Log?.LogDebug(message, args);
         }
         catch (Exception ex)
         {
@@ -172,7 +172,7 @@ public class LogTools
     {
         try
         {
-            Log?.LogWarning(message, TAG, args);
+            Log?.LogWarning(message, args);
         }
         catch (Exception ex)
         {
