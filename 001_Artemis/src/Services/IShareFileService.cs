@@ -3,7 +3,7 @@ namespace Artemis.Services;
 /// <summary>
 /// Text encoding used when the shared file is written.
 /// </summary>
-public enum ShareFileEncoding { Utf8, Windows1250, WindowsCp1251 }
+public enum ShareFileEncoding { Utf8, Windows1250 }
 
 /// <summary>
 /// Ulozi textovy soubor a nabidne sdileni. V prohlizeci (PWA) otevre

@@ -23,7 +23,7 @@ public sealed class ShareFileService : IShareFileService
 
         // Non-UTF code pages need a registered CodePagesEncodingProvider on .NET, or GetEncoding
         // throws. UTF-8 is written without a BOM.
-        var enc = encoding == ShareFileEncoding.WindowsCp1251
+        var enc = encoding == ShareFileEncoding.Windows1250
             ? System.Text.Encoding.GetEncoding(1250)
             : new System.Text.UTF8Encoding(false);
 
