@@ -192,7 +192,8 @@ namespace Artemis.App.Platforms.Windows.Helpers
                         _showEvent.WaitOne();
                         // The wait runs on a background thread, but window calls must run on the
                         // UI thread.
-                        MainThread.BeginInvokeOnMainThread(TrayIconHost.RestoreFromTray);
+                        var dispatcher = Microsoft.Maui.Controls.Application.Current?.Dispatcher;
+                        dispatcher?.Dispatch(TrayIconHost.RestoreFromTray);
                     }
                     catch (Exception ex)
                     {
