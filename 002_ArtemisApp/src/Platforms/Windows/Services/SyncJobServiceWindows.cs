@@ -557,7 +557,8 @@ internal sealed class SyncJobServiceWindows : ISyncJobService
         // Outbox sync job
         var syncOutboxJobDetail = await EnsureJobAsync<SyncDataOutbox>();
         // Null means scheduling the outbox job failed, and then no interval trigger is added.
-        if (syncOutboxJobDetail != null)
+        if (syncOutboxJobDetail != null
+            && !await _scheduler.CheckExists(new TriggerKey(SyncDataOutbox.JobKey.Name + "-trigger", SyncDataOutbox.JobKey.Group)))
         {
             // This adds a second trigger, every SyncDataFinPapersIntervalMin minutes starting that
             // many minutes from now. It sits next to any hourly trigger EnsureJobAsync created for
