@@ -660,6 +660,8 @@ public partial class SetupBackupPageViewModel : BaseViewModel
             var scheduler = Services.GetScheduler();
             if (scheduler == null)
             {
+                IsBusyJobs = false;
+                OnDisplayMessage("EntProgressMsg", string.Empty);
                 return;
             }
 
