@@ -277,7 +277,7 @@ public partial class SetupInitDbWizardPageViewModel : BaseViewModel
 					Artemis.Shared.Api.ILocalAuthService localAuth = loginScope?.ServiceProvider.GetRequiredService<Artemis.Shared.Api.ILocalAuthService>();
 					// The login is trimmed and lower-cased here exactly as it was when the
 					// workspace was created, so both sides match.
-					if ((localAuth == null) || !(await LocalTenantAuthHelper.SignInToLocalTenantAsync(localAuth, base.PersonService, base.TenantContext, LocalAdminLogin.Trim().ToLower(), LocalAdminPassword.Trim(), profile).ConfigureAwait(continueOnCapturedContext: false)))
+					if ((localAuth == null) || !(await LocalTenantAuthHelper.SignInToLocalTenantAsync(localAuth, base.PersonService, base.TenantContext, LocalAdminLogin.Trim().ToLower(), LocalAdminPassword.Trim(), profile)))
 					{
 						WizardError = AppResources.SignInLocalCreateFailed;
 						return;
