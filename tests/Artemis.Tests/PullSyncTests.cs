@@ -63,6 +63,24 @@ public class PullSyncTests
         Assert.Equal(["//HomePage"], host.Routes);
     }
 
+    [Fact]
+    public async Task CancellingTheDataPagesSyncKeepsThePageOpen()
+    {
+        await using var host = await CloudAppHost.StartAsync();
+        Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
+        await host.WaitForSignInSyncAsync();
+
+        // The user cancels while SyncAndClose waits for the jobs it triggered: the command ends
+        // without going home.
+        var page = new SetupInitDataPageViewModel();
+        var sync = page.SyncAndCloseCommand.ExecuteAsync(null);
+        Assert.True(page.IsBusyJobs);
+        await page.SyncCancelCommand.ExecuteAsync(null);
+        await sync;
+
+        Assert.Equal(["//HomePage"], host.Routes);
+    }
+
     private static async Task<System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>> SyncOnDataPageAsync()
     {
         var messages = new System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>();

@@ -320,12 +320,14 @@ public partial class SetupInitDataPageViewModel : BaseViewModel
           OnDisplayMessage("EntProgressMsg", AppResources.FrmSyncJobProgressDone, null, TimeSpan.FromSeconds(2));
           OnDisplayMessage("EntFinalMsg", AppResources.FrmSyncJobFinalMsgOk);
         }
+        bool syncWaiting = IsBusyJobs;
         // Setting Progress to 0 also clears ProgressStr, so the label disappears after completion.
         Progress = 0;
         IsBusyJobs = false;
-        // Wakes SyncAndClose. Reached on every vetoed or finished job once nothing is running, not
-        // only on the first completion.
-        _gate.Release();
+        // Wakes SyncAndClose, only at the end of a sync, so a single or background job leaves no
+        // permit behind.
+        if (syncWaiting)
+          _gate.Release();
       }
     }
     catch (Exception)
@@ -348,10 +350,16 @@ public partial class SetupInitDataPageViewModel : BaseViewModel
       Settings.ServicesIsInited = true; // even after error
       return;
     }
-    // Blocks until CheckIfAllDone releases the gate once every sync job has stopped running. The
-    // gate starts at 0 with a maximum of 1, so a second Release before this wait consumes it
-    // throws SemaphoreFullException, which CheckIfAllDone swallows.
-    await _gate.WaitAsync(_cts.Token); // čakaj terajšie spustené job
+    // Blocks until CheckIfAllDone releases the gate once every sync job has stopped running, or
+    // until SyncCancel cancels the wait.
+    try
+    {
+      await _gate.WaitAsync(_cts.Token); // čakaj terajšie spustené job
+    }
+    catch (OperationCanceledException)
+    {
+      return;
+    }
 
     if (!wasJobError && !_cts.IsCancellationRequested)
     {
@@ -467,8 +475,7 @@ public partial class SetupInitDataPageViewModel : BaseViewModel
   [RelayCommand]
   async Task SyncCancel()
   {
-    // Cancels only while jobs are running; this ends the gate wait in SyncAndClose with
-    // OperationCanceledException.
+    // Cancels only while jobs are running; this ends the gate wait in SyncAndClose.
     if (IsBusyJobs && _cts != null)
     {
       await _cts?.CancelAsync();
@@ -556,9 +563,8 @@ public partial class SetupInitDataPageViewModel : BaseViewModel
 
     try
     {
-      // The source is created once and reused. After SyncCancel cancels it, it is not replaced
-      // here, so later runs see a token that is already cancelled.
-      if (_cts == null)
+      // The source is reused until SyncCancel cancels it; a cancelled one is replaced here.
+      if (_cts == null || _cts.IsCancellationRequested)
       {
         _cts = new CancellationTokenSource();
       }
@@ -625,7 +631,7 @@ public partial class SetupInitDataPageViewModel : BaseViewModel
     }
     try
     {
-      if (_cts == null)
+      if (_cts == null || _cts.IsCancellationRequested)
       {
         _cts = new CancellationTokenSource();
       }

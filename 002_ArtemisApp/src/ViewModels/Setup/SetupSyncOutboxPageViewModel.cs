@@ -529,11 +529,14 @@ public partial class SetupSyncOutboxPageViewModel : BaseViewModel
 					OnDisplayMessage("EntFinalMsg", AppResources.FrmSyncJobFinalMsgOk);
 				}
 
+				bool syncWaiting = IsBusyJobs;
+
 				Progress = 0;
 
 				IsBusyJobs = false;
 
-				_gate.Release();
+				if (syncWaiting)
+					_gate.Release();
 			}
 		}
 		catch (Exception)
@@ -554,7 +557,14 @@ public partial class SetupSyncOutboxPageViewModel : BaseViewModel
 		// Sync releases this gate only via CheckIfAllDone, so this wait ends when every job in
 		// Jobs is no longer running or the token is cancelled. _cts is created inside Sync; if
 		// Sync returned before creating it this would throw.
-		await _gate.WaitAsync(_cts!.Token);
+		try
+		{
+			await _gate.WaitAsync(_cts!.Token);
+		}
+		catch (OperationCanceledException)
+		{
+			return;
+		}
 
 		if (!wasJobError && !_cts.IsCancellationRequested)
 		{
@@ -600,7 +610,7 @@ public partial class SetupSyncOutboxPageViewModel : BaseViewModel
 	{
 		try
 		{
-			if (_cts == null)
+			if (_cts == null || _cts.IsCancellationRequested)
 				_cts = new CancellationTokenSource();
 
 			wasJobError = false;
@@ -708,7 +718,7 @@ public partial class SetupSyncOutboxPageViewModel : BaseViewModel
 
 		try
 		{
-			if (_cts == null)
+			if (_cts == null || _cts.IsCancellationRequested)
 				_cts = new CancellationTokenSource();
 
 wasJobError = false;
