@@ -24,7 +24,7 @@ public partial class SignInPage : BaseContentPage
 #if IOS
         // On iOS, crank-scroll inside the ScrollView can't pass through Entry gestures. WinUI's default
         // scroll-on-hover behavior already handles mouse wheel + trackpad two-finger, so only iOS needs this.
-        if (Entry_Password.Handler is Microsoft.Maui.Platform.MauiTextField textField)
+        if (Entry_Password.Handler?.PlatformView is Microsoft.Maui.Platform.MauiTextField textField)
         {
             textField.ShouldReceivePressEvents = false;
         }
