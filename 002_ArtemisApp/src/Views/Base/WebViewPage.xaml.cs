@@ -181,7 +181,7 @@ public partial class WebViewPage : BaseContentPage
         // Queued after-load scripts are sent before extFinishedLoadingUrl, so the page sees them
         // first.
         ExtJsExecuteAfterLoad(1);
-        ExtJsExecuteEval($"extFinishedLoadingUrl", 1);
+        ExtJsExecuteEval($"extFinishedLoadingUrl();", 1);
     }
 
     private void OnStartLoadingUrlPopup(string obj)
@@ -213,7 +213,7 @@ public partial class WebViewPage : BaseContentPage
             }
 
             ExtJsExecuteAfterLoad(2);
-            ExtJsExecuteEval($"extFinishedLoadingUrl", 2);
+            ExtJsExecuteEval($"extFinishedLoadingUrl();", 2);
         });
 
         IsEnabledRefresh = false;
