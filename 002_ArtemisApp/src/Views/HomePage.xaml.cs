@@ -16,8 +16,10 @@ public partial class HomePage : BaseContentPage
     private bool _tabletScrollDragging;
     private double _tabletScrollDragStartX;
     private double _tabletScrollStartOffsetX;
+#if WINDOWS
     private Microsoft.UI.Xaml.Controls.ScrollViewer _nativeTabletScrollViewer;
     private Microsoft.UI.Xaml.Controls.ScrollViewer _nativeOuterScrollViewer;
+#endif
     private const double TabletScrollDragThreshold = 6.0;
     private int _runningJobsCount = 0;
 
@@ -172,6 +174,7 @@ public partial class HomePage : BaseContentPage
 
     private void SetupWindowsTabletScrollView()
     {
+#if WINDOWS
         // This runs from both HandlerChanged and OnAppearing; the guard keeps the pointer handlers
         // from being attached twice, which would double every wheel and drag step.
         if (_nativeTabletScrollViewer != null)
@@ -226,8 +229,10 @@ public partial class HomePage : BaseContentPage
                 _tabletScrollDragging = false;
             }),
             handledEventsToo: true);
+#endif
     }
 
+#if WINDOWS
     private void OnOuterScrollPointerWheelChanged(object sender, Microsoft.UI.Xaml.Input.PointerRoutedEventArgs e)
     {
         if (_nativeTabletScrollViewer == null || _nativeOuterScrollViewer == null)
@@ -328,6 +333,7 @@ public partial class HomePage : BaseContentPage
         _tabletScrollDragging = false;
         _nativeTabletScrollViewer.ReleasePointerCapture(e.Pointer);
     }
+#endif
     private void OnLight(object s, EventArgs e) => Application.Current.UserAppTheme = AppTheme.Light;
     private void OnDark(object s, EventArgs e) => Application.Current.UserAppTheme = AppTheme.Dark;
     private void OnSystem(object s, EventArgs e) => Application.Current.UserAppTheme = AppTheme.Unspecified;
@@ -339,6 +345,7 @@ public partial class HomePage : BaseContentPage
         // received while the page is hidden are not counted.
         WeakReferenceMessenger.Default.Register<JobStartedMessage>(this, (_, m) => OnJobStarted(m));
         WeakReferenceMessenger.Default.Register<JobFinishedMessage>(this, (_, m) => OnJobFinished(m));
+        _runningJobsCount = 0;
         UpdateJobServiceStateUI();
         SetupWindowsTabletScrollView();
     }
