@@ -63,7 +63,7 @@ namespace Artemis.App.Views.Setup
 
                 var btnConnect = new Microsoft.Maui.Controls.Button { Text = "Sign in to Google Drive", Margin = new Microsoft.Maui.Thickness(0, 8, 0, 8) };
                 btnConnect.BindingContext = vm;
-                btnConnect.SetBinding(Microsoft.Maui.Controls.VisualElement.IsEnabledProperty, static (SetupBackupPageViewModel model) => model.IsGoogleDriveConnected);
+                btnConnect.SetBinding(Microsoft.Maui.Controls.VisualElement.IsEnabledProperty, static (SetupBackupPageViewModel model) => model.IsGoogleDriveConnected, converter: new Artemis.App.Helpers.InverseBoolConverter());
                 btnConnect.Command = vm.ConnectGoogleDriveCommand;
 
                 var btnDisconnect = new Microsoft.Maui.Controls.Button { Text = "Disconnect" };
