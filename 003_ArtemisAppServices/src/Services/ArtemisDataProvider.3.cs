@@ -128,6 +128,7 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
 		catch (Exception exc2)
 		{
 			_logger.LogException(exc2);
+			throw;
 		}
 		finally
 		{
@@ -137,7 +138,6 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
 			_allTables = null;
 			NotifySyncedSettingsChanged();
 		}
-		return rooms;
 	}
 
 	private async Task<SaleRoomsSettings> GetRoomsForEdit(CancellationToken token)
