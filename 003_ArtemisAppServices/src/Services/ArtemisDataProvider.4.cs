@@ -277,15 +277,13 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
             var parentTreeGuid = string.IsNullOrWhiteSpace(category.ParentTreeGuid)
                 ? GlobalSettings?.POSSettings?.SaleTreeGroup?.TreeGuid
                 : category.ParentTreeGuid;
-            // Falls back to the root row when the requested parent guid is not found among
-            // top-level rows. When a root row exists, the nested lookup below is therefore
-            // skipped.
-            var parent = all.FirstOrDefault(r => string.Equals(r.TreeGuid, parentTreeGuid, StringComparison.OrdinalIgnoreCase))
-                ?? all.FirstOrDefault(r => r.IsRoot);
+            // Falls back to the root row when the requested parent guid is found neither among
+            // top-level rows nor among nested children.
+            var parent = all.FirstOrDefault(r => string.Equals(r.TreeGuid, parentTreeGuid, StringComparison.OrdinalIgnoreCase));
             // The parent guid may name a group that exists only as a nested child and has no row
             // of its own. In that case a row is built from that child and appended, so the new
-            // category can hang under it. This only happens when neither the guid nor the root row
-            // matched.
+            // category can hang under it. This only happens when the guid matched no top-level
+            // row.
             if (parent == null && !string.IsNullOrWhiteSpace(parentTreeGuid))
             {
                 GoodsTreeGroup? nested = null;
@@ -316,6 +314,7 @@ internal partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
                     all.Add(parent);
                 }
             }
+            parent ??= all.FirstOrDefault(r => r.IsRoot);
             // New ids are one more than the highest id found anywhere in the tree, counting both
             // rows and their nested children. Both GroupId on the row and the id on its Group
             // object are checked. Example: top rows with TreeId 3 and 7 and a child with TreeId 9
