@@ -321,8 +321,9 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
     }
 
     /// <summary>
-    /// Every failure ends with an empty index being stored and returned, so sales fall back to the
-    /// base price instead of failing. With no campaigns, the goods tree is never loaded.
+    /// Every failure ends with an empty index being returned, not cached, so sales fall back to the
+    /// base price instead of failing and the next call tries again. With no campaigns, the goods
+    /// tree is never loaded.
     /// </summary>
     public async Task<PriceCampaignIndex> RebuildPriceCampaignIndex(CancellationToken token = default)
     {
@@ -349,7 +350,7 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
         catch (Exception ex)
         {
             _logger.LogError(ex, "Cenove kampane: index sa nepodarilo postavit, pouzije sa zakladna cena.");
-            StorePriceCampaignIndex(PriceCampaignIndex.Empty);
+            ClearPriceCampaignsCache();
             return PriceCampaignIndex.Empty;
         }
     }
