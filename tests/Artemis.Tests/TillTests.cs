@@ -8,6 +8,7 @@ using Artemis.Shared.Data;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using MimeKit;
+using Tools;
 
 namespace Artemis.Tests;
 
@@ -241,6 +242,20 @@ public class TillTests : IDisposable
         Assert.Equal(1, values.PapersCount);
         Assert.Equal(3.60m, values.TotalValue.Total.Total);
         Assert.Equal(0.60m, values.TotalValue.Total.Tax);
+    }
+
+    [Fact]
+    public async Task MonthReportTotalsTheMonthsSales()
+    {
+        var shop = await OpenShopAsync();
+        await SellAsync(shop, 2m);
+        await SellAsync(shop, 1m);
+
+        var now = DateTime.Now;
+        var stats = await shop.Db.GetMonthsReportStats(now.FirstDayOfMonth(), now.LastDayOfMonth(), shop.Register, null);
+        var report = Assert.Single(stats.DayReports);
+        Assert.Equal(2, report.PapersCount);
+        Assert.Equal(5.40m, report.TotalValue.Total.Total);
     }
 
     [Fact]

@@ -496,7 +496,8 @@ namespace Artemis.App.Services.Services
         private CashRegisterReport? GetFirstOpenMonthReport(DBTransaction tran, PaperDeviceReference device, KindCurrencyInfoBase currency, ArtCashReportGroupType groupType, DateTime paperDate)
         {
             // Month reports are system type 2; the lowest ReportId wins when several match.
-            return tran.GetFirtItem<CashRegisterReport, DBCashRegisterReport>(r => r.PapersFrom <= paperDate && r.PapersTo <= paperDate && r.DevcieGuid == device.Guid && r.SystemType == 2 && r.ReportGroup == (int) groupType && r.CurrencyGuid == currency.Guid, q => q.OrderBy(r => r.ReportId));
+            // PapersTo is the month's last day at midnight, so it is compared with the paper's day.
+            return tran.GetFirtItem<CashRegisterReport, DBCashRegisterReport>(r => r.PapersFrom <= paperDate && r.PapersTo >= paperDate.Date && r.DevcieGuid == device.Guid && r.SystemType == 2 && r.ReportGroup == (int) groupType && r.CurrencyGuid == currency.Guid, q => q.OrderBy(r => r.ReportId));
         }
 
         #endregion
