@@ -34,9 +34,9 @@ internal partial class LocalDbIndex
 
             if (allSettings.HasAny())
             {
-                // Rows without a device sort first, so a generic row is preferred over a
-                // device-specific one, then the lowest ItemNo.
-                return allSettings.OrderBy(o => (o.Device?.Guid != null) ? 1 : 0).
+                // Rows with a device sort first, so a device-specific row is preferred over a
+                // generic one, then the lowest ItemNo.
+                return allSettings.OrderBy(o => (o.Device?.Guid != null) ? 0 : 1).
                     ThenBy(o => o.ItemNo).FirstOrDefault();
             }
 
