@@ -132,7 +132,7 @@ public partial class OrderService
 								foreach (var splitrec in oldPaper.POSVisibleRecords!.Where(r => r.ParentRecordId == rec.RecId))
 								{
 									ArtOrderRecordItem newsplitremainrecsplitrec = CreateSplitRecord(splitrec, recSourceItem.SelectedQuantity ?? 0);
-									newsplitremainrec.ParentRecordId = rec.RecId;
+									newsplitremainrecsplitrec.ParentRecordId = newsplitremainrec.RecId;
 									SetRecordByNewQuantity(splitrec, newsplitremainrecsplitrec);
 									createRecords.Add(newsplitremainrecsplitrec);
 								}
