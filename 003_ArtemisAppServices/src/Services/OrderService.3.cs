@@ -239,9 +239,9 @@ public partial class OrderService : IOrderService, IDisposable
         OrderCloudMeta predictedMeta = null;
         bool isHybridOrder = _hybrid.IsEnabled && !order.IsVirtualPaper;
 
-        // Apply the reserved paper number identity within this save.
-        if (!order.IsVirtualPaper)
-            _paperNoReservation?.ApplyTo(order);
+        // Wait until the reserved paper number is settled and sealed before this closing save.
+        if (!order.IsVirtualPaper && _paperNoReservation != null)
+            await _paperNoReservation.WaitAndSealAsync(order, token: token).ConfigureAwait(false);
 
         if (isHybridOrder)
         {
