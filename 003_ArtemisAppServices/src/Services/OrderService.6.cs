@@ -219,9 +219,9 @@ namespace Artemis.App.Services.Services
 
 			ArtOrder? oldPaper = args.Order;
 
-			// Records that take the whole record are left out of the divided order; only the rest
-			// seed it.
-			List<ArtOrderRecordItem> visibleRecords = [.. args.Records.Where(r => !TakesWholeRecord(r)).Select(v => v.Record)];
+			// Every chosen record seeds the divided order, including those that take the whole
+			// record.
+			List<ArtOrderRecordItem> visibleRecords = [.. args.Records.Select(v => v.Record)];
 
 			Order newPaper = await CreateOrderFromVisibleRecords(visibleRecords, token).ConfigureAwait(false);
 			newPaper.Header.DeliveryDateStr = oldPaper.Header.DeliveryDateStr;
