@@ -1233,7 +1233,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 						var currentD = sum + newQ;
 						if (rMax != currentD)
 						{
-							if (newQ >= 0 ? newQ > newD : newQ < newD)
+							if (newQ >= 0 ? currentD > newD : currentD < newD)
 							{
 								throw new AddPaperItemException(
 								string.Format(
