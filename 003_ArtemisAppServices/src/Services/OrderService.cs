@@ -68,9 +68,9 @@ public partial class OrderService : IOrderService, IDisposable
             if (tmpUpdatedRecord.ItemType == PaperItemType.DepPayment || tmpUpdatedRecord.ItemType == PaperItemType.DepPayment)
                 throw new AddPaperItemException(GetResourceText("MktPaperRecourdWithApplyVoucherCannotBeManaged"), TraceEventType.Warning);
         }
-        // When the global define-address permission is on, any paper with a customer person is
+        // When the global define-address permission is on, any paper without a customer person is
         // rejected here unless the caller opted out of this check.
-        if (!options.DoesNotControlDefineAddressPermission && options.OperationArgs.GlobalSettings.GlobalKelpSettings.PermissionPaperDefineAddresGlobal && paper.CustomerPerson is not null)
+        if (!options.DoesNotControlDefineAddressPermission && options.OperationArgs.GlobalSettings.GlobalKelpSettings.PermissionPaperDefineAddresGlobal && paper.CustomerPerson is null)
         {
             throw new AddPaperItemException(string.Format(GetResourceText("MktPaperCustomerAddressNotDefined"), paper.PaperNo), TraceEventType.Warning);
         }
