@@ -84,13 +84,14 @@ internal class PrintQueueService : IPrintQueueService {
         int limit = 50,
         CancellationToken token = default) {
         var pending = await _db
-            .GetPendingPrintTasks(kind, limit, token)
+            .GetPendingPrintTasks(kind, Math.Max(limit, NextDueScanLimit), token)
             .ConfigureAwait(false);
 
-        // The limit is applied in the database before deferred rows are filtered out here. The
-        // result can be shorter than the limit even when more due rows exist past it.
+        // Up to NextDueScanLimit pending rows are read, deferred rows are filtered out, and only
+        // then is the limit applied.
         return pending
             .Where(IsAttemptDue)
+            .Take(limit)
             .ToList();
     }
 
