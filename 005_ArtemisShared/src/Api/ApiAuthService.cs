@@ -121,15 +121,23 @@ internal class ApiAuthService : IApiAuthService
 		// cancellation, falls through to the generic 500 error.
 		if (ex is Refit.ApiException apiEx)
 		{
-			// If the body cannot be read as ApiResponseData this call can throw, and the exception
-			// leaves the method because nothing here catches it.
-			ApiResponseData<T>? x = await apiEx.GetContentAsAsync<ApiResponseData<T>>();           //retieve the content of the response
+			// If the body cannot be read as ApiResponseData it is handled as a response with no content.
+			ApiResponseData<T>? x = null;
+			try
+			{
+				x = await apiEx.GetContentAsAsync<ApiResponseData<T>>();           //retieve the content of the response
+			}
+			catch (Exception)
+			{
+				x = null;
+			}
 
 			if (x != null)
 			{
 				// The server's own response replaces the offline one, so IsOffline takes the
 				// server's value from here on.
 				ret = x;                    //if the content is an ApiResponse<T> we use it as response
+				ret.Error ??= new ApiErrorResponse();	//an error status without an Error object is still an error
 
 				if (ret.Error != null)	//if we have an Error object we check to complete with exeption values if missing
 				{
