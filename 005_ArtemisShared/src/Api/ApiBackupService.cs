@@ -163,13 +163,15 @@ internal class ApiBackupService : IApiBackupService
 
 		if (ex is Refit.ApiException apiEx)
 		{
-			// A body that cannot be read as ApiResponseData makes this call throw out of the
-			// method.
-			ApiResponseData<T>? x = await apiEx.GetContentAsAsync<ApiResponseData<T>>();           //retieve the content of the response
+			// A body that cannot be read as ApiResponseData is treated as no content.
+			ApiResponseData<T>? x = null;
+			try { x = await apiEx.GetContentAsAsync<ApiResponseData<T>>(); }           //retieve the content of the response
+			catch (Exception) { x = null; }
 
 			if (x != null)
 			{
 				ret = x;                    //if the content is an ApiResponse<T> we use it as response
+				ret.Error ??= new ApiErrorResponse();	//an error status without an Error object is still an error
 
 				if (ret.Error != null)	//if we have an Error object we check to complete with exeption values if missing
 				{
