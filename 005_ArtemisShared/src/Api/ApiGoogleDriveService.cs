@@ -390,7 +390,7 @@ internal class ApiGoogleDriveService : IApiGoogleDriveService
         {
             // The listing uses the default page of 100 newest files, so older backups beyond that
             // page are not seen by this run.
-            var all = await GetBackupsAsync(folderId, deviceId: deviceId, appIdent: appIdent, token: token).ConfigureAwait(false);
+            var all = await GetBackupsAsync(folderId, deviceId: deviceId, appIdent: string.IsNullOrEmpty(appIdent) ? null : appIdent, token: token).ConfigureAwait(false);
             if (all.Count == 0) return 0;
 
             // Backups are grouped by calendar day (the UTC or local kind of the timestamp is
