@@ -811,12 +811,13 @@ internal class ApiSyncService : IApiSyncService
                 // the body and is not forced to true; only the unreadable-body and non-HTTP paths
                 // keep IsOffline = true.
                 ret = content;
+                ret.Error ??= new ApiErrorResponse();
                 if (ret.Error is not null)
                 {
-                    // Fill a zero code from the HTTP status and an empty message from the
-                    // exception text, so the returned Error always has a non-zero code and a
+                    // Fill a missing or zero code from the HTTP status and an empty message from
+                    // the exception text, so the returned Error always has a non-zero code and a
                     // message. For example, a 502 body with no code becomes Code 502.
-                    if (ret.Error.Code == 0)
+                    if (ret.Error.Code is null or 0)
                     {
                         ret.Error.Code = (int)apiEx.StatusCode;
                     }
