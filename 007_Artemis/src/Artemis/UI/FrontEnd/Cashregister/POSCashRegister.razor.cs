@@ -281,8 +281,14 @@ namespace Artemis.UI.FrontEnd.Cashregister
             {
                 SetShouldRenderByPaper();
 
-                // Parameter updates never reload an order that is already open. Only the parked
-                // count is refreshed on every pass.
+                // An open order is reloaded only when the URL asks for a different order. The
+                // parked count is refreshed on every pass.
+                if (PaperBase != null && !string.IsNullOrWhiteSpace(PaperIdUrl) &&
+                    !string.Equals(PaperBase.Guid, PaperIdUrl, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    ReleaseOpenedOrder();
+                    PaperBase = null;
+                }
                 if (PaperBase == null)
                 {
                     await LoadPaper();
