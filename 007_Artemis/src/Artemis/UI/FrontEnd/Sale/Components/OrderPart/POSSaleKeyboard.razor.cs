@@ -228,7 +228,10 @@ namespace Artemis.UI.FrontEnd.Sale.Components.OrderPart
             get
             {
                 if (!string.IsNullOrEmpty(CurrentValue))
-                    return Artemis.UI.Helpers.SimpleExpressionEvaluator.Evaluate(CurrentValue);
+                {
+                    try { return Artemis.UI.Helpers.SimpleExpressionEvaluator.Evaluate(CurrentValue); }
+                    catch (Exception) { } // unbalanced / malformed: no value
+                }
 
                 return null;
             }
