@@ -464,7 +464,7 @@ public class PaperMath
     public static decimal? GetMargin(decimal? unitPrice, decimal? storePrice)
     {
 
-        const int ONE_THOUSAND = 100;
+        const int ONE_HUNDRED = 100;
 
         if (!unitPrice.HasValue || !storePrice.HasValue)
         {
@@ -478,13 +478,13 @@ public class PaperMath
 
         if (unitPrice == 0)
         {
-            return ONE_THOUSAND;
+            return ONE_HUNDRED;
         }
 
 
         // Markup over the store price. For example, a unit price of 120 over a store price of 100
         // gives (1.2 - 1) * 100 = 20.
-        return (unitPrice.Value / storePrice.Value - 1) * ONE_THOUSAND;
+        return (unitPrice.Value / storePrice.Value - 1) * ONE_HUNDRED;
 
     }
 
