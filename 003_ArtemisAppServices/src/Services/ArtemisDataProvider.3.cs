@@ -185,7 +185,7 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
 			// parent 0 and an empty parent guid.
 			room.ParentId = first?.ParentId ?? 0;
 			room.ParentGuid = first?.ParentGuid ?? string.Empty;
-			room.SystemType = 0;
+			room.SystemType = RoomSystemTypeDefault;
 			room.Active = true;
 			if (room.Tables == null)
 				room.Tables = [];

@@ -470,7 +470,7 @@ partial class ArtemisDataProvider : IArtemisDataProvider, IDisposable
                 GroupMinRatio = jd?.GroupMinRatio,
                 GroupMaxRatio = jd?.GroupMaxRatio,
                 AvaibleQuantity = rule.AvaibleQuantity,
-                PricesAsDiscount = (c.CatFlags & 4) != 0,
+                PricesAsDiscount = (c.CatFlags & CatFlagSetGoodsPricesAsDiscount) != 0,
                 Bargain = c.Bargain,
                 ValidFrom = c.ValidFrom,
                 ValidTo = c.ValidTo,

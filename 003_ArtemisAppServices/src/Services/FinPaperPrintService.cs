@@ -12,6 +12,7 @@ using Microsoft.Extensions.Logging;
 using ReceiptEntity = Artemis.Shared.Data.Receipt;
 using FiskalDeviceEntity = Artemis.Shared.Data.FiskalDevice;
 using PrinterDeviceEntity = Artemis.Shared.Data.PrinterDevice;
+using PaperPrintState = Artemis.Shared.Data.PaperPrintState;
 
 namespace Artemis.App.Services.Services;
 
@@ -260,7 +261,7 @@ internal class FinPaperPrintService : IFinPaperPrintService
 
             var paper = new ArtReceipt(local, _db);
             // An already printed receipt is not queued again.
-            if (paper.PrintState == 2)
+            if (paper.PrintState == PaperPrintState.Printed)
                 return;
 
             // EnqueueAsync wakes the queue itself, so this returns before the wake-up below.
@@ -405,7 +406,7 @@ internal class FinPaperPrintService : IFinPaperPrintService
             result.PaperGuids.Add(paper.Guid);
 
         // doklad uz bol medzitym vytlaceny inou cestou
-        if (paper.PrintState == 2)
+        if (paper.PrintState == PaperPrintState.Printed)
         {
             await _printQueue.CompleteAsync(row.Id, token: token).ConfigureAwait(false);
             result.Done++;
@@ -544,7 +545,7 @@ internal class FinPaperPrintService : IFinPaperPrintService
 
         // The first-attempt call records the outcome on the receipt itself, so its print state is
         // read instead of the returned message. State 1 means it failed and should be retried.
-        if (paper.PrintState == 1)
+        if (paper.PrintState == PaperPrintState.Pending)
         {
             // The receipt's own last error takes precedence over the result message.
             await FailAsync(row, paper, PrintFailureReason.PrintError, paper.PrintLastError ?? finResult.Message, result, token, targetCode: device.Code).ConfigureAwait(false);
@@ -552,7 +553,7 @@ internal class FinPaperPrintService : IFinPaperPrintService
         }
 
         // A state other than 1 or 2 still completes the task, but it is not counted as printed.
-        if (paper.PrintState == 2)
+        if (paper.PrintState == PaperPrintState.Printed)
             result.Printed++;
 
         await _printQueue.CompleteAsync(row.Id, device.Code, token).ConfigureAwait(false);

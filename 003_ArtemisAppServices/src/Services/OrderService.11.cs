@@ -579,7 +579,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 
                 // A print state of 1 after sending is handed to the retry queue. A failure to
                 // enqueue is only logged.
-                if (artReceipt.PrintState == 1)
+                if (artReceipt.PrintState == PaperPrintState.Pending)
                 {
                     try
                     {

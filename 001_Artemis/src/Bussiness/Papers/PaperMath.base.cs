@@ -265,7 +265,7 @@ public class PaperMath
         }
 
         // At a 100% discount the factor would be 0, so the division below would throw.
-        if (100 == discount.Value)
+        if (ONE_HUNDRED == discount.Value)
         {
             return 0;
         }
