@@ -424,7 +424,7 @@ public static class OrderRoutes
     /// </summary>
     private static bool ContainsGuid(JsonNode? node, string guid) => node switch
     {
-        JsonObject o => string.Equals((string?)(o["guid"] as JsonValue)?.ToString(), guid, StringComparison.OrdinalIgnoreCase)
+        JsonObject o => string.Equals((o["guid"] as JsonValue)?.ToString(), guid, StringComparison.OrdinalIgnoreCase)
                         || o.Any(p => ContainsGuid(p.Value, guid)),
         JsonArray a => a.Any(i => ContainsGuid(i, guid)),
         _ => false,

@@ -320,11 +320,11 @@ public record CashReportsResult
 		// Guards the stack while nested records print themselves.
 		RuntimeHelpers.EnsureSufficientExecutionStack();
 		builder.Append("RegistersSummary = ");
-		builder.Append((object?)RegistersSummary);
+		builder.Append(RegistersSummary);
 		builder.Append(", DayReportPaper = ");
-		builder.Append((object?)DayReportPaper);
+		builder.Append(DayReportPaper);
 		builder.Append(", AdminPersons = ");
-		builder.Append((object?)AdminPersons);
+		builder.Append(AdminPersons);
 		builder.Append(", CustomTitle = ");
 		builder.Append((object?)CustomTitle);
 		builder.Append(", ReportType = ");
@@ -338,9 +338,9 @@ public record CashReportsResult
 		builder.Append(", ReportTo = ");
 		builder.Append(ReportTo.ToString());
 		builder.Append(", FilteredPerson = ");
-		builder.Append((object?)FilteredPerson);
+		builder.Append(FilteredPerson);
 		builder.Append(", ReportDevice = ");
-		builder.Append((object?)ReportDevice);
+		builder.Append(ReportDevice);
 		builder.Append(", ShowedReportNo = ");
 		builder.Append((object?)ShowedReportNo);
 		builder.Append(", CurrentDayReport = ");

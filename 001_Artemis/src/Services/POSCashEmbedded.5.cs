@@ -522,7 +522,7 @@ namespace Artemis.Services
 			PrintResponse result = null;
 			// Nothing is sent, and null is returned, when there is no order or the record list is
 			// null or empty.
-			if (IsDeviceContactable(device) && paper != (ArtOrder)null && records != null && records.Count > 0)
+			if (IsDeviceContactable(device) && paper != null && records != null && records.Count > 0)
 			{
 				Sarah.Bill bill;
 				using (new DalretixDefaultLanguageSwitcher())

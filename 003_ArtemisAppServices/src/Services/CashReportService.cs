@@ -369,7 +369,7 @@ class CashReportService : ICashReportService
             payment.PaperNo, null,
             AuditValues.Number(payment.PayedValue),
             AuditValues.Data(("isIncome", args.IsIncome), ("paymentKind", payment.Text),
-                ("paymentNo", payment.PaperNo), ("amount", payment.PayedValue)) as object)
+                ("paymentNo", payment.PaperNo), ("amount", payment.PayedValue)))
             .ConfigureAwait(false);
 
         await NotifyToSync(artPayment, MessageTypeEnum.Save)
@@ -735,11 +735,11 @@ class CashReportService : ICashReportService
             var groupedPayments = (args.GroupToPersons ?
                 loadedReports.DayReports
                     .SelectMany(v => v.UserValues
-                        .SelectMany(u => ((CashRegisterReportBase)u.Value).Values
+                        .SelectMany(u => u.Value.Values
                             .Select(vv => newRow(v.ReportGroup, u.Value.User.Guid, vv.Value, vv.Key, vv.Value.PaperKind.ParentGuid, null))
                             .ToList())) :
                 loadedReports.DayReports
-                    .SelectMany(v => ((CashRegisterReportBase)v).Values
+                    .SelectMany(v => v.Values
                         .Select(vv => newRow(v.ReportGroup, null, vv.Value, vv.Key, vv.Value.PaperKind.ParentGuid, null))
                         .ToList()))
                 .ToList();
@@ -772,11 +772,11 @@ class CashReportService : ICashReportService
                 groupedPayments.AddRange(args.GroupToPersons ?
                     loadedReports.DayReports
                         .SelectMany(v => v.UserValues
-                            .SelectMany(u => ((CashRegisterReportBase)u.Value).IncomeOutcome
+                            .SelectMany(u => u.Value.IncomeOutcome
                                 .Select(vv => newRow(v.ReportGroup, u.Value.User.Guid, vv.Value, vv.Key, vv.Value.PaperKind.ParentGuid, null))
                                 .ToList())) :
                     loadedReports.DayReports
-                        .SelectMany(v => ((CashRegisterReportBase)v).IncomeOutcome
+                        .SelectMany(v => v.IncomeOutcome
                             .Select(vv => newRow(v.ReportGroup, null, vv.Value, vv.Key, vv.Value.PaperKind.ParentGuid, null))
                             .ToList()));
             }

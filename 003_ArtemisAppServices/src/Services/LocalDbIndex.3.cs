@@ -373,7 +373,7 @@ namespace Artemis.App.Services.Services
                     AND o.state <= ?
                     AND o.retry_count >= ?
                 ORDER BY o.create_date ASC, o.id ASC
-                LIMIT ?;", (int) RecordType.Call_fin_papers, (int) RecordType.Call_payments, (int) RecordType.CashReport, (int) RecordType.Call_fin_papers, (int) RecordType.Call_payments, (int) RecordType.CashReport, (int) SyncOutboxRetryState, (int) maxRetries, (int) limit);
+                LIMIT ?;", (int) RecordType.Call_fin_papers, (int) RecordType.Call_payments, (int) RecordType.CashReport, (int) RecordType.Call_fin_papers, (int) RecordType.Call_payments, (int) RecordType.CashReport, SyncOutboxRetryState, maxRetries, limit);
             }, token);
         }
 
@@ -392,7 +392,7 @@ namespace Artemis.App.Services.Services
                 var inList = string.Join(",", chunk.Select(_ => "?"));
                 // Argument order must match the placeholders: state value to set, state bound,
                 // retry bound, then the ids.
-                var args = new List<object> { (int) SyncOutboxRetryState, (int) SyncOutboxRetryState, (int) maxRetries };
+                var args = new List<object> { SyncOutboxRetryState, SyncOutboxRetryState, maxRetries };
                 args.AddRange(chunk.Cast<object>());
 
                 reset += await Execute<int, DBSyncOutbox>(db => db.ExecuteAsync(
@@ -413,7 +413,7 @@ namespace Artemis.App.Services.Services
             foreach (var chunk in outboxIds.Distinct().Chunk(AuditIdsChunk))
             {
                 var inList = string.Join(",", chunk.Select(_ => "?"));
-                var args = new List<object> { (int) HybridTaskPendingBelowState };
+                var args = new List<object> { HybridTaskPendingBelowState };
                 args.AddRange(chunk.Cast<object>());
 
                 var rows = await Execute<List<SyncOutboxStuckItem>, DBSyncOutbox>(db => db.QueryAsync<SyncOutboxStuckItem>(

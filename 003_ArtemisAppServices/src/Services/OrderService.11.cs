@@ -547,7 +547,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
         if (artReceipt != null && sendsToDevice && !deliveryPayment)
         {
             IFinPaperPrintService finPaperPrintService =
-                _serviceProvider.GetService<IFinPaperPrintService>() as IFinPaperPrintService;
+                _serviceProvider.GetService<IFinPaperPrintService>();
             printQueued = finPaperPrintService != null &&
                           await finPaperPrintService
                               .EnqueueFirstAttemptAsync(artReceipt, finishMode == PaperFinishMode.PrintPaperAsDelivery, token)

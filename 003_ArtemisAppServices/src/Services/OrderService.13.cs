@@ -18,7 +18,7 @@ public partial class OrderService
 		ArtOrder oldPaper = paperArgs.Order;
 
 		#region Check 
-		if (oldPaper.POSVisibleRecords == null || ((IEnumerable<ArtOrderRecordItem>)oldPaper.POSVisibleRecords).Count() == 0 || !oldPaper.ControllIsEditablePaper())
+		if (oldPaper.POSVisibleRecords == null || oldPaper.POSVisibleRecords.Count() == 0 || !oldPaper.ControllIsEditablePaper())
 		{
 			throw new MessageException(GetResourceText("POSOrderRecordsSeparatingPaperNasNotAnyRecords"), System.Diagnostics.TraceEventType.Error, false);
 		}
@@ -63,7 +63,7 @@ public partial class OrderService
 		ArtOrder? createPaper = null;
 		// When nothing open is left to move and no quantity was chosen, a customer-initiated split
 		// returns the original order as the result instead of failing; a staff split is rejected.
-		if (!oldPaper.POSVisibleRecords!.HasAny(x => (decimal)x.CountNoOut > x.FirstStatusOut0Count || x.TotalQuantityNoOut != decimal.Zero) && !args.Records.Any(x => x.SelectedQuantity != null))
+		if (!oldPaper.POSVisibleRecords!.HasAny(x => x.CountNoOut > x.FirstStatusOut0Count || x.TotalQuantityNoOut != decimal.Zero) && !args.Records.Any(x => x.SelectedQuantity != null))
 		{
 			if (!args.IsCustomerSeparating)
 			{
@@ -106,7 +106,7 @@ public partial class OrderService
 						{
 							// Magnitudes are compared so negative quantities (returns) are checked
 							// the same way: selecting 3 of -2 fails, selecting -2 of -2 passes.
-							if (Math.Abs(recSourceItem.SelectedQuantity ?? 0) > Math.Abs((decimal)rec.TotalQuantityNoOut))
+							if (Math.Abs(recSourceItem.SelectedQuantity ?? 0) > Math.Abs(rec.TotalQuantityNoOut))
 							{
 								throw new MessageException(string.Format(GetResourceText("POSOrderRecordsSeparatingWringSeparatingQuantity"), rec.Text, recSourceItem.SelectedQuantity, rec.TotalQuantityNoOut), System.Diagnostics.TraceEventType.Error, false);
 							}

@@ -95,7 +95,7 @@ public partial class OrderService : IOrderService, IDisposable
             Guid = args.MktPaper.Guid
         };
 
-        finPaper.PaperState = new((PaperState)paperState);
+        finPaper.PaperState = new(paperState);
         finPaper.PayedState = args.MktPaper.PayedState;
         finPaper.SuppliedDate = now;
         finPaper.Discount = args.MktPaper.Discount;

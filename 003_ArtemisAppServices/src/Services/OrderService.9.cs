@@ -940,7 +940,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 		}
 
 		// Negative quantities of goods that are not returnable need the refund permission.
-		if (!addedGoods.IsReturnableGoodsOrContainer && newQ < 0 && !((IAuthPerson)_personService).PersonSettings.PermissionPaperRefund && options.ControlGoodsQuantity)
+		if (!addedGoods.IsReturnableGoodsOrContainer && newQ < 0 && !_personService.PersonSettings.PermissionPaperRefund && options.ControlGoodsQuantity)
 		{
 			throw new AddPaperItemException(
 				string.Format(string.Format(this.GetResourceText("MktPaperAddPaperItemError10"), addedGoods.Code, addedGoods.Name), paper.PaperNo), TraceEventType.Warning, false);
@@ -1324,7 +1324,7 @@ public partial class OrderService : Artemis.Services.IOrderService, IDisposable
 			((record.TotalQuantity >= 0 && qRatio < 0 && Math.Abs(qRatio) > record.QuantityManaged) ||
 			 (record.TotalQuantity < 0 && qRatio > 0 && qRatio > Math.Abs(record.QuantityManaged))))
 		{
-			if (!((IAuthPerson)_personService).PersonSettings.PermissionRemoveAddedPaperItem)
+			if (!_personService.PersonSettings.PermissionRemoveAddedPaperItem)
 				throw new AddPaperItemException(
 					string.Format(this.GetResourceText("MktPaperAddPaperItemError17"),
 						addedGoods.Code, addedGoods.Name, paper.PaperNo), TraceEventType.Error, false);

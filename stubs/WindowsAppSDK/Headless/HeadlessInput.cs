@@ -267,7 +267,7 @@ internal static class HeadlessInput
         var named = page.FindByName(name) as Element;
         var candidates = named != null
             ? [named]
-            : ((IVisualTreeElement)page).GetVisualTreeDescendants().OfType<Element>().Concat(page.ToolbarItems)
+            : page.GetVisualTreeDescendants().OfType<Element>().Concat(page.ToolbarItems)
                 .Where(e => e.AutomationId == name || Shows(ShownText(e), name) || Shows(LabelText(e), name) || IsCommand(e, name)
                     || e is Picker { SelectedIndex: >= 0 } picker && Shows(picker.Items[picker.SelectedIndex], name));
         return candidates.Where(e => IsShown(e, page));
@@ -282,7 +282,7 @@ internal static class HeadlessInput
         if (template?.CreateContent() is not View view)
             return Shows(item.ToString(), text);
         view.BindingContext = item;
-        return ((IVisualTreeElement)view).GetVisualTreeDescendants().OfType<Label>().Any(label => Shows(label.Text, text));
+        return view.GetVisualTreeDescendants().OfType<Label>().Any(label => Shows(label.Text, text));
     }
 
     private static bool Shows(string? shown, string name) => string.Equals(shown?.Trim(), name, StringComparison.OrdinalIgnoreCase);

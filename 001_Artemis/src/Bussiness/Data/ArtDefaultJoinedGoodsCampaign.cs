@@ -31,10 +31,10 @@ namespace Artemis.Bussiness.Data
         {
             // The name is stored on the group created in the constructor, not in a field of this
             // class.
-            get => ((GoodsGroupInfo)Group).Name;
+            get => Group.Name;
             set
             {
-                ((GoodsGroupInfo)Group).Name = value;
+                Group.Name = value;
             }
         }
 

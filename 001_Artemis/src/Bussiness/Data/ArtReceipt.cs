@@ -494,7 +494,7 @@ namespace Artemis.Bussiness.Data
         public void SetPaperFlag(bool value, ArtPaperFlags flag)
         {
             // Sets or clears only the given bit. The other flags are kept.
-            PaperFlagsEnum = (ArtPaperFlags)PaperFlagsEnum.SetEnumFlag(flag, value);
+            PaperFlagsEnum = PaperFlagsEnum.SetEnumFlag(flag, value);
         }
 
         /// <summary>
@@ -1033,7 +1033,7 @@ namespace Artemis.Bussiness.Data
         /// </summary>
         public TotalPrice CreateTotalPrice(ArtReceipt paper, string groupName)
         {
-            var total = new TotalPrice((IPaperHeader)paper);
+            var total = new TotalPrice(paper);
             total.PaperHeader = paper;
             total.ManageCashSettlement = true;
             total.PaperDiscount = paper.Discount;

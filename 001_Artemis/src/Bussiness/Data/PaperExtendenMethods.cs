@@ -71,7 +71,7 @@ namespace Artemis.Bussiness.Data
         {
             var flagValue = ((CallPaperRecordFlags)(rec != null ? (int)rec.ItemFlagsEnum : 0)).SetEnumFlag(flag, value);
             if (rec != null)
-                rec.ItemFlagsEnum = (CallPaperRecordFlags)flagValue;
+                rec.ItemFlagsEnum = flagValue;
         }
 
         public static bool IsVatPayerOrDefault(this Artemis.Shared.Data.PriceRoundSettings roundSettings, IPaperHeader paper)

@@ -229,15 +229,15 @@ namespace Artemis.Bussiness.Papers
         /// </summary>
         public decimal? RawStoreItemPrice
         {
-            get => PaperMath.Round(RawStorePrice * (decimal?)Quantity, RoundSettings.ItemPrice);
+            get => PaperMath.Round(RawStorePrice * Quantity, RoundSettings.ItemPrice);
             // A zero quantity stores a zero unit price rather than dividing by zero.
-            set => RawStorePrice = Quantity == 0 ? 0 : value / (decimal?)Quantity;
+            set => RawStorePrice = Quantity == 0 ? 0 : value / Quantity;
         }
 
         /// <summary>
         /// - Celková skladová cena položky (Cena za jednotku * počet, zaokrouhleno na RoundInfo.ItemPrice)
         /// </summary>
-        public decimal? StoreItemPrice => PaperMath.Round(RawStorePrice * (decimal?)Quantity, RoundSettings.StorePrice);
+        public decimal? StoreItemPrice => PaperMath.Round(RawStorePrice * Quantity, RoundSettings.StorePrice);
 
         /// <summary>
         /// - Celková skladová cena položky (Cena za jednotku * skutečný skladový stav, zaokrouhleno na RoundInfo.ItemPrice)
@@ -497,51 +497,51 @@ namespace Artemis.Bussiness.Papers
             }
         }
 
-        public decimal? ItemPrice => PaperMath.Round(UnitPrice * (decimal?)Quantity, RoundSettings.ItemPrice);
+        public decimal? ItemPrice => PaperMath.Round(UnitPrice * Quantity, RoundSettings.ItemPrice);
 
         public decimal? ItemPriceCurrInfo => PaperMath.AddCourse(ItemPrice, CurrencyOutput, CurrencyInfo);
 
-        public decimal? ItemItemPrice => PaperMath.Round(ItemUnitPrice * (decimal?)Quantity, RoundSettings.ItemPrice);
+        public decimal? ItemItemPrice => PaperMath.Round(ItemUnitPrice * Quantity, RoundSettings.ItemPrice);
 
         /// <summary>
         /// Gross mode multiplies the rounded gross unit price by quantity; net mode adds VAT to the
         /// rounded net line total. The two can differ by rounding.
         /// </summary>
-        public decimal? ItemItemPriceDph => PriceCountingType == PriceCountingDirectionType.PriceWithDph ? PaperMath.Round(ItemUnitPriceDph * (decimal?)Quantity, RoundSettings.ItemPriceDph) : PaperMath.Round(PaperMath.AddDph(ItemItemPrice, Dph), RoundSettings.ItemPriceDph);
+        public decimal? ItemItemPriceDph => PriceCountingType == PriceCountingDirectionType.PriceWithDph ? PaperMath.Round(ItemUnitPriceDph * Quantity, RoundSettings.ItemPriceDph) : PaperMath.Round(PaperMath.AddDph(ItemItemPrice, Dph), RoundSettings.ItemPriceDph);
 
         /// <summary>
         /// The difference against the previous stored quantity is priced; a missing previous
         /// quantity counts as zero, so the whole quantity is priced.
         /// </summary>
-        public decimal? ItemQuantityDiffPriceDph => PriceCountingType == PriceCountingDirectionType.PriceWithDph ? PaperMath.Round(ItemUnitPriceDph * (decimal?)(Quantity - (OldStoreQuantity ?? 0)), RoundSettings.ItemPriceDph) : PaperMath.Round(PaperMath.AddDph(ItemQuantityDiffPrice, Dph), RoundSettings.ItemPriceDph);
+        public decimal? ItemQuantityDiffPriceDph => PriceCountingType == PriceCountingDirectionType.PriceWithDph ? PaperMath.Round(ItemUnitPriceDph * (Quantity - (OldStoreQuantity ?? 0)), RoundSettings.ItemPriceDph) : PaperMath.Round(PaperMath.AddDph(ItemQuantityDiffPrice, Dph), RoundSettings.ItemPriceDph);
 
-        public decimal? ItemQuantityDiffStorePrice => PaperMath.Round(RawStorePrice * (decimal?)(Quantity - (OldStoreQuantity ?? 0)), RoundSettings.StorePrice);
+        public decimal? ItemQuantityDiffStorePrice => PaperMath.Round(RawStorePrice * (Quantity - (OldStoreQuantity ?? 0)), RoundSettings.StorePrice);
 
-        public decimal? ItemQuantityDiffPrice => PaperMath.Round(ItemUnitPrice * (decimal?)(Quantity - (OldStoreQuantity ?? 0)), RoundSettings.ItemPrice);
+        public decimal? ItemQuantityDiffPrice => PaperMath.Round(ItemUnitPrice * (Quantity - (OldStoreQuantity ?? 0)), RoundSettings.ItemPrice);
 
-        public decimal? StoreQuantityDiffPrice => PaperMath.Round(RawStorePrice * (decimal?)(Quantity - (OldStoreQuantity ?? 0)), RoundSettings.ItemPrice);
+        public decimal? StoreQuantityDiffPrice => PaperMath.Round(RawStorePrice * (Quantity - (OldStoreQuantity ?? 0)), RoundSettings.ItemPrice);
 
         public decimal? RawItemPrice
         {
-            get => PaperMath.Round(RawUnitPrice * (decimal?)Quantity, RoundSettings.ItemPrice);
+            get => PaperMath.Round(RawUnitPrice * Quantity, RoundSettings.ItemPrice);
             // A zero quantity stores a zero unit price rather than dividing by zero.
-            set => RawUnitPrice = Quantity == 0 ? 0 : value / (decimal?)Quantity;
+            set => RawUnitPrice = Quantity == 0 ? 0 : value / Quantity;
         }
 
         public decimal? RawItemPriceDph
         {
             // Gross mode totals the rounded gross unit price; net mode adds VAT to the unrounded
             // net total before the single gross rounding.
-            get => PriceCountingType == PriceCountingDirectionType.PriceWithDph ? PaperMath.Round(RawUnitPriceDph * (decimal?)Quantity, RoundSettings.ItemPriceDph) : PaperMath.Round(PaperMath.AddDph(RawUnitPrice * (decimal?)Quantity, Dph), RoundSettings.ItemPriceDph);
+            get => PriceCountingType == PriceCountingDirectionType.PriceWithDph ? PaperMath.Round(RawUnitPriceDph * Quantity, RoundSettings.ItemPriceDph) : PaperMath.Round(PaperMath.AddDph(RawUnitPrice * Quantity, Dph), RoundSettings.ItemPriceDph);
             // A zero quantity stores a zero unit price rather than dividing by zero.
-            set => RawUnitPriceDph = Quantity == 0 ? 0 : value / (decimal?)Quantity;
+            set => RawUnitPriceDph = Quantity == 0 ? 0 : value / Quantity;
         }
 
         public decimal? ItemPriceDph
         {
             // Gross mode totals the rounded gross unit price; net mode adds VAT to the already
             // rounded net line total.
-            get => PriceCountingType == PriceCountingDirectionType.PriceWithDph ? PaperMath.Round(UnitPriceDph * (decimal?)Quantity, RoundSettings.ItemPriceDph) : PaperMath.Round(PaperMath.AddDph(ItemPrice, Dph), RoundSettings.ItemPriceDph);
+            get => PriceCountingType == PriceCountingDirectionType.PriceWithDph ? PaperMath.Round(UnitPriceDph * Quantity, RoundSettings.ItemPriceDph) : PaperMath.Round(PaperMath.AddDph(ItemPrice, Dph), RoundSettings.ItemPriceDph);
             set
             {
                 // With discounts the line total is divided back to a discounted unit price so the
@@ -549,7 +549,7 @@ namespace Artemis.Bussiness.Papers
                 // of dividing.
                 if ((RawDiscount ?? 0) != 0 || (RawPaperDiscount ?? 0) != 0)
                 {
-                    UnitPriceDph = Quantity == 0 ? 0 : value / (decimal?)Quantity;
+                    UnitPriceDph = Quantity == 0 ? 0 : value / Quantity;
                 }
                 else
                 {

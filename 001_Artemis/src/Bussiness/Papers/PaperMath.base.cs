@@ -317,8 +317,8 @@ public class PaperMath
     public static decimal? AddDph(decimal? price, decimal dph)
     {
 
-        const decimal ONE = (decimal)1;
-        const decimal ONE_HUNDRED = (decimal)100;
+        const decimal ONE = 1;
+        const decimal ONE_HUNDRED = 100;
 
         if (dph == 0)
         {
@@ -342,8 +342,8 @@ public class PaperMath
 
     public static decimal? RemoveDph(decimal? priceDph, decimal dph)
     {
-        const decimal ONE = (decimal)1;
-        const decimal ONE_HUNDRED = (decimal)100;
+        const decimal ONE = 1;
+        const decimal ONE_HUNDRED = 100;
 
         if (dph == 0)
         {
@@ -404,7 +404,7 @@ public class PaperMath
     /// <returns>Hodnota DPH.</returns>
     public static decimal? GetDph(decimal? price, decimal dph, bool priceIsWithDph = true)
     {
-        const decimal ONE_HUNDRED = (decimal)100;
+        const decimal ONE_HUNDRED = 100;
 
         if (dph == 0)
         {

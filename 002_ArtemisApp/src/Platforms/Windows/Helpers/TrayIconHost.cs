@@ -166,7 +166,7 @@ namespace Artemis.App.Platforms.Windows.Helpers
             {
                 _window = window;
 
-                var platformOkno = window.Handler?.PlatformView as object;
+                var platformOkno = window.Handler?.PlatformView;
                 if (platformOkno == null)
                 {
                     LogTools.Log?.LogWarning("{Tag}: platformove okno nie je dostupne, tray ikonka sa nevytvori", TAG);

@@ -88,9 +88,9 @@ namespace Artemis.UI.FrontEnd.Sale.Components.OrderPart
 
         }
 
-        protected bool CanChangeDiscount => ((Artemis.Shared.Api.IAuthPerson)PersonService).PersonSettings.PermissionChangePaperItemDiscount;
+        protected bool CanChangeDiscount => PersonService.PersonSettings.PermissionChangePaperItemDiscount;
 
-        protected bool CanChangePrice => ((Artemis.Shared.Api.IAuthPerson)PersonService).PersonSettings.PermissionChangePaperItemPrice;
+        protected bool CanChangePrice => PersonService.PersonSettings.PermissionChangePaperItemPrice;
 
         protected void AddDiscount()
         {
