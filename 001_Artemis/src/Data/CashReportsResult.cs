@@ -99,7 +99,7 @@ public record CashReportsResult
 			// One item is merged for each kind and subtype. The payment value and kind come from
 			// the first item, and PayedValueC and PayedValue are summed. For example, PayedValue
 			// 10 and 5 of the same kind become one item with 15. A missing domestic total adds 0.
-			var prep34 = items.Where(x=>!x.IsHidePayment)
+			var domesticValues = items.Where(x=>!x.IsHidePayment)
 				.GroupBy(x => new { x.KindId, x.PaymentSubType })
 				.Select(x =>
 				{
@@ -113,7 +113,7 @@ public record CashReportsResult
 				})
 				.Select(x => x.TotalPayedDomesticValue ?? 0);
 			// The list is materialized so that the check and the sum read it only once.
-			var paymentsTmp = prep34.ToList();
+			var paymentsTmp = domesticValues.ToList();
 			if (paymentsTmp.HasAny())
 				result = paymentsTmp.Sum();
 		}
