@@ -2,7 +2,7 @@ using Artemis.Shared.Data;
 
 namespace Artemis.App.Services.Services;
 
-// Moved aside from ArtemisDataProvider.6.cs with LocalDbIndex.PrintIssue.cs, whose methods these
+// Moved aside from ArtemisDataProvider.QueuesAndSync.cs with LocalDbIndex.PrintIssue.cs, whose methods these
 // hand on to; nothing calls them.
 internal partial class ArtemisDataProvider
 {
