@@ -6,7 +6,7 @@ using Tools;
 
 namespace Artemis.App.Services.Services;
 
-// Moved aside from LocalDbIndex.4.cs: counts and lists of "Paperless" internal/device papers not
+// Moved aside from LocalDbIndex.AuditAndDevices.cs: counts and lists of "Paperless" internal/device papers not
 // queued for a fiscal import centre. Nothing calls them, and VatGroup.Paperless,
 // ReceiptType.Interni/FromDevices and PrintOutboxKind.FiskalImportCenter exist nowhere.
 internal partial class LocalDbIndex
