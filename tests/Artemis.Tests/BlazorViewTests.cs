@@ -29,7 +29,7 @@ public class BlazorViewTests
 
     /// <summary>
     /// The signed-in user's BlazorViewPage, made from the program's services as the shell makes it,
-    /// serves its start path (/openapp, the rooms screen of 007) on the port ARTEMIS_BLAZOR_PORT
+    /// serves its start path (/openapp, the rooms screen of Artemis.UI) on the port ARTEMIS_BLAZOR_PORT
     /// names; headless chromium opens it and the DOM it shows once the circuit has rendered is read.
     /// --dump-dom would print the DOM at the load event, before the Blazor Server circuit renders,
     /// so the DOM is read through chromium's DevTools port instead.
