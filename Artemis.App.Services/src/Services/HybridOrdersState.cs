@@ -54,7 +54,7 @@ public class HybridOrdersState {
     /// <summary>
     /// Per-order retry gate for failed (unconfirmed) kitchen chit printing —
     /// OrderGuid → earliest UTC time of the next attempt. Entries are created by
-    /// bon worker agent reads (#7425) and consumed by the chit auto worker (#7426).
+    /// bon worker agent reads and consumed by the chit auto worker.
     /// </summary>
     public ConcurrentDictionary<string, DateTime> BonPrintedRetryAfter { get; } = new(StringComparer.OrdinalIgnoreCase);
 
@@ -85,12 +85,12 @@ public class HybridOrdersState {
 
     /// <summary>
     /// Serializes concurrent pullTasks/waiters — prevents duplicate retail tasks
-    /// if the agent offers two orders in quick succession (poll fires + #7431 kitchen-print
+    /// if the agent offers two orders in quick succession (poll fires + kitchen-print
     /// trigger both pull at the same time). In-process, max 1 active pull.
     /// </summary>
     public SemaphoreSlim  PullGate { get; } = new(1, 1);
 
-    /// <summary>Bund-Cutoff (UTC) for the strategy=task workers (bon worker agent reads, #7425).
+    /// <summary>Bund-Cutoff (UTC) for the strategy=task workers (bon worker agent reads).
     /// At agent start it's set to DateTime.UtcNow — we deliberately do NOT backfill the
     /// cloud tasks that were relevant before our agent came up (otherwise the whole list would be copied
     /// into the agent DB on the first push). Filter uses Created >= Since.</summary>

@@ -4,7 +4,7 @@ using Artemis.Shared.Data;
 namespace Artemis.App.Services.Services;
 
 /// <summary>
-/// In-memory token provider without persistence — for the socket callback (#7399.10).
+/// In-memory token provider without persistence — for the socket callback.
 /// The State object only gives us the <see cref="CredentialsTokenBase"/>; this class swaps
 /// in the same object so the DPStatusAPI / TaskAPI / WorkspaceAPI / SystemSettingsAPI
 /// see the current token while the callback runs — without touching the DB or
