@@ -169,7 +169,6 @@ namespace Artemis.Data
 
         internal CallFinPaperVatGroup GroupVatGroupType()
         {
-            _ = VatGroup;
             // Group 5 maps to DeviceVat; other values are cast unchanged.
             if (VatGroup == 5)
                 return CallFinPaperVatGroup.DeviceVat;
