@@ -433,8 +433,8 @@ namespace Artemis.Services
             PrintResponse response = null;
             if (IsDeviceContactable(device))
             {
-                // Sends an empty print-document command with no text to the device.
-                CreateCommandArgs argsCommand = new CreateCommandArgs() { CommandType = Command.PrintDocument, BeforeSale = false };
+                // Sends the clear-display command to the device.
+                CreateCommandArgs argsCommand = new CreateCommandArgs() { CommandType = Command.ClearDisplay, BeforeSale = false };
                 CallSendBill call = await this.TransformCommand(argsCommand, device.Code, false, device).ConfigureAwait(false);
                 response = await SendBillToDevice(call).ConfigureAwait(false);
             }
