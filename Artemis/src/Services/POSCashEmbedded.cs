@@ -320,7 +320,7 @@ namespace Artemis.Services
                 billItem.ReturnableContainer = isReturnableContainer;
                 billItem.SpecificationSale = Sarah.SaleItemTask.Sale;
                 // A negative quantity marks a return. A returnable container overrides this with a
-                // container return, and a discount or surcharge line overrides both.
+                // container return; a discount or surcharge line overrides both as a discount.
                 if (billItem.Quantity < 0M)
                 {
                     billItem.SpecificationSale = Sarah.SaleItemTask.Return;
@@ -331,7 +331,7 @@ namespace Artemis.Services
                 }
                 if (billItem.ItemIsDiscount || billItem.ItemIsSurcharge)
                 {
-                    billItem.SpecificationSale = Sarah.SaleItemTask.ReturnContainer;
+                    billItem.SpecificationSale = Sarah.SaleItemTask.Discount;
                 }
                 if (unitPrice.HasValue)
                 {
