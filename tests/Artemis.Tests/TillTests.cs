@@ -212,6 +212,39 @@ public class TillTests : IDisposable
     }
 
     /// <summary>
+    /// A register with no MF office or cash desk set, printing receipts non-fiscally: the first
+    /// attempt closes and prints the receipt without registering it (no BKP), so the postponed
+    /// send tries to. That send's MF warning (no office) is its result and the receipt's print
+    /// error, though the print itself succeeds.
+    /// </summary>
+    [Fact]
+    public async Task PostponedSendKeepsTheMFWarningWhenThePrintSucceeds()
+    {
+        var shop = await OpenShopAsync();
+        var settings = await shop.Db.GetGlobalSettings();
+        settings.RawSettings.Legislative = new ApplicationLegislative { Legislative = 3 };
+        settings.RawSettings.POSSettings!.PrintPOSOnlineISPossibleWithCodeWithAnyDevice = true;
+        settings.RawSettings.Supplier!.SyncSupplierContact();
+        await shop.Db.UpdateLocalGlobalSettings(new ApplicationGlobalSettingsResult { GlobalSettings = settings.RawSettings });
+        Assert.True(await shop.Db.SavePrintOutputSettings(new PrintOutputSettings
+        {
+            Guid = Id(), SystemType = (int)CallKindType.OutputFiskalEcrPaper, Name = "Receipt",
+            OutputSettings = new KindSettings { Settings = new Dictionary<string, string> { ["Vystup.lNefiskal"] = "1" } },
+        }));
+        var receipt = await SellAsync(shop, 1m);
+        await shop.Orders.SendFinPaperFirstAttempt(await shop.Db.GetGlobalSettings(), receipt, shop.Register, false);
+
+        var result = await shop.Orders.SendPostopneEcrToFiskal(await shop.Db.GetGlobalSettings(), receipt, shop.Register);
+
+        var loc = shop.Scope.ServiceProvider.GetRequiredService<IStringLocalizer<Artemis.Localization.ArtemisLang>>();
+        Assert.Equal(System.Diagnostics.TraceEventType.Warning, result.MessageType);
+        var stored = await shop.Db.GetReceiptByGuid(receipt.Guid);
+        Assert.Equal(PaperPrintState.Pending, stored.PrintState);
+        Assert.Equal(loc["EETEmbeddedEmptyOfficeId"].Value, stored.PrintLastError);
+        Assert.Equal(2, Directory.GetFiles(Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "sarah", "devices", shop.Register.Code)).Length);
+    }
+
+    /// <summary>
     /// A plain printer the receipt is sent to (as the print queue redirects it) prints it
     /// straight away; its message, not its code, is the receipt's print error.
     /// </summary>

@@ -516,7 +516,7 @@ public abstract class LegislativeEmbeddedBase
             try
             {
                 var resp = await cashEmbedded.SendFinPaperToDevice(paper, device, CurrentUser, token: token).ConfigureAwait(false);
-                return ProcessAnswerFromPrinter(resp, paper, device);
+                return ProcessAnswerFromPrinter(resp, paper, device, partResult);
             }
             catch (Exception ex)
             {
