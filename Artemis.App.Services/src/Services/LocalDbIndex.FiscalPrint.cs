@@ -48,8 +48,8 @@ internal partial class LocalDbIndex
     internal async Task<bool> UpdatePrintOutputSettings(PrintOutputSettings settings, CancellationToken token = default)
     {
 
-        // Saving goes through InsertValue, so the caller's settings are written as a new DB row
-        // built from the model.
+        // Saving goes through InsertValue, which inserts or replaces by the guid key, so stored
+        // settings are written over their own row and new ones are added.
         await InsertValue(new DBPrintOutputSettings(settings), token).ConfigureAwait(false);
 
         return true;
