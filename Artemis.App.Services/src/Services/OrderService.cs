@@ -65,7 +65,7 @@ public partial class OrderService : IOrderService, IDisposable
 
         if (tmpUpdatedRecord is not null && paper.Vouchers > 0)
         {
-            if (tmpUpdatedRecord.ItemType == PaperItemType.DepPayment || tmpUpdatedRecord.ItemType == PaperItemType.DepPayment)
+            if (tmpUpdatedRecord.ItemType == PaperItemType.DepPayment || tmpUpdatedRecord.ItemType == PaperItemType.VoucherItem)
                 throw new AddPaperItemException(GetResourceText("MktPaperRecourdWithApplyVoucherCannotBeManaged"), TraceEventType.Warning);
         }
         // When the global define-address permission is on, any paper without a customer person is
