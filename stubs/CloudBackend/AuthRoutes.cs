@@ -2,6 +2,7 @@
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using Artemis.Shared.Data;
+using Microsoft.AspNetCore.Mvc;
 using Tools.Models;
 
 namespace CloudBackend;
@@ -21,8 +22,8 @@ public static class AuthRoutes
 
         // username/password: the user's e-mail and password (checked against User.Hash);
         // with access_token the password is the PIN of a user (checked against User.PinHash).
-        app.MapGet("/api/app/Auth/login", (HttpContext context, string? username, string? password,
-            string? access_token, string? grant_type, string? device_id) =>
+        app.MapPost("/api/app/Auth/login", (HttpContext context, [FromForm] string? username, [FromForm] string? password,
+            [FromForm] string? access_token, [FromForm] string? grant_type, [FromForm] string? device_id) =>
         {
             if (!IsTenant(context, tenant))
                 return Reply.Error(404, "Unknown app ident.");
@@ -55,7 +56,7 @@ public static class AuthRoutes
                 store.Save();
                 return Reply.Ok(new LoginUserCredentials { User = user, UserCredentials = credentials });
             }
-        });
+        }).DisableAntiforgery();
 
         app.MapGet("/api/app/Auth/validateToken", (HttpContext context, string? access_token, string? device_id) =>
         {

@@ -1,8 +1,11 @@
+using System.Collections.Concurrent;
+using System.Diagnostics;
 using Artemis.App;
 using Artemis.App.Helpers;
 using Artemis.App.Properties;
 using Artemis.App.Services;
 using Artemis.App.ViewModels;
+using Artemis.App.ViewModels.Base;
 using Artemis.App.ViewModels.Setup;
 using Artemis.Identity;
 using Artemis.Services;
@@ -63,6 +66,28 @@ public class SignInTests
         var help = new Uri(WebUrl.GetURL("pos-mobile.pomoc.android") + WebUrl.GetSupportParams());
         Assert.Equal($"{CloudAppHost.AppIdent}.{Settings.WebCoreDomain}", help.Host);
         Assert.Contains($"appUrl={CloudAppHost.AppIdent}", help.Query);
+    }
+
+    [Fact]
+    public async Task SignInSendsPasswordAndPinOutsideTheAddress()
+    {
+        var urls = new ConcurrentQueue<string>();
+        using var listener = new ActivityListener
+        {
+            ShouldListenTo = s => s.Name == "System.Net.Http",
+            Sample = (ref ActivityCreationOptions<ActivityContext> _) => ActivitySamplingResult.AllData,
+            ActivityStopped = a => urls.Enqueue((string)a.GetTagItem("url.full")!),
+        };
+        ActivitySource.AddActivityListener(listener);
+        await using var host = await CloudAppHost.StartAsync();
+        Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
+        host.RestartProgram();
+        await new SignInPageViewModel { PIN = "1234" }.LoginPIN(null);
+        Assert.True(host.Services.GetRequiredService<IPersonService>().IsPersonLogin);
+
+        // HttpClient shows a query as "?*": both sign-ins' addresses have none, the password and PIN go in the body.
+        Assert.Equal(2, urls.Count(u => u.EndsWith("/api/app/Auth/login")));
+        Assert.DoesNotContain(urls, u => u.Contains("/api/app/Auth/login?"));
     }
 
     [Fact]

@@ -50,7 +50,8 @@ internal class ApiAuthService : IApiAuthService
 		{
 			// A null body from the proxy is treated as the back end being unreachable and turned
 			// into an offline response.
-			return await _api.LoginUserAsync(username, password, grantType.ToString(), appIdent, deviceId, cancellationToken).ConfigureAwait(false)
+			return await _api.LoginUserAsync(new() { ["username"] = username, ["password"] = password, ["grant_type"] = grantType.ToString(), ["device_id"] = deviceId },
+					appIdent, cancellationToken).ConfigureAwait(false)
 				?? new ApiResponseData<LoginUserCredentials> { IsOffline = true };
 		}
 		catch (Exception ex)
@@ -67,7 +68,8 @@ internal class ApiAuthService : IApiAuthService
 		{
 			// The PIN login always sends the password grant type, whatever grant type was used for
 			// the first sign-in.
-			return await _api.LoginUserPinAsync(pin, accessToken, ApiLoginGrantTypes.password.ToString(), appIdent, deviceId, cancellationToken).ConfigureAwait(false)
+			return await _api.LoginUserPinAsync(new() { ["password"] = pin, ["access_token"] = accessToken, ["grant_type"] = ApiLoginGrantTypes.password.ToString(), ["device_id"] = deviceId },
+					appIdent, cancellationToken).ConfigureAwait(false)
 				?? new ApiResponseData<LoginUserCredentials> { IsOffline = true };
 		}
 		catch (Exception ex)

@@ -8,25 +8,19 @@ namespace Artemis.Shared.Proxy
         /// <summary>
         /// app authentication with name and password
         /// </summary>
-        [Get("/api/app/Auth/login")]
+        [Post("/api/app/Auth/login")]
         Task<ApiResponseData<LoginUserCredentials>> LoginUserAsync(
-                [AliasAs("username")] string username,
-                [AliasAs("password")] string password,
-                [AliasAs("grant_type")] string grantType, 
+                [Body(BodySerializationMethod.UrlEncoded)] Dictionary<string, string?> form,
                 [Header("POS.AppIdent")] string appIdent,
-                [AliasAs("device_id")] string? deviceId = null,
                 CancellationToken cancellationToken = default);
 
         /// <summary>
         /// app authentication with pin
         /// </summary>
-        [Get("/api/app/Auth/login")]
+        [Post("/api/app/Auth/login")]
         Task<ApiResponseData<LoginUserCredentials>> LoginUserPinAsync(
-               [AliasAs("password")] string pin,
-               [AliasAs("access_token")] string accessToken,
-               [AliasAs("grant_type")] string grantType,
+               [Body(BodySerializationMethod.UrlEncoded)] Dictionary<string, string?> form,
                [Header("POS.AppIdent")] string appIdent, 
-               [AliasAs("device_id")] string? deviceId = null,
                CancellationToken cancellationToken = default);
 
         /// <summary>
