@@ -2,6 +2,7 @@ using System.Collections.Concurrent;
 using System.Diagnostics;
 using Artemis.App;
 using Artemis.App.Helpers;
+using Artemis.App.Platforms.Windows;
 using Artemis.App.Properties;
 using Artemis.App.Services;
 using Artemis.App.ViewModels;
@@ -11,6 +12,7 @@ using Artemis.Identity;
 using Artemis.Services;
 using Artemis.Shared.Api;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Artemis.Tests;
 
@@ -113,6 +115,37 @@ public class SignInTests
             // Help on a local shop, which has no subdomain, opens the plain web domain.
             await home.HelpCommand.ExecuteAsync(null);
             Assert.Equal(Settings.WebBasicCoreDomain, new Uri(WebUrl.GetURL("pos-mobile.pomoc.android")).Host);
+        }
+        Directory.Delete(folder, true);
+    }
+
+    /// <summary>
+    /// The web view's bridge (JSBridge, as CustomWebViewHandler adds it) takes a page's calls only
+    /// from the app's domain over https: the same name under another top-level domain, or plain
+    /// http, is refused.
+    /// </summary>
+    [Fact]
+    public async Task WebViewBridgeTakesCallsOnlyFromTheAppsDomainOverHttps()
+    {
+        var folder = Directory.CreateTempSubdirectory("artemis-bridge-").FullName;
+        using (ProgramServices.Start(folder))
+        {
+            var view = new WebView2();
+            await view.EnsureCoreWebView2Async();
+            var page = new WebViewPageViewModel();
+            var bridge = new JSBridge(view, page);
+            async Task<bool> RefreshDisabledFrom(string url)
+            {
+                page.IsEnabledRefresh = true;
+                view.CoreWebView2!.Navigate(url);
+                bridge.DisableRefresh();
+                await MainThread.InvokeOnMainThreadAsync(() => { });
+                return !page.IsEnabledRefresh;
+            }
+
+            Assert.True(await RefreshDisabledFrom("https://shop.lorvito.com/pos"));
+            Assert.False(await RefreshDisabledFrom("https://shop.lorvito.net/pos"));
+            Assert.False(await RefreshDisabledFrom("http://shop.lorvito.com/pos"));
         }
         Directory.Delete(folder, true);
     }

@@ -278,7 +278,7 @@ namespace Artemis.App.Platforms.Windows
                     var baseUrl = new Uri(nativeUri);
                     var host = baseUrl.Host;
                     var parts = host.Split('.');
-                    if ((parts.Length > 1 ? parts[parts.Length - 2] : host) == "lorvito" || host == "localhost")
+                    if ((parts.Length > 1 ? parts[parts.Length - 2] : host) == "lorvito" && parts[parts.Length - 1] == "com" && baseUrl.Scheme == Uri.UriSchemeHttps || host == "localhost")
                         return true;
                 }
                 catch (Exception) { }
