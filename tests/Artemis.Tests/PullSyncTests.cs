@@ -81,6 +81,24 @@ public class PullSyncTests
         Assert.Equal(["//HomePage"], host.Routes);
     }
 
+    [Fact]
+    public async Task SyncAndCloseAfterASyncNobodyWaitedForGoesHomeOnlyWhenItsJobsHaveRun()
+    {
+        await using var host = await CloudAppHost.StartAsync();
+        Assert.Empty(await host.SignInAsync(CloudAppHost.Email, CloudAppHost.Password));
+        await host.WaitForSignInSyncAsync();
+
+        // The user's Sync runs to its end with nobody waiting; a later SyncAndClose still waits
+        // for the jobs it triggers before going home.
+        var page = new SetupInitDataPageViewModel();
+        await page.SyncCommand.ExecuteAsync(null);
+        Assert.True(SpinWait.SpinUntil(() => !page.IsBusyJobs, TimeSpan.FromSeconds(30)));
+        await page.SyncAndCloseCommand.ExecuteAsync(null);
+
+        Assert.False(page.IsBusyJobs);
+        Assert.Equal(["//HomePage", "//HomePage"], host.Routes);
+    }
+
     private static async Task<System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>> SyncOnDataPageAsync()
     {
         var messages = new System.Collections.Concurrent.ConcurrentQueue<BaseViewModel.DisplayMessageArgs>();

@@ -342,6 +342,9 @@ public partial class SetupInitDataPageViewModel : BaseViewModel
   [RelayCommand]
   async Task SyncAndClose()
   {
+    // Drops a permit left by a sync nobody waited for (Sync tapped alone, or a SyncAndClose
+    // cancelled before its jobs ended), so the wait below is for the jobs this sync triggers.
+    _gate.Wait(0);
     var syncResult = await Sync();
     if(!syncResult)
     {

@@ -551,7 +551,9 @@ public partial class SetupSyncOutboxPageViewModel : BaseViewModel
 	[RelayCommand]
 	private async Task SyncAndClose()
 	{
-
+		// Drops a permit left by a sync nobody waited for (Sync tapped alone, or a SyncAndClose
+		// cancelled before its jobs ended), so the wait below is for the jobs this sync triggers.
+		_gate.Wait(0);
 		await Sync();
 
 		// Sync releases this gate only via CheckIfAllDone, so this wait ends when every job in
