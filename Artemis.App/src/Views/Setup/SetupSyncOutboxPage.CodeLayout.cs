@@ -78,7 +78,7 @@ public partial class SetupSyncOutboxPage : BaseContentPage
         // can-execute state.
         refreshView.SetBinding(RefreshView.CommandProperty, static (SetupSyncOutboxPageViewModel vm) => vm.SyncCommand);
 
-        var jobsView = new CollectionView();
+        var jobsView = new CollectionView { ItemTemplate = new DataTemplate(LoadJobTemplate) };
         jobsView.SetBinding(ItemsView.ItemsSourceProperty, static (SetupSyncOutboxPageViewModel vm) => vm.Jobs);
         refreshView.Content = jobsView;
         Grid.SetRow(refreshView, 1);
