@@ -14,10 +14,10 @@ public partial class SetupBackupPage : BaseContentPage
     /// </summary>
     public SetupBackupPage(SetupBackupPageViewModel model, ICoreApiService api)
     {
-        // Set before InitializeComponent so bindings created from the XAML resolve against the
-        // view model immediately.
-        BindingContext = model;
+        // Set after InitializeComponent, so OnBindingContextChanged finds the XAML's controls
+        // (BtnChooseLocal) assigned.
         InitializeComponent();
+        BindingContext = model;
         // Runs on the thread pool without being awaited, so the page opens before the token check
         // finishes.
         _ = Task.Run(api.EnsureTokenExists);
