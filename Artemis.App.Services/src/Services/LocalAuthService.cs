@@ -520,8 +520,8 @@ public class LocalAuthService : ILocalAuthService
 				return new EnsureCredentialsResult(refreshedExisting, EnsureCredentialsStatus.Refreshed);
 			}
 
-			// Same ambiguity as above: a still-valid token is reported as Existing whether the
-			// refresh was skipped or failed.
+			// As above, a still-valid token is reported as AlreadyActive whether the refresh was
+			// skipped or failed.
 			if (current.IsValidToken())
 				return new EnsureCredentialsResult(current, EnsureCredentialsStatus.AlreadyActive);
 
